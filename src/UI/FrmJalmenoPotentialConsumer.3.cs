@@ -127,7 +127,7 @@ namespace UI
             }
         }
 
-        public void refush(DataSetCustExisting.T_custExistingRow dr, MODEL.PublicControl.OperationType operType)
+        public void refush(MODEL.DataSetCustExisting.T_custExistingRow dr, MODEL.PublicControl.OperationType operType)
         {
             if (dr == null) return;
             if (operType == MODEL.PublicControl.OperationType.INSERT)

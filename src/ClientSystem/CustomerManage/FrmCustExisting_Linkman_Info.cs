@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using PrisaNia.SalesWebService;
-using ClientSystem.UI.ClientPublic;
+using UI.ClientPublic;
 using DevExpress.XtraEditors;
 using ClientSystem.MODEL;
 

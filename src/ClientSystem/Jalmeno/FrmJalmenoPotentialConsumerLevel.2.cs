@@ -286,7 +286,7 @@ namespace ClientSystem.Jalmeno
             {
                 if (e.NewValue != null && e.NewValue.ToString() != "")
                 {
-                    MODEL.DataSetCustExisting tempdsCust = new MODEL.DataSetCustExisting();
+                    global::MODEL.DataSetCustExisting tempdsCust = new global::MODEL.DataSetCustExisting();
                     PrisaNia.SalesWebService.SelectPaginationParameter p = new PrisaNia.SalesWebService.SelectPaginationParameter();
                     p.IntPageIndex = 1;
                     p.IntPageSize = 10;
@@ -316,7 +316,7 @@ namespace ClientSystem.Jalmeno
             {
                 if (e.NewValue != null && e.NewValue.ToString() != "")
                 {
-                    MODEL.DataSetCustExisting tempdsCust = new MODEL.DataSetCustExisting();
+                    global::MODEL.DataSetCustExisting tempdsCust = new global::MODEL.DataSetCustExisting();
                     PrisaNia.SalesWebService.SelectPaginationParameter p = new PrisaNia.SalesWebService.SelectPaginationParameter();
                     p.IntPageIndex = 1;
                     p.IntPageSize = 10;
@@ -366,7 +366,7 @@ namespace ClientSystem.Jalmeno
             {
                 if (e.NewValue != null && e.NewValue.ToString() != "")
                 {
-                    MODEL.DataSetCustExisting tempdsCust = new MODEL.DataSetCustExisting();
+                    global::MODEL.DataSetCustExisting tempdsCust = new global::MODEL.DataSetCustExisting();
                     PrisaNia.SalesWebService.SelectPaginationParameter p = new PrisaNia.SalesWebService.SelectPaginationParameter();
                     p.IntPageIndex = 1;
                     p.IntPageSize = 10;

@@ -20,7 +20,7 @@ namespace ClientSystem.Jalmeno
         private DevExpress.XtraEditors.PanelControl panelControl3;
         private DevExpress.XtraEditors.TextEdit txtSelectArea;
         private DevExpress.XtraEditors.SimpleButton btnSelectCust_Area;
-        private MODEL.DataSetAttemperAreaAndType dataSetAttemperAreaAndType1;
+        private global::MODEL.DataSetAttemperAreaAndType dataSetAttemperAreaAndType1;
         private System.Windows.Forms.BindingSource bdscAttemperAreaAndType;
         private System.Windows.Forms.BindingSource bdscCustState;
         private System.Windows.Forms.BindingSource bdscCustCredit;
@@ -36,7 +36,7 @@ namespace ClientSystem.Jalmeno
         private DevExpress.XtraEditors.LabelControl labelControl29;
         private DevExpress.XtraEditors.TextEdit txtSelectCustState;
         private DevExpress.XtraEditors.SimpleButton btnSelectCustState;
-        private MODEL.DataSetCustCredit dataSetCustCredit1;
+        private global::MODEL.DataSetCustCredit dataSetCustCredit1;
         private DevExpress.XtraEditors.PopupContainerControl ppCustCredit;
         private DevExpress.XtraEditors.PanelControl panelControl4;
         private DevExpress.XtraGrid.GridControl gridCustCredit;
@@ -58,10 +58,10 @@ namespace ClientSystem.Jalmeno
         private DevExpress.XtraEditors.LabelControl labelControl31;
         private DevExpress.XtraEditors.TextEdit txtSelectcustCalling;
         private DevExpress.XtraEditors.SimpleButton btnSelectcustCalling;
-        private MODEL.DataSetCustCalling dataSetCustCalling1;
+        private global::MODEL.DataSetCustCalling dataSetCustCalling1;
         private DevExpress.XtraEditors.SimpleButton simpleButton1;
         private System.Windows.Forms.ErrorProvider errorProvider1;
-        private MODEL.DataSetCustExisting dataSetCustExisting1;
+        private global::MODEL.DataSetCustExisting dataSetCustExisting1;
         private DevExpress.XtraEditors.PopupContainerControl ppCustBig;
         private DevExpress.XtraEditors.PanelControl panelControl9;
         private DevExpress.XtraGrid.GridControl gridEnterpriessScale;
@@ -83,7 +83,7 @@ namespace ClientSystem.Jalmeno
         private DevExpress.XtraEditors.TextEdit txtSelectCustKind;
         private DevExpress.XtraEditors.SimpleButton btnSelectCustKind;
         private System.Windows.Forms.BindingSource bdscCustKind;
-        private MODEL.DataSetCustKind dataSetCustKind1;
+        private global::MODEL.DataSetCustKind dataSetCustKind1;
         private System.Windows.Forms.BindingSource bdscCustEnterpriesScale;
         private DevExpress.XtraEditors.SimpleButton btnClearCustKind;
         private DevExpress.XtraEditors.SimpleButton btnClearCustBig;
@@ -125,7 +125,7 @@ namespace ClientSystem.Jalmeno
         private DevExpress.XtraEditors.LabelControl labelControl38;
         private DevExpress.XtraEditors.TextEdit txtSaleEmployee;
         private System.Windows.Forms.BindingSource bdscSaleEmployee;
-        private MODEL.DataSetSaleEmployee dataSetSaleEmployee1;
+        private global::MODEL.DataSetSaleEmployee dataSetSaleEmployee1;
         private DevExpress.XtraGrid.Columns.GridColumn colEmployee_Name;
         private DevExpress.XtraGrid.Columns.GridColumn colUser_Name;
         private DevExpress.XtraEditors.RadioGroup radioGroup2;
@@ -134,10 +134,10 @@ namespace ClientSystem.Jalmeno
         private DevExpress.XtraEditors.PanelControl panelControl16;
         private DevExpress.XtraEditors.ListBoxControl litCustInfo;
         private DevExpress.XtraEditors.ListBoxControl litEngName;
-        private MODEL.DataSetBanlanceCurrencyType dataSetBanlanceCurrencyType1;
+        private global::MODEL.DataSetBanlanceCurrencyType dataSetBanlanceCurrencyType1;
         private System.Windows.Forms.BindingSource bdsCurrencyType;
-        private MODEL.DataSetCustState dataSetCustState1;
-        private MODEL.DataSetCustEnterpriesScale dataSetCustEnterpriesScale1;
+        private global::MODEL.DataSetCustState dataSetCustState1;
+        private global::MODEL.DataSetCustEnterpriesScale dataSetCustEnterpriesScale1;
         private System.Windows.Forms.BindingSource bdUserCustomerPower;
         private DevExpress.XtraEditors.ComboBoxEdit cbxSystem_State;
         private DevExpress.XtraEditors.LabelControl labelControl3;
@@ -158,7 +158,7 @@ namespace ClientSystem.Jalmeno
         private DevExpress.XtraEditors.TextEdit txtSelect_routecity;
         private DevExpress.XtraEditors.RadioGroup rdogrpSelect_routecity;
         private System.Windows.Forms.BindingSource bddataSetArea1;
-        private MODEL.DataSetArea dataSetArea1;
+        private global::MODEL.DataSetArea dataSetArea1;
         private DevExpress.XtraEditors.TextEdit textEdit2;
         private DevExpress.XtraEditors.TextEdit textEdit3;
         private DevExpress.XtraEditors.LabelControl labelControl5;

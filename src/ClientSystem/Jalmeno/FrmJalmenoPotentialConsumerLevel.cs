@@ -20,13 +20,13 @@ namespace ClientSystem.Jalmeno
 
         UI.FrmJalmenoPotentialConsumer frmconsumer = null;
         string mCustCode = "";//修改客户编码
-        MODEL.DataSetCustExisting m_dsCust = new MODEL.DataSetCustExisting();
+        global::MODEL.DataSetCustExisting m_dsCust = new global::MODEL.DataSetCustExisting();
         string mCustName = "";//修改客户名称
         bool hasLinkMan = true;//是否包含联系人
-        MODEL.PublicControl.OperationType _type;
-        MODEL.DataSetCustExisting ds = new MODEL.DataSetCustExisting();
+        global::MODEL.PublicControl.OperationType _type;
+        global::MODEL.DataSetCustExisting ds = new global::MODEL.DataSetCustExisting();
 
-        public FrmJalmenoPotentialConsumerLevel(MODEL.PublicControl.OperationType operationType, object objCust_Code, MODEL.DataSetCustExisting ds, MODEL.DataSetCustExisting.T_custExistingRow drow)
+        public FrmJalmenoPotentialConsumerLevel(global::MODEL.PublicControl.OperationType operationType, object objCust_Code, global::MODEL.DataSetCustExisting ds, global::MODEL.DataSetCustExisting.T_custExistingRow drow)
         {
             InitializeComponent();
             _type = operationType;
@@ -35,7 +35,7 @@ namespace ClientSystem.Jalmeno
             公司中文名称_Error = new ErrorProvider();
             switch (operationType)
             {
-                case MODEL.PublicControl.OperationType.Add:
+                case global::MODEL.PublicControl.OperationType.Add:
                     this.Text = this.Text + "（新增）";
                     this.mRowState = System.Data.DataRowState.Added;
                     this.bdscCustExisting.EndEdit();
@@ -51,7 +51,7 @@ namespace ClientSystem.Jalmeno
 
                     break;
 
-                case MODEL.PublicControl.OperationType.Update:
+                case global::MODEL.PublicControl.OperationType.Update:
                     this.Text = this.Text + "（修改）";
                     SelectCust_Code(objCust_Code.ToString());
                     this.txtCust_Code.Text = objCust_Code.ToString();
@@ -63,7 +63,7 @@ namespace ClientSystem.Jalmeno
 
                     break;
 
-                case MODEL.PublicControl.OperationType.View:
+                case global::MODEL.PublicControl.OperationType.View:
                     this.Text = this.Text + "（查看）";
                     SelectCust_Code(objCust_Code.ToString());
                     KJState();
@@ -77,11 +77,11 @@ namespace ClientSystem.Jalmeno
         /// <param name="operationType">操作类型</param>
         /// <param name="objCust_Code">客户编码</param>
         /// <param name="ds">客户DataSet</param>
-        public FrmJalmenoPotentialConsumerLevel(MODEL.PublicControl.OperationType operationType, object objCust_Code, MODEL.DataSetCustExisting ds)
+        public FrmJalmenoPotentialConsumerLevel(global::MODEL.PublicControl.OperationType operationType, object objCust_Code, global::MODEL.DataSetCustExisting ds)
         {
             InitializeComponent();
             _type = operationType;
-            if (_type == MODEL.PublicControl.OperationType.Add)
+            if (_type == global::MODEL.PublicControl.OperationType.Add)
             {
                 bdscCustExisting.AddNew();
                 bdUserCustomerPower.AddNew();//添加客户使用权限记录
@@ -92,7 +92,7 @@ namespace ClientSystem.Jalmeno
             公司中文名称_Error = new ErrorProvider();
             switch (operationType)
             {
-                case MODEL.PublicControl.OperationType.Add:
+                case global::MODEL.PublicControl.OperationType.Add:
                     this.Text = this.Text + "（新增）";
                     this.mRowState = System.Data.DataRowState.Added;
                     this.bdscCustExisting.EndEdit();
@@ -106,7 +106,7 @@ namespace ClientSystem.Jalmeno
 
                     break;
 
-                case MODEL.PublicControl.OperationType.Update:
+                case global::MODEL.PublicControl.OperationType.Update:
                     this.Text = this.Text + "（修改）";
                     mCustCode = objCust_Code.ToString();
                     SelectCust_Code(objCust_Code.ToString());
@@ -119,7 +119,7 @@ namespace ClientSystem.Jalmeno
 
                     break;
 
-                case MODEL.PublicControl.OperationType.View:
+                case global::MODEL.PublicControl.OperationType.View:
                     this.Text = this.Text + "（查看）";
                     SelectCust_Code(objCust_Code.ToString());
                     KJState();
@@ -569,7 +569,7 @@ namespace ClientSystem.Jalmeno
                 if (isChineseName && isName && isCity && isEngName && isAddress && isMan)
                 {
 
-                    if (_type == MODEL.PublicControl.OperationType.Add)
+                    if (_type == global::MODEL.PublicControl.OperationType.Add)
                     {
                         (this.bdscCustExisting.Current as DataRowView)["RecordDate"] = System.DateTime.Now.ToString(UI.ClientPublic.CommonData.StrDateFormat);
                         (this.bdscCustExisting.Current as DataRowView)["Recorder"] = UI.ClientPublic.CommonData.UserName;
@@ -581,7 +581,7 @@ namespace ClientSystem.Jalmeno
                         (this.bdscCustExisting.Current as DataRowView)["Cust_Name_Short_Eng"] = (this.bdscCustExisting.Current as DataRowView)["Cust_Name_Eng"].ToString();
 
                     }
-                    else if (_type == MODEL.PublicControl.OperationType.Update)
+                    else if (_type == global::MODEL.PublicControl.OperationType.Update)
                     {
                         (this.bdscCustExisting.Current as DataRowView)["ModifyDate"] = System.DateTime.Now.ToString(UI.ClientPublic.CommonData.StrDateFormat);
                         (this.bdscCustExisting.Current as DataRowView)["Modifier"] = UI.ClientPublic.CommonData.UserName;

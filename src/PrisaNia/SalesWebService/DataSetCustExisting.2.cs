@@ -8,17 +8,7 @@ using System.Data;
 using System.Runtime.Serialization;
 
 namespace PrisaNia.SalesWebService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetCustExisting")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetCustExisting : DataSet {
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T_custExistingDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
@@ -620,6 +610,202 @@ namespace PrisaNia.SalesWebService {
                 V_custExisting_LinkmanDataTable cln = ((V_custExisting_LinkmanDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new V_custExisting_LinkmanDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRowID = base.Columns["RowID"];
+                this.columnCust_Code = base.Columns["Cust_Code"];
+                this.columnLinkman_Age = base.Columns["Linkman_Age"];
+                this.columnLinkman_Name = base.Columns["Linkman_Name"];
+                this.columnLinkman_Gender = base.Columns["Linkman_Gender"];
+                this.columnLinkman_Mobile = base.Columns["Linkman_Mobile"];
+                this.columnNative_Place = base.Columns["Native_Place"];
+                this.columnEducation = base.Columns["Education"];
+                this.columnLinkman_Headship = base.Columns["Linkman_Headship"];
+                this.columnLinkman_Department = base.Columns["Linkman_Department"];
+                this.columnLink_Phone = base.Columns["Link_Phone"];
+                this.columnLink_Fax = base.Columns["Link_Fax"];
+                this.columnLink_Email = base.Columns["Link_Email"];
+                this.columnLink_Address = base.Columns["Link_Address"];
+                this.columnMarriaged = base.Columns["Marriaged"];
+                this.columnRemark = base.Columns["Remark"];
+                this.columnOperation_Company_Code = base.Columns["Operation_Company_Code"];
+                this.columnSys_Company_Code = base.Columns["Sys_Company_Code"];
+                this.columnRecorder = base.Columns["Recorder"];
+                this.columnRecordDate = base.Columns["RecordDate"];
+                this.columnModifier = base.Columns["Modifier"];
+                this.columnModifyDate = base.Columns["ModifyDate"];
+                this.columnCust_Name = base.Columns["Cust_Name"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnRowID = new global::System.Data.DataColumn("RowID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRowID);
+                this.columnCust_Code = new global::System.Data.DataColumn("Cust_Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCust_Code);
+                this.columnLinkman_Age = new global::System.Data.DataColumn("Linkman_Age", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLinkman_Age);
+                this.columnLinkman_Name = new global::System.Data.DataColumn("Linkman_Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLinkman_Name);
+                this.columnLinkman_Gender = new global::System.Data.DataColumn("Linkman_Gender", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLinkman_Gender);
+                this.columnLinkman_Mobile = new global::System.Data.DataColumn("Linkman_Mobile", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLinkman_Mobile);
+                this.columnNative_Place = new global::System.Data.DataColumn("Native_Place", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNative_Place);
+                this.columnEducation = new global::System.Data.DataColumn("Education", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEducation);
+                this.columnLinkman_Headship = new global::System.Data.DataColumn("Linkman_Headship", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLinkman_Headship);
+                this.columnLinkman_Department = new global::System.Data.DataColumn("Linkman_Department", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLinkman_Department);
+                this.columnLink_Phone = new global::System.Data.DataColumn("Link_Phone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLink_Phone);
+                this.columnLink_Fax = new global::System.Data.DataColumn("Link_Fax", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLink_Fax);
+                this.columnLink_Email = new global::System.Data.DataColumn("Link_Email", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLink_Email);
+                this.columnLink_Address = new global::System.Data.DataColumn("Link_Address", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLink_Address);
+                this.columnMarriaged = new global::System.Data.DataColumn("Marriaged", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMarriaged);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.columnOperation_Company_Code = new global::System.Data.DataColumn("Operation_Company_Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOperation_Company_Code);
+                this.columnSys_Company_Code = new global::System.Data.DataColumn("Sys_Company_Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSys_Company_Code);
+                this.columnRecorder = new global::System.Data.DataColumn("Recorder", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecorder);
+                this.columnRecordDate = new global::System.Data.DataColumn("RecordDate", typeof(System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecordDate);
+                this.columnModifier = new global::System.Data.DataColumn("Modifier", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifier);
+                this.columnModifyDate = new global::System.Data.DataColumn("ModifyDate", typeof(System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifyDate);
+                this.columnCust_Name = new global::System.Data.DataColumn("Cust_Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCust_Name);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_custExisting_LinkmanRow NewV_custExisting_LinkmanRow() {
+                return ((V_custExisting_LinkmanRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new V_custExisting_LinkmanRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(V_custExisting_LinkmanRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.V_custExisting_LinkmanRowChanged != null)) {
+                    this.V_custExisting_LinkmanRowChanged(this, new V_custExisting_LinkmanRowChangeEvent(((V_custExisting_LinkmanRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.V_custExisting_LinkmanRowChanging != null)) {
+                    this.V_custExisting_LinkmanRowChanging(this, new V_custExisting_LinkmanRowChangeEvent(((V_custExisting_LinkmanRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.V_custExisting_LinkmanRowDeleted != null)) {
+                    this.V_custExisting_LinkmanRowDeleted(this, new V_custExisting_LinkmanRowChangeEvent(((V_custExisting_LinkmanRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.V_custExisting_LinkmanRowDeleting != null)) {
+                    this.V_custExisting_LinkmanRowDeleting(this, new V_custExisting_LinkmanRowChangeEvent(((V_custExisting_LinkmanRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveV_custExisting_LinkmanRow(V_custExisting_LinkmanRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSetCustExisting ds = new DataSetCustExisting();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "V_custExisting_LinkmanDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }

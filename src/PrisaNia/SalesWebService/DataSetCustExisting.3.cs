@@ -906,8 +906,7 @@ namespace PrisaNia.SalesWebService {
                 get {
                     try {
                         // Cust_Code is the string field that links a contact row to a customer.
-                        // Reading it when it is empty throws, because no null check is exposed in
-                        // this part of the class.
+                        // Reading it when it is empty throws; test IsCust_CodeNull first.
                         return ((string)(this[this.tableV_custExisting_Linkman.Cust_CodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
@@ -934,6 +933,536 @@ namespace PrisaNia.SalesWebService {
                 set {
                     this[this.tableV_custExisting_Linkman.Linkman_AgeColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Linkman_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.Linkman_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Linkman_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.Linkman_NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Linkman_Gender {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.Linkman_GenderColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Linkman_Gender”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.Linkman_GenderColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Linkman_Mobile {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.Linkman_MobileColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Linkman_Mobile”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.Linkman_MobileColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Native_Place {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.Native_PlaceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Native_Place”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.Native_PlaceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Education {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.EducationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Education”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.EducationColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Linkman_Headship {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.Linkman_HeadshipColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Linkman_Headship”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.Linkman_HeadshipColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Linkman_Department {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.Linkman_DepartmentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Linkman_Department”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.Linkman_DepartmentColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Link_Phone {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.Link_PhoneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Link_Phone”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.Link_PhoneColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Link_Fax {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.Link_FaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Link_Fax”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.Link_FaxColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Link_Email {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.Link_EmailColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Link_Email”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.Link_EmailColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Link_Address {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.Link_AddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Link_Address”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.Link_AddressColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Marriaged {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.MarriagedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Marriaged”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.MarriagedColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Remark {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.RemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Remark”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.RemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Operation_Company_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.Operation_Company_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Operation_Company_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.Operation_Company_CodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Sys_Company_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.Sys_Company_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Sys_Company_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.Sys_Company_CodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Recorder {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.RecorderColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Recorder”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.RecorderColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime RecordDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableV_custExisting_Linkman.RecordDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“RecordDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.RecordDateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Modifier {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.ModifierColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Modifier”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.ModifierColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime ModifyDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableV_custExisting_Linkman.ModifyDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“ModifyDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.ModifyDateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Cust_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_custExisting_Linkman.Cust_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_custExisting_Linkman”中列“Cust_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_custExisting_Linkman.Cust_NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRowIDNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.RowIDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRowIDNull() {
+                this[this.tableV_custExisting_Linkman.RowIDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCust_CodeNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.Cust_CodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCust_CodeNull() {
+                this[this.tableV_custExisting_Linkman.Cust_CodeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLinkman_AgeNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.Linkman_AgeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLinkman_AgeNull() {
+                this[this.tableV_custExisting_Linkman.Linkman_AgeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLinkman_NameNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.Linkman_NameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLinkman_NameNull() {
+                this[this.tableV_custExisting_Linkman.Linkman_NameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLinkman_GenderNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.Linkman_GenderColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLinkman_GenderNull() {
+                this[this.tableV_custExisting_Linkman.Linkman_GenderColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLinkman_MobileNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.Linkman_MobileColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLinkman_MobileNull() {
+                this[this.tableV_custExisting_Linkman.Linkman_MobileColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNative_PlaceNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.Native_PlaceColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNative_PlaceNull() {
+                this[this.tableV_custExisting_Linkman.Native_PlaceColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEducationNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.EducationColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEducationNull() {
+                this[this.tableV_custExisting_Linkman.EducationColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLinkman_HeadshipNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.Linkman_HeadshipColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLinkman_HeadshipNull() {
+                this[this.tableV_custExisting_Linkman.Linkman_HeadshipColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLinkman_DepartmentNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.Linkman_DepartmentColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLinkman_DepartmentNull() {
+                this[this.tableV_custExisting_Linkman.Linkman_DepartmentColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLink_PhoneNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.Link_PhoneColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLink_PhoneNull() {
+                this[this.tableV_custExisting_Linkman.Link_PhoneColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLink_FaxNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.Link_FaxColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLink_FaxNull() {
+                this[this.tableV_custExisting_Linkman.Link_FaxColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLink_EmailNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.Link_EmailColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLink_EmailNull() {
+                this[this.tableV_custExisting_Linkman.Link_EmailColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLink_AddressNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.Link_AddressColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLink_AddressNull() {
+                this[this.tableV_custExisting_Linkman.Link_AddressColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMarriagedNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.MarriagedColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMarriagedNull() {
+                this[this.tableV_custExisting_Linkman.MarriagedColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemarkNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.RemarkColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemarkNull() {
+                this[this.tableV_custExisting_Linkman.RemarkColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOperation_Company_CodeNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.Operation_Company_CodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOperation_Company_CodeNull() {
+                this[this.tableV_custExisting_Linkman.Operation_Company_CodeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSys_Company_CodeNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.Sys_Company_CodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSys_Company_CodeNull() {
+                this[this.tableV_custExisting_Linkman.Sys_Company_CodeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRecorderNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.RecorderColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRecorderNull() {
+                this[this.tableV_custExisting_Linkman.RecorderColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRecordDateNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.RecordDateColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRecordDateNull() {
+                this[this.tableV_custExisting_Linkman.RecordDateColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsModifierNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.ModifierColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetModifierNull() {
+                this[this.tableV_custExisting_Linkman.ModifierColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsModifyDateNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.ModifyDateColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetModifyDateNull() {
+                this[this.tableV_custExisting_Linkman.ModifyDateColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCust_NameNull() {
+                return this.IsNull(this.tableV_custExisting_Linkman.Cust_NameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCust_NameNull() {
+                this[this.tableV_custExisting_Linkman.Cust_NameColumn] = global::System.Convert.DBNull;
             }
         }
     }

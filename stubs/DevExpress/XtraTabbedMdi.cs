@@ -1,0 +1,16 @@
+// Stand-in for DevExpress.XtraTabbedMdi (DevExpress WinForms). The real library is not served by any registry
+// here; this is own code written from the callers in src/. MDI children stay plain MDI windows (no tab strip drawn).
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraTabbedMdi
+{
+    public class XtraTabbedMdiManager : Component, ISupportInitialize
+    {
+        public XtraTabbedMdiManager() { }
+        public XtraTabbedMdiManager(IContainer container) { container.Add(this); }
+        public Form MdiParent { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
