@@ -233,9 +233,9 @@ namespace PrisaNia.SalesWebService
                     else if (Convert.ToInt32(Scalar(cn, "SELECT COUNT(*) FROM T_custExisting WHERE Cust_Code = @p0", code)) > 0)
                         throw new Exception("该客户编码已经存在");
                 }
-                if (Convert.ToInt32(Scalar(cn, "SELECT COUNT(*) FROM T_custExisting WHERE Cust_Name = @p0 AND Cust_Code <> @p1", values["Cust_Name"], code)) > 0)
+                if (values.ContainsKey("Cust_Name") && Convert.ToInt32(Scalar(cn, "SELECT COUNT(*) FROM T_custExisting WHERE Cust_Name = @p0 AND Cust_Code <> @p1", values["Cust_Name"], code)) > 0)
                     throw new Exception("该客户名称已经存在");
-                if (values["Cust_Name_Eng"].ToString().Trim() != ""
+                if (values.ContainsKey("Cust_Name_Eng") && values["Cust_Name_Eng"].ToString().Trim() != ""
                     && Convert.ToInt32(Scalar(cn, "SELECT COUNT(*) FROM T_custExisting WHERE Cust_Name_Eng = @p0 AND Cust_Code <> @p1", values["Cust_Name_Eng"], code)) > 0)
                     throw new Exception("该客户英文名称已经存在");
             }) > 0;
