@@ -43,6 +43,7 @@ namespace DevExpress.XtraEditors
             this.properties = properties;
             TabStop = false; // Tab goes on to the inner control
             properties.PropertiesChanged += SettingsChanged;
+            DataBindings.CollectionChanged += (s, e) => WatchBindings();
         }
 
         void SettingsChanged(object sender, EventArgs e) { Reload(true); }
@@ -134,6 +135,36 @@ namespace DevExpress.XtraEditors
         public static string ToText(object value)
         {
             return value == null || value is DBNull ? "" : Convert.ToString(value);
+        }
+
+        readonly List<IBindingList> watchedLists = new List<IBindingList>();
+
+        /// <summary>
+        /// Mono's Binding does not read the value again when a field of the current row is changed in code
+        /// (.NET's CurrencyManager does); the editor re-reads its bindings then.
+        /// </summary>
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            WatchBindings();
+        }
+
+        void WatchBindings()
+        {
+            if (BindingContext == null) return;
+            foreach (Binding b in DataBindings)
+            {
+                CurrencyManager manager = b.BindingManagerBase as CurrencyManager;
+                IBindingList list = manager == null ? null : manager.List as IBindingList;
+                if (list == null || watchedLists.Contains(list)) continue;
+                watchedLists.Add(list);
+                list.ListChanged += (s, a) =>
+                {
+                    if (a.ListChangedType != ListChangedType.ItemChanged || a.NewIndex != manager.Position) return;
+                    foreach (Binding binding in DataBindings)
+                        if (binding.BindingManagerBase == manager) binding.ReadValue();
+                };
+            }
         }
     }
 

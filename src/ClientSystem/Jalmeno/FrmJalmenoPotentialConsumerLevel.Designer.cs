@@ -527,8 +527,8 @@ namespace ClientSystem.Jalmeno
             // 
             // bdUserCustomerPower
             // 
-            this.bdUserCustomerPower.DataMember = "T_custExisting_T_LatentCust_BusinessInfo";
-            this.bdUserCustomerPower.DataSource = this.bdscCustExisting;
+            this.bdUserCustomerPower.DataMember = "T_LatentCust_BusinessInfo";
+            this.bdUserCustomerPower.DataSource = this.dataSetCustExisting1;
             // 
             // panelCustInfo
             // 

@@ -97,6 +97,7 @@ namespace ClientSystem.Jalmeno
                     this.bdscCustExisting.EndEdit();
                     ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.txtCust_Code.Properties)).ReadOnly = true;
 
+                    SelectSaleEmployee();
                     DataRow[] dr = dataSetSaleEmployee1.T_EmployeeName.Select("User_Name = '" + UI.ClientPublic.CommonData.UserName + "'");
                     if (dr.Length > 0)
                     {
@@ -195,6 +196,7 @@ namespace ClientSystem.Jalmeno
                     strSQL = UI.ClientPublic.PublicMethod.ToDBC(this.txtSelectArea.Text.Trim());//全角转半角
                     this.dataSetAttemperAreaAndType1.Clear();
                     ds = webservice.GetDataSetbysql(" select *  from T_baseAttem_Area where  IsCity='Y'" + strWhere + " order by Area_Name", "");
+                    ds.Tables[0].TableName = "T_baseAttem_Area";
                     this.dataSetAttemperAreaAndType1.Merge(ds);
 
                 }
