@@ -354,6 +354,22 @@ namespace ClientSystem.Jalmeno
             this.textEdit1 = new DevExpress.XtraEditors.TextEdit();
             this.simpleButton4 = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButton2 = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdwState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridCustCredit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdwCustCredit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridCustCalling)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdwCustCalling)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridCustKind)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdwCustkind)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridEnterpriessScale)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdrSaleEmployee)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdwSaleEmployee)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.treeList1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.treeList9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.treeList2)).BeginInit();
             this.SuspendLayout();
             // 
             // imageList1
@@ -768,11 +784,11 @@ namespace ClientSystem.Jalmeno
             // 
             this.labelControl23.Location = new System.Drawing.Point(330, 107);
             this.labelControl23.Name = "labelControl23";
-            this.labelControl23.Text = "商检区域";
+            this.labelControl23.Text = "区域";
             // 
             // lookUpCust_CIQ_Area
             // 
-            this.lookUpCust_CIQ_Area.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustExisting, "Cust_CIQ_Area", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.lookUpCust_CIQ_Area.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustExisting, "Cust_Area", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.lookUpCust_CIQ_Area.Location = new System.Drawing.Point(410, 104);
             this.lookUpCust_CIQ_Area.Size = new System.Drawing.Size(210, 21);
             this.lookUpCust_CIQ_Area.Name = "lookUpCust_CIQ_Area";
@@ -895,14 +911,14 @@ namespace ClientSystem.Jalmeno
             // 
             // litCustInfo
             // 
-            this.litCustInfo.Location = new System.Drawing.Point(92, 65);
+            this.litCustInfo.Location = new System.Drawing.Point(92, 95);
             this.litCustInfo.Size = new System.Drawing.Size(210, 80);
             this.litCustInfo.Name = "litCustInfo";
             this.litCustInfo.Visible = false;
             // 
             // litEngName
             // 
-            this.litEngName.Location = new System.Drawing.Point(92, 95);
+            this.litEngName.Location = new System.Drawing.Point(92, 125);
             this.litEngName.Size = new System.Drawing.Size(210, 80);
             this.litEngName.Name = "litEngName";
             this.litEngName.Visible = false;
@@ -1633,6 +1649,22 @@ namespace ClientSystem.Jalmeno
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "客户档案";
             this.Load += new System.EventHandler(this.FrmJalmenoPotentialConsumerLevel_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridState)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdwState)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridCustCredit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdwCustCredit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridCustCalling)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdwCustCalling)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridCustKind)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdwCustkind)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridEnterpriessScale)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdrSaleEmployee)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdwSaleEmployee)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.treeList1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.treeList9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.treeList2)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
