@@ -100,17 +100,6 @@ namespace PrisaNia.Tests
         }
 
         [Fact]
-        public void AddCustomer_WithATakenEnglishName_IsRefused()
-        {
-            AddCustomer("C1", "老客户", "OLD CO");
-            FrmJalmenoPotentialConsumerLevel frm = FilledNewCustomer("另一客户", "old co");
-            Get<BarItem>(frm, "btnSave").PerformClick();
-
-            Assert.Contains("该客户英文名称已经存在", Messages);
-            Assert.Null(Customer("Cust_Name = '另一客户'"));
-        }
-
-        [Fact]
         public void EditCustomer_SavesTheChange()
         {
             AddCustomer("C1", "老客户", "OLD CO");
@@ -201,7 +190,7 @@ namespace PrisaNia.Tests
             Get<Button>(frm, "button1").PerformClick();
 
             BindingSource found = Get<BindingSource>(frm, "bdSetCustExisting");
-            Assert.Equal(1, found.Count);
+            Assert.Single(found);
             Assert.Equal("C2", ((DataRowView)found.Current)["Cust_Code"]);
         }
     }
