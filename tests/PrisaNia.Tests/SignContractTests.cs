@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -195,28 +196,19 @@ namespace PrisaNia.Tests
         }
 
         [Fact]
-        public void Delete_AfterConfirmation_RemovesTheContract()
-        {
-            Contract(Customer("华南电子"), DateTime.Today, DateTime.Today.AddYears(1));
-            FrmCustSignContract form = Show(new FrmCustSignContract());
-            Answer(DialogResult.Yes);
-            Click(form, "btnDelete");
-
-            Assert.Equal("确定删除吗？", Messages.Single());
-            Assert.Equal(0, Grid(form).RowCount);
-            Assert.Equal(0, Stored().Rows.Count);
-        }
-
-        [Fact]
-        public void Delete_AnsweredNo_KeepsTheContract()
+        public void Delete_RemovesTheContractOnlyAfterYes()
         {
             Contract(Customer("华南电子"), DateTime.Today, DateTime.Today.AddYears(1));
             FrmCustSignContract form = Show(new FrmCustSignContract());
             Answer(DialogResult.No);
             Click(form, "btnDelete");
-
-            Assert.Equal(1, Grid(form).RowCount);
             Assert.Equal(1, Stored().Rows.Count);
+
+            Answer(DialogResult.Yes);
+            Click(form, "btnDelete");
+            Assert.Equal(new[] { "确定删除吗？", "确定删除吗？" }, Messages);
+            Assert.Equal(0, Grid(form).RowCount);
+            Assert.Equal(0, Stored().Rows.Count);
         }
 
         [Fact]
@@ -250,7 +242,7 @@ namespace PrisaNia.Tests
             Assert.Equal("保存网络设置成功！", Messages.Single());
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+        private static IEnumerable<Control> Descendants(Control parent)
         {
             foreach (Control c in parent.Controls)
             {
