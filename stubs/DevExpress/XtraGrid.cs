@@ -582,23 +582,53 @@ namespace DevExpress.XtraGrid.Views.Grid
             RefreshColumns();
         }
 
-        // Writes the shown columns (captions as the header row) and the shown rows to an .xls workbook.
+        // Writes the shown columns (captions as the header row) and the shown rows to an .xls workbook;
+        // with OptionsPrint.PrintDetails and ExpandAllDetails each row is followed by its detail rows.
         public void ExportToXls(string filePath)
         {
             List<GridColumn> cols = ShownColumns().ToList();
             List<object[]> rows = new List<object[]>();
-            rows.Add(cols.Select(c => (object)(string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption)).ToArray());
+            rows.Add(Header(cols));
             PropertyDescriptor[] props = cols.Select(c => FindField(c.FieldName)).ToArray();
+            bool details = OptionsPrint.PrintDetails && OptionsPrint.ExpandAllDetails && GridControl != null;
             for (int r = 0; r < RowCount; r++)
             {
                 object item = Source[r];
-                rows.Add(cols.Select((c, i) =>
-                {
-                    object v = props[i] == null ? null : props[i].GetValue(item);
-                    return v is DateTime ? c.DisplayFormat.GetDisplayText(v) : v;
-                }).ToArray());
+                rows.Add(Cells(cols, props, item));
+                if (details) rows.AddRange(DetailRows(item));
             }
             XlsWriter.Write(filePath, rows);
+        }
+
+        // The rows of item in each detail level (its view's captions first when it prints a header).
+        private IEnumerable<object[]> DetailRows(object item)
+        {
+            foreach (GridLevelNode node in GridControl.LevelTree.Nodes)
+            {
+                GridView detail = node.LevelTemplate as GridView;
+                PropertyDescriptor relation = detail == null || detail == this ? null : Source.GetItemProperties(null).Find(node.RelationName ?? "", false);
+                ITypedList children = relation == null ? null : relation.GetValue(item) as ITypedList;
+                if (children == null) continue;
+                List<GridColumn> cols = detail.ShownColumns().ToList();
+                PropertyDescriptorCollection found = children.GetItemProperties(null);
+                PropertyDescriptor[] props = cols.Select(c => string.IsNullOrEmpty(c.FieldName) ? null : found.Find(c.FieldName, true)).ToArray();
+                if (detail.OptionsPrint.PrintHeader) yield return Header(cols);
+                foreach (object child in (System.Collections.IEnumerable)children) yield return Cells(cols, props, child);
+            }
+        }
+
+        private static object[] Header(List<GridColumn> cols)
+        {
+            return cols.Select(c => (object)(string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption)).ToArray();
+        }
+
+        private static object[] Cells(List<GridColumn> cols, PropertyDescriptor[] props, object item)
+        {
+            return cols.Select((c, i) =>
+            {
+                object v = props[i] == null ? null : props[i].GetValue(item);
+                return v is DateTime ? c.DisplayFormat.GetDisplayText(v) : v;
+            }).ToArray();
         }
 
         private IEnumerable<GridColumn> ShownColumns()
