@@ -97,12 +97,12 @@ namespace PrisaNia.Tests
             return service.GetDataSetbysql("SELECT Cust_Code FROM T_custExisting WHERE Cust_Name = '" + name + "'", "T").Tables[0].Rows[0][0].ToString();
         }
 
-        private void AddVisit(string custCode, string chatWay, DateTime date)
+        private void AddVisit(string custCode, string chatWay, DateTime date, string sellMan = "testuser")
         {
             MODEL.DataSetCustVisitCust ds = new MODEL.DataSetCustVisitCust();
             DataRow r = ds.V_Cust_VisitCust.NewRow();
             r["Cust_Code"] = custCode;
-            r["SellManID"] = "testuser";
+            r["SellManID"] = sellMan;
             r["Chat_Way"] = chatWay;
             r["VisitDate"] = date;
             ds.V_Cust_VisitCust.Rows.Add(r);
@@ -169,6 +169,37 @@ namespace PrisaNia.Tests
             Assert.Equal(new[] { "导出成功！" + main, "保存网络设置成功!" }, Messages);
             Assert.Equal(new[] { "币制|业务区域|结算客户|签约客户个数", "RMB|深圳|1|1", "合计||1|1" }, XlsRows(main));
             Assert.Contains("RMB|深圳|甲公司|Y|已签约|测试员", XlsRows(detail));
+        }
+
+        [Fact]
+        public void MonthlyVisitsNumberEachSalesmanAddTotalAndOpenTheVisit()
+        {
+            // No form here adds users: a second salesman.
+            service.excsql("INSERT INTO T_sysUserManage (User_Name, Employee_Name, IsSalesMan) VALUES ('sales2', '销售二', 'Y')", SalesWebService.CommandType.Text);
+            string a = AddCustomer("甲公司", "潜在客户", "RMB", "深圳");
+            AddVisit(a, "拜访客户", month.AddHours(9));
+            AddVisit(a, "拜访客户", month.AddHours(15));
+            AddVisit(a, "电话联系", month.AddDays(1));
+            AddVisit(a, "拜访客户", month.AddDays(2), "sales2");
+            AddVisit(a, "拜访客户", month.AddMonths(-1), "sales2");
+            FrmDecisionSaleManVisit form = Show(new FrmDecisionSaleManVisit());
+
+            Click(form, "btnSelect");
+            Get<GridView>(form, "gdvwSaleManVisit").FocusedRowHandle = 1;
+            string opened = null;
+            Answer(f => { opened = f.Text + ((DataRowView)Get<BindingSource>(f, "bdscCustVisitCust").Current)["SellManID"]; f.Close(); });
+            Get<GridView>(form, "gdvwDetails").PerformDoubleClick();
+            string file = AnswerSave("visits");
+            Click(form, "btnToExcel");
+            Click(form, "btnGridSet");
+
+            Assert.Equal(new[] { "1|sales2|销售二|1", "2|testuser|测试员|2", "|testuser||1", "||合计:|4" },
+                Get<global::MODEL.DataSetSaleManVisit>(form, "dataSetSaleManVisit2").T_SaleManVisit_Main.Rows.Cast<DataRow>()
+                    .Select(r => Row(r, "RowID", "SellManID", "Employee_Name", "Number")));
+            Assert.Equal(3, Get<GridView>(form, "gdvwDetails").RowCount);
+            Assert.EndsWith("（查看）testuser", opened);
+            Assert.Equal(new[] { "导出成功！" + file, "保存网络设置成功！" }, Messages);
+            Assert.Equal(5, XlsRows(file).Count);
         }
 
         [Fact]
