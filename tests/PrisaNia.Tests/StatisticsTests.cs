@@ -121,12 +121,12 @@ namespace PrisaNia.Tests
             Assert.Null(service.UpdateCustSignContract(ds));
         }
 
-        private void AddReceivable(string cust, string area, string type, string currency, decimal amount, decimal received)
+        private void AddReceivable(string cust, string area, string type, string currency, decimal amount, decimal received, int inMonth = 0)
         {
             service.excsql(string.Format(System.Globalization.CultureInfo.InvariantCulture,
                 "INSERT INTO T_Balance_ReceivableInfoFollow (CustCode, CustName, SalesMan, OperationType, OperationArea, TheirRange,"
                 + " AmountReceivable, ReceivedMoney, CurrencyType) VALUES ('{0}', '{0}', '测试员', '{1}', '{2}', '{3:yyyy-MM-dd HH:mm:ss}', {4}, {5}, '{6}')",
-                cust, type, area, month, amount, received, currency), SalesWebService.CommandType.Text);
+                cust, type, area, month.AddMonths(inMonth), amount, received, currency), SalesWebService.CommandType.Text);
         }
 
         private static string Row(DataRow r, params string[] cols)
@@ -238,6 +238,7 @@ namespace PrisaNia.Tests
             AddReceivable("甲公司", "深圳", "运输业务", "HKD", 50, 0);
             AddReceivable("乙公司", "香港", "运输业务", "RMB", 200, 50);
             AddReceivable("乙公司", "香港", "往来业务", "RMB", 999, 0);
+            AddReceivable("乙公司", "香港", "运输业务", "RMB", 999, 0, 1);
             FrmDecisionAccountsSum form = Show(new FrmDecisionAccountsSum());
 
             Click(form, "btnSelect");
@@ -245,6 +246,23 @@ namespace PrisaNia.Tests
             MODEL.DataSetBalanceReceivableFollow ds = Get<MODEL.DataSetBalanceReceivableFollow>(form, "dataSetBalanceReceivableFollow1");
             Assert.Equal(new[] { "甲公司|深圳||150|138|55.2", "乙公司|香港||200|200|150", "||合计||338|205.2" },
                 ds.V_BalanceReceivableFollowInfo.Rows.Cast<DataRow>().Select(r => Row(r, "CustName", "OperationArea", "IsCommission", "AmountReceivable", "RMB_Fee", "RMB_Balance")));
+        }
+
+        [Fact]
+        public void ReceivableDetailPagesWithTotalsOfThePage()
+        {
+            AddReceivable("甲公司", "深圳", "运输业务", "RMB", 100, 0);
+            AddReceivable("乙公司", "深圳", "运输业务", "RMB", 200, 0);
+            AddReceivable("丙公司", "深圳", "运输业务", "RMB", 400, 0);
+            FrmDecisionAccountsSum form = Show(new FrmDecisionAccountsSum());
+            Get<BarEditItem>(form, "spinPerNumber").EditValue = 2;
+
+            Click(form, "btnSelect");
+            Click(form, "btnNextPage");
+
+            Assert.Equal("3|2|2", string.Join("|", new[] { "txtSumCount", "txtSumPage", "txtNowPage" }.Select(n => Get<BarItem>(form, n).Caption)));
+            Assert.Equal(new[] { "丙公司|400", "|400" }, Get<MODEL.DataSetBalanceReceivableFollow>(form, "dataSetBalanceReceivableFollow1")
+                .V_BalanceReceivableFollowInfo.Rows.Cast<DataRow>().Select(r => Row(r, "CustName", "RMB_Fee")));
         }
 
         [Fact]
