@@ -217,8 +217,8 @@ namespace ClientSystem.CustomerManage
             {
                 if (_type == "insert")
                 {
-                    (bdsceLinkman.Current as DataRowView)["Operation_Company_Code"] = CommonData.CompanyName;
-                    (bdsceLinkman.Current as DataRowView)["Sys_Company_Code"] = CommonData.CompanyName;
+                    (bdsceLinkman.Current as DataRowView)["Operation_Company_Code"] = CommonData.OptCompanyCode;
+                    (bdsceLinkman.Current as DataRowView)["Sys_Company_Code"] = CommonData.SysCompanyCode;
                     ((DataRowView)bdsceLinkman.Current)["RecordDate"] = DateTime.Now.ToString(CommonData.StrDateFormat);
                     ((DataRowView)bdsceLinkman.Current)["Recorder"] = CommonData.UserName;
 
