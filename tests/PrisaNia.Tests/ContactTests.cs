@@ -157,6 +157,20 @@ namespace PrisaNia.Tests
         }
 
         [Fact]
+        public void EditorPagesThroughCustomersTenAtATime()
+        {
+            for (int i = 3; i <= 12; i++) AddCustomer("C" + i.ToString("000"), "公司" + i, "Co" + i, "公司" + i, "");
+            var editor = Show(new FrmCustExisting_Linkman_Info("insert"));
+            Get<PopupContainerEdit>(editor, "lookUpCust_Credit").ShowPopup();
+            Get<SimpleButton>(editor, "btnSelectLatentCust").PerformClick();
+            Assert.Equal(new[] { "12", "2" }, new[] { Caption(editor, "txtSumCount"), Caption(editor, "txtSumPage") });
+            Click(editor, "btnNextPage");
+            Assert.Equal(2, Get<GridView>(editor, "grdwLatentCust").RowCount);
+            Click(editor, "btnFirstPage");
+            Assert.Equal(10, Get<GridView>(editor, "grdwLatentCust").RowCount);
+        }
+
+        [Fact]
         public void RefusesASecondContactOfTheSameNameForTheCustomer()
         {
             AddContact("C001", "张三");
