@@ -36,6 +36,9 @@ namespace PrisaNia.Tests
             row.Cust_Name_Eng = name + " Ltd";
             row.Cust_BalanceType = "结算客户";
             row.Main_Business_Man = "测试员";
+            row.Link_Man = "张三";
+            row.CustCity = "深圳";
+            row.Cust_Address = "深圳南山";
             row.Sys_Company_Code = row.Operation_Company_Code = "szx";
             row.RepeatIsAuditing = audited;
             row.System_State = "Y";
@@ -221,6 +224,133 @@ namespace PrisaNia.Tests
             Ctl<BarEditItem>("cmbSystem_State").EditValue = "Pending";
             Search();
             Assert.Equal(1, Customers.RowCount);
+        }
+
+        private static T In<T>(Form f, string name) where T : class
+        {
+            Control c = Find(f, x => x.Name == name);
+            return c as T ?? (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+        }
+
+        /// <summary>Clicks a dialog's bar item once the answer has returned (its message box is answered too).</summary>
+        private static void PressItem(Form f, string item)
+        {
+            f.BeginInvoke((Action)In<BarItem>(f, item).PerformClick);
+        }
+
+        [Fact]
+        public void AddCustomerInTheEditor()
+        {
+            Search();
+            Answer(f =>
+            {
+                In<DevExpress.XtraEditors.BaseEdit>(f, "txtCust_Name").EditValue = "新客户";
+                In<DevExpress.XtraEditors.BaseEdit>(f, "txtCust_Name_Eng").EditValue = "new co";
+                In<DevExpress.XtraEditors.BaseEdit>(f, "txtCust_Address").EditValue = "深圳福田";
+                In<DevExpress.XtraEditors.BaseEdit>(f, "txtLink_Man").EditValue = "张三";
+                In<DevExpress.XtraEditors.BaseEdit>(f, "popupCustCity").EditValue = "深圳";
+                PressItem(f, "btnSave");
+            });
+            Click("btnAdd");
+            Assert.Contains("更新成功！", Messages);
+            Assert.Equal("测试员", Field("新客户", "Main_Business_Man"));
+        }
+
+        [Fact]
+        public void EditCustomerInTheEditor()
+        {
+            AddCustomer("深圳甲公司");
+            Search();
+            Answer(f =>
+            {
+                In<DevExpress.XtraEditors.BaseEdit>(f, "txtCust_Address").EditValue = "深圳宝安";
+                PressItem(f, "btnSave");
+            });
+            Click("btnUpdate");
+            Assert.Equal("深圳宝安", Field("深圳甲公司", "Cust_Address"));
+            Assert.Equal("深圳宝安", ((DataRowView)Ctl<BindingSource>("bdscCustExisting").Current)["Cust_Address"]);
+        }
+
+        [Fact]
+        public void DoubleClickViewsCustomerReadOnly()
+        {
+            AddCustomer("深圳甲公司");
+            Search();
+            string shown = null;
+            bool readOnly = false;
+            Answer(f =>
+            {
+                DevExpress.XtraEditors.TextEdit name = In<DevExpress.XtraEditors.TextEdit>(f, "txtCust_Name");
+                shown = name.Text;
+                readOnly = name.Properties.ReadOnly;
+                f.DialogResult = DialogResult.Cancel;
+            });
+            Customers.PerformDoubleClick();
+            Assert.Equal("深圳甲公司", shown);
+            Assert.True(readOnly);
+        }
+
+        /// <summary>Enters a value as a user does: focus the editor, type, leave it (which validates it).</summary>
+        private static void Type(Form f, string editor, object value)
+        {
+            DevExpress.XtraEditors.BaseEdit edit = In<DevExpress.XtraEditors.BaseEdit>(f, editor);
+            edit.Focus();
+            edit.EditValue = value;
+            f.Validate();
+        }
+
+        /// <summary>Picks the first salesman in the assignment dialog.</summary>
+        private static void PickSalesman(Form f)
+        {
+            In<DevExpress.XtraEditors.PopupContainerEdit>(f, "popMain_Business_Man").ShowPopup();
+            In<Button>(f, "btnSelectSaleEmployee").PerformClick();
+            In<GridView>(f, "grdwSaleEmployee").PerformDoubleClick();
+        }
+
+        [Fact]
+        public void AddAndChangeSalesmanAssignment()
+        {
+            AddCustomer("深圳甲公司");
+            Search();
+            Answer(f =>
+            {
+                PickSalesman(f);
+                Type(f, "dateEdit1", "2026-12-01");
+                PressItem(f, "btnSave");
+            });
+            ((Button)Ctl<Control>("btnAddBusinessMan")).PerformClick();
+            Assert.Equal(1, Salesmen.RowCount);
+            Assert.Contains("更新成功！", Messages);
+
+            string salesman = null;
+            Answer(f =>
+            {
+                salesman = In<Control>(f, "popMain_Business_Man").Text;
+                PressItem(f, "btnSave");
+            });
+            Salesmen.FocusedRowHandle = 0;
+            Salesmen.PerformDoubleClick();
+            Assert.Equal("测试员", salesman);
+            Assert.Equal(2, Messages.Count(m => m == "更新成功！"));
+            Assert.Equal(1, Salesmen.RowCount);
+        }
+
+        [Fact]
+        public void LookUpCustomerByName()
+        {
+            AddCustomer("深圳甲公司");
+            AddCustomer("广州乙公司");
+            Search();
+            int found = -1;
+            Answer(f =>
+            {
+                In<TextBox>(f, "txtname").Text = "广州";
+                In<Button>(f, "button1").PerformClick();
+                found = In<BindingSource>(f, "bdSetCustExisting").Count;
+                f.DialogResult = DialogResult.Cancel;
+            });
+            Click("barButtonItem15");
+            Assert.Equal(1, found);
         }
 
         [Fact]
