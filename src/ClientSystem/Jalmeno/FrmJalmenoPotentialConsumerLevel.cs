@@ -18,6 +18,7 @@ namespace ClientSystem.Jalmeno
             InitializeComponent();
         }
 
+        UI.FrmJalmenoPotentialConsumer frmconsumer = null;
         string mCustCode = "";//修改客户编码
         global::MODEL.DataSetCustExisting m_dsCust = new global::MODEL.DataSetCustExisting();
         string mCustName = "";//修改客户名称

@@ -1,0 +1,55 @@
+using System.Data;
+using System.Reflection;
+using DevExpress.XtraBars;
+using PrisaNia.SalesWebService;
+using Xunit;
+
+namespace PrisaNia.Tests
+{
+    public class MainWindowTests : FormTest
+    {
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        [Fact]
+        public void StartShowsPermittedMenuAndCounters()
+        {
+            var service = new SalesWebService.SalesWebService();
+            var ds = new DataSetCustExisting();
+            DataSetCustExisting.T_custExistingRow row = ds.T_custExisting.NewT_custExistingRow();
+            row.Cust_Code = "";
+            row.Cust_Name = "结算一号";
+            row.Cust_BalanceType = "结算客户";
+            row.System_State = "Y";
+            row.RepeatIsAuditing = "N";
+            row.IsDelete = "N";
+            row.Sys_Company_Code = "szx";
+            ds.T_custExisting.AddT_custExistingRow(row);
+            Assert.True(service.UpdateJalmenoPotentialConsumer(ds));
+            service.excsql("DELETE FROM T_sysUserFormPower WHERE Form_Name = '客户通讯录Y'", SalesWebService.CommandType.Text);
+
+            FrmMain main = Show(new FrmMain());
+
+            Assert.Equal("未审核的结算客户：1个", Field<BarButtonItem>(main, "barButtonItem62").Caption);
+            Assert.Equal("未审核的业务客户：0个", Field<BarButtonItem>(main, "btnBusinessCust").Caption);
+            Assert.Equal("合约即将到期的客户个数为：0个", Field<BarButtonItem>(main, "barButtonItem66").Caption);
+            Assert.Equal(BarItemVisibility.Always, Field<BarButtonItem>(main, "barButtonItem55").Visibility);
+            Assert.Equal(BarItemVisibility.Never, Field<BarButtonItem>(main, "barButtonItem56").Visibility);
+        }
+
+        [Fact]
+        public void MenuOpensOneChildPerForm()
+        {
+            FrmMain main = Show(new FrmMain());
+            BarButtonItem item = Field<BarButtonItem>(main, "barButtonItem52");
+
+            item.PerformClick();
+            item.PerformClick();
+
+            Assert.Single(main.MdiChildren);
+            Assert.Equal("销售员从属关系", main.MdiChildren[0].Text);
+        }
+    }
+}
