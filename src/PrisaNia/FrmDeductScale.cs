@@ -20,7 +20,7 @@ namespace PrisaNia
             if (row != null)
             {
                 this.chkIsCommission.Checked = row["IsCommission"].ToString() == "Y";
-                this.spinDeductScale.EditValue = row["DeductScale"] == DBNull.Value ? 0m : Convert.ToDecimal(row["DeductScale"]);
+                this.txtDeductScale.EditValue = row["DeductScale"] == DBNull.Value ? 0m : row["DeductScale"];
                 this.dteCommissionDate.EditValue = row["CommissionDate"] == DBNull.Value ? null : row["CommissionDate"];
             }
         }
@@ -31,7 +31,7 @@ namespace PrisaNia
             {
                 Dictionary<string, object> values = new Dictionary<string, object>();
                 values.Add("IsCommission", chkIsCommission.Checked ? "Y" : "N");
-                values.Add("DeductScale", Convert.ToDecimal(spinDeductScale.EditValue ?? 0m));
+                values.Add("DeductScale", txtDeductScale.Text.Trim() == "" ? 0m : Convert.ToDecimal(txtDeductScale.Text.Trim()));
                 values.Add("CommissionDate", dteCommissionDate.EditValue == null ? (object)DBNull.Value : Convert.ToDateTime(dteCommissionDate.EditValue));
                 if (FrmUpdateSystemState.SaveCustExisting(salesWebService, m_CustCode, values))
                 {
@@ -55,7 +55,7 @@ namespace PrisaNia
             this.lblCust = new DevExpress.XtraEditors.LabelControl();
             this.chkIsCommission = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.spinDeductScale = new DevExpress.XtraEditors.SpinEdit();
+            this.txtDeductScale = new DevExpress.XtraEditors.TextEdit();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.dteCommissionDate = new DevExpress.XtraEditors.DateEdit();
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
@@ -80,11 +80,11 @@ namespace PrisaNia
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Text = "提成比例：";
             // 
-            // spinDeductScale
+            // txtDeductScale
             // 
-            this.spinDeductScale.Location = new System.Drawing.Point(90, 70);
-            this.spinDeductScale.Name = "spinDeductScale";
-            this.spinDeductScale.Size = new System.Drawing.Size(120, 20);
+            this.txtDeductScale.Location = new System.Drawing.Point(90, 70);
+            this.txtDeductScale.Name = "txtDeductScale";
+            this.txtDeductScale.Size = new System.Drawing.Size(120, 20);
             // 
             // labelControl3
             // 
@@ -120,7 +120,7 @@ namespace PrisaNia
             this.Controls.Add(this.lblCust);
             this.Controls.Add(this.chkIsCommission);
             this.Controls.Add(this.labelControl2);
-            this.Controls.Add(this.spinDeductScale);
+            this.Controls.Add(this.txtDeductScale);
             this.Controls.Add(this.labelControl3);
             this.Controls.Add(this.dteCommissionDate);
             this.Controls.Add(this.btnSave);
@@ -138,7 +138,7 @@ namespace PrisaNia
         private DevExpress.XtraEditors.LabelControl lblCust;
         private DevExpress.XtraEditors.CheckEdit chkIsCommission;
         private DevExpress.XtraEditors.LabelControl labelControl2;
-        private DevExpress.XtraEditors.SpinEdit spinDeductScale;
+        private DevExpress.XtraEditors.TextEdit txtDeductScale;
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private DevExpress.XtraEditors.DateEdit dteCommissionDate;
         private DevExpress.XtraEditors.SimpleButton btnSave;

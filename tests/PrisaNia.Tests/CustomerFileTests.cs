@@ -187,7 +187,7 @@ namespace PrisaNia.Tests
             Answer(f =>
             {
                 ((DevExpress.XtraEditors.CheckEdit)Find(f, c => c.Name == "chkIsCommission")).Checked = true;
-                ((DevExpress.XtraEditors.BaseEdit)Find(f, c => c.Name == "spinDeductScale")).EditValue = 0.05m;
+                ((DevExpress.XtraEditors.BaseEdit)Find(f, c => c.Name == "txtDeductScale")).EditValue = "0.05";
                 ((DevExpress.XtraEditors.BaseEdit)Find(f, c => c.Name == "dteCommissionDate")).EditValue = new DateTime(2026, 1, 1);
                 Press(f, c => c.Name == "btnSave");
             });
