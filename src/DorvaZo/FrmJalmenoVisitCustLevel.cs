@@ -726,7 +726,7 @@ namespace DorvaZo
             // 
             // lookUpCust_Name
             // 
-            this.lookUpCust_Name.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Cust_Name", true));
+            this.lookUpCust_Name.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Cust_Name", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.lookUpCust_Name.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lookUpCust_Name.Name = "lookUpCust_Name";
             this.lookUpCust_Name.TabIndex = 0;
@@ -751,7 +751,7 @@ namespace DorvaZo
             // 
             // lookUpSale_Name
             // 
-            this.lookUpSale_Name.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Sale_Name", true));
+            this.lookUpSale_Name.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Sale_Name", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.lookUpSale_Name.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lookUpSale_Name.Name = "lookUpSale_Name";
             this.lookUpSale_Name.TabIndex = 0;
@@ -776,7 +776,7 @@ namespace DorvaZo
             // 
             // dateVisitDate
             // 
-            this.dateVisitDate.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "VisitDate", true));
+            this.dateVisitDate.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "VisitDate", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dateVisitDate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dateVisitDate.Name = "dateVisitDate";
             this.dateVisitDate.TabIndex = 0;
@@ -802,7 +802,7 @@ namespace DorvaZo
             // 
             // comboBoxEdit1
             // 
-            this.comboBoxEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Chat_Way", true));
+            this.comboBoxEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Chat_Way", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.comboBoxEdit1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.comboBoxEdit1.Name = "comboBoxEdit1";
             this.comboBoxEdit1.TabIndex = 0;
@@ -831,7 +831,7 @@ namespace DorvaZo
             // 
             // txtVisitMan
             // 
-            this.txtVisitMan.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "VisitMan", true));
+            this.txtVisitMan.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "VisitMan", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtVisitMan.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtVisitMan.Name = "txtVisitMan";
             this.txtVisitMan.TabIndex = 0;
@@ -855,7 +855,7 @@ namespace DorvaZo
             // 
             // txtAccompanyMan
             // 
-            this.txtAccompanyMan.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "AccompanyMan", true));
+            this.txtAccompanyMan.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "AccompanyMan", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtAccompanyMan.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtAccompanyMan.Name = "txtAccompanyMan";
             this.txtAccompanyMan.TabIndex = 0;
@@ -879,7 +879,7 @@ namespace DorvaZo
             // 
             // textEdit2
             // 
-            this.textEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "VisitMan_Department", true));
+            this.textEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "VisitMan_Department", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textEdit2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.textEdit2.Name = "textEdit2";
             this.textEdit2.TabIndex = 0;
@@ -903,7 +903,7 @@ namespace DorvaZo
             // 
             // textEdit3
             // 
-            this.textEdit3.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "VisitMan_Headship", true));
+            this.textEdit3.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "VisitMan_Headship", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textEdit3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.textEdit3.Name = "textEdit3";
             this.textEdit3.TabIndex = 0;
@@ -927,7 +927,7 @@ namespace DorvaZo
             // 
             // txtCust_Post_Code
             // 
-            this.txtCust_Post_Code.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "TEL", true));
+            this.txtCust_Post_Code.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "TEL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtCust_Post_Code.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCust_Post_Code.Name = "txtCust_Post_Code";
             this.txtCust_Post_Code.TabIndex = 0;
@@ -951,7 +951,7 @@ namespace DorvaZo
             // 
             // textEdit1
             // 
-            this.textEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Cust_Email", true));
+            this.textEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Cust_Email", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textEdit1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.textEdit1.Name = "textEdit1";
             this.textEdit1.TabIndex = 0;
@@ -975,7 +975,7 @@ namespace DorvaZo
             // 
             // txtCustAddress
             // 
-            this.txtCustAddress.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "CustAddress", true));
+            this.txtCustAddress.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "CustAddress", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtCustAddress.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCustAddress.Name = "txtCustAddress";
             this.txtCustAddress.TabIndex = 0;
@@ -999,7 +999,7 @@ namespace DorvaZo
             // 
             // txtCompanyWebsite
             // 
-            this.txtCompanyWebsite.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "CompanyWebsite", true));
+            this.txtCompanyWebsite.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "CompanyWebsite", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtCompanyWebsite.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCompanyWebsite.Name = "txtCompanyWebsite";
             this.txtCompanyWebsite.TabIndex = 0;
@@ -1023,7 +1023,7 @@ namespace DorvaZo
             // 
             // txtCompanyProfile
             // 
-            this.txtCompanyProfile.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "CompanyProfile", true));
+            this.txtCompanyProfile.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "CompanyProfile", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtCompanyProfile.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCompanyProfile.Name = "txtCompanyProfile";
             this.txtCompanyProfile.TabIndex = 0;
@@ -1047,7 +1047,7 @@ namespace DorvaZo
             // 
             // txtVisitWhys
             // 
-            this.txtVisitWhys.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "VisitWhys", true));
+            this.txtVisitWhys.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "VisitWhys", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtVisitWhys.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtVisitWhys.Name = "txtVisitWhys";
             this.txtVisitWhys.TabIndex = 0;
@@ -1071,7 +1071,7 @@ namespace DorvaZo
             // 
             // txtVisitCourse
             // 
-            this.txtVisitCourse.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "VisitCourse", true));
+            this.txtVisitCourse.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "VisitCourse", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtVisitCourse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtVisitCourse.Name = "txtVisitCourse";
             this.txtVisitCourse.TabIndex = 0;
@@ -1095,7 +1095,7 @@ namespace DorvaZo
             // 
             // txtVisitResult
             // 
-            this.txtVisitResult.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "VisitResult", true));
+            this.txtVisitResult.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "VisitResult", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtVisitResult.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtVisitResult.Name = "txtVisitResult";
             this.txtVisitResult.TabIndex = 0;
@@ -1119,7 +1119,7 @@ namespace DorvaZo
             // 
             // txtCustOpinion
             // 
-            this.txtCustOpinion.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "CustOpinion", true));
+            this.txtCustOpinion.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "CustOpinion", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtCustOpinion.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCustOpinion.Name = "txtCustOpinion";
             this.txtCustOpinion.TabIndex = 0;
@@ -1143,7 +1143,7 @@ namespace DorvaZo
             // 
             // memoEdit1
             // 
-            this.memoEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Cust_Demand", true));
+            this.memoEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Cust_Demand", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.memoEdit1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.memoEdit1.Name = "memoEdit1";
             this.memoEdit1.TabIndex = 0;
@@ -1167,7 +1167,7 @@ namespace DorvaZo
             // 
             // memoRemark
             // 
-            this.memoRemark.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Remark", true));
+            this.memoRemark.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Remark", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.memoRemark.Dock = System.Windows.Forms.DockStyle.Fill;
             this.memoRemark.Name = "memoRemark";
             this.memoRemark.TabIndex = 0;
@@ -1316,7 +1316,7 @@ namespace DorvaZo
             // 
             // dateEdit1
             // 
-            this.dateEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Track_Date", true));
+            this.dateEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Track_Date", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dateEdit1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dateEdit1.Name = "dateEdit1";
             this.dateEdit1.TabIndex = 0;
@@ -1342,7 +1342,7 @@ namespace DorvaZo
             // 
             // textEdit4
             // 
-            this.textEdit4.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Track_Way", true));
+            this.textEdit4.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Track_Way", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textEdit4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.textEdit4.Name = "textEdit4";
             this.textEdit4.TabIndex = 0;
@@ -1366,7 +1366,7 @@ namespace DorvaZo
             // 
             // memoEdit2
             // 
-            this.memoEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Track_Results", true));
+            this.memoEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustVisitCust, "Track_Results", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.memoEdit2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.memoEdit2.Name = "memoEdit2";
             this.memoEdit2.TabIndex = 0;
