@@ -807,10 +807,9 @@ namespace DorvaZo
             this.comboBoxEdit1.Name = "comboBoxEdit1";
             this.comboBoxEdit1.TabIndex = 0;
             this.comboBoxEdit1.Properties.Items.AddRange(new object[] {
-            "上门拜访",
-            "电话",
-            "邮件",
-            "其他"});
+            "电话联系",
+            "拜访客户",
+            "客户来访"});
             // 
             // panel5
             // 

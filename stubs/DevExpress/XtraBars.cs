@@ -148,6 +148,8 @@ namespace DevExpress.XtraBars
         {
             ToolStripItem button = inMenu ? new ToolStripMenuItem() : (ToolStripItem)new ToolStripButton();
             button.Click += (s, e) => PerformClick();
+            // A toolbar link in the standard paint style shows only the glyph of an item that has one.
+            if (!inMenu && link.PaintStyle == BarItemPaintStyle.Standard && imageIndex >= 0) button.DisplayStyle = ToolStripItemDisplayStyle.Image;
             Show(into, button);
         }
 
@@ -231,7 +233,7 @@ namespace DevExpress.XtraBars
 
         internal override void AddLink(ToolStripItemCollection into, LinkPersistInfo link, bool inMenu)
         {
-            Show(into, new ToolStripLabel());
+            if (link.PaintStyle != BarItemPaintStyle.Standard) Show(into, new ToolStripLabel()); // caption, beside the editor
             BaseEdit editor = (Edit ?? new RepositoryItemTextEdit()).CreateEditor();
             editor.EditValue = editValue;
             editor.EditValueChanged += (s, e) => EditValue = editor.EditValue;

@@ -51,7 +51,7 @@ namespace PrisaNia.Tests
             row["SellManID"] = "testuser";
             row["Sale_Name"] = "testuser";
             row["VisitDate"] = date;
-            row["Chat_Way"] = "电话";
+            row["Chat_Way"] = "电话联系";
             row["VisitResult"] = result;
             row["Company_Brochures"] = "公司宣传册";
             row["Recorder"] = recorder;
@@ -156,13 +156,13 @@ namespace PrisaNia.Tests
         {
             Customer("华南电子");
             FrmJalmenoVisitCust form = Show(new FrmJalmenoVisitCust());
-            Answer(f => AddVisit(f, "电话"));
+            Answer(f => AddVisit(f, "电话联系"));
 
             Click(form, "btnAdd");
 
             DataRow stored = Stored().Rows.Cast<DataRow>().Single();
             Assert.Equal("华南电子", stored["Cust_Name"]);
-            Assert.Equal("电话", stored["Chat_Way"]);
+            Assert.Equal("电话联系", stored["Chat_Way"]);
             Assert.Equal("testuser", stored["Recorder"]);
             Assert.Equal("华南电子", Current(form)["Cust_Name"]);
         }
