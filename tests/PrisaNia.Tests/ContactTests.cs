@@ -56,31 +56,23 @@ namespace PrisaNia.Tests
             return service.GetDataSetbysql("select * from T_custExisting_Linkman order by RowID", "T").Tables[0].Rows;
         }
 
-        private static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
 
-        private static void Click(object form, string item)
-        {
-            Get<BarItem>(form, item).PerformClick();
-        }
 
         private static string Caption(object form, string item)
         {
-            return Get<BarItem>(form, item).Caption;
+            return Field<BarItem>(form, item).Caption;
         }
 
         /// <summary>Names of the contacts the main grid shows.</summary>
         private static string[] Shown(FrmCustExisting_Linkman_Main form)
         {
-            return Get<BindingSource>(form, "bdsceCust").Cast<DataRowView>().Select(r => r["Linkman_Name"].ToString()).ToArray();
+            return Field<BindingSource>(form, "bdsceCust").Cast<DataRowView>().Select(r => r["Linkman_Name"].ToString()).ToArray();
         }
 
         private FrmCustExisting_Linkman_Main Search(string filter, object value)
         {
             var form = Show(new FrmCustExisting_Linkman_Main());
-            Get<BarEditItem>(form, filter).EditValue = value;
+            Field<BarEditItem>(form, filter).EditValue = value;
             Click(form, "btnSelect");
             return form;
         }
@@ -88,10 +80,10 @@ namespace PrisaNia.Tests
         /// <summary>Fills the editor: picks the customer by code in its own search, enters the name, saves.</summary>
         private static void FillAndSave(Form editor, string custCode, string name)
         {
-            Get<PopupContainerEdit>(editor, "lookUpCust_Credit").ShowPopup();
-            Get<TextEdit>(editor, "txtLatentCust").EditValue = custCode;
-            Get<SimpleButton>(editor, "btnSelectLatentCust").PerformClick();
-            Get<GridView>(editor, "grdwLatentCust").PerformDoubleClick();
+            Field<PopupContainerEdit>(editor, "lookUpCust_Credit").ShowPopup();
+            Field<TextEdit>(editor, "txtLatentCust").EditValue = custCode;
+            Field<SimpleButton>(editor, "btnSelectLatentCust").PerformClick();
+            Field<GridView>(editor, "grdwLatentCust").PerformDoubleClick();
             Enter(editor, "txtName", name);
             Save(editor);
         }
@@ -99,7 +91,7 @@ namespace PrisaNia.Tests
         /// <summary>Types into an editor as a user does: it has the focus while its value changes.</summary>
         private static void Enter(Form editor, string field, string value)
         {
-            TextEdit box = Get<TextEdit>(editor, field);
+            TextEdit box = Field<TextEdit>(editor, field);
             box.Focus();
             box.EditValue = value;
         }
@@ -130,12 +122,12 @@ namespace PrisaNia.Tests
         {
             foreach (string name in new[] { "甲", "乙", "丙" }) AddContact("C001", name);
             var form = Show(new FrmCustExisting_Linkman_Main());
-            Get<BarEditItem>(form, "spinPerNumber").EditValue = "2";
+            Field<BarEditItem>(form, "spinPerNumber").EditValue = "2";
             Click(form, "btnSelect");
             Assert.Equal(new[] { "3", "2", "1" }, new[] { Caption(form, "txtSumCount"), Caption(form, "txtSumPage"), Caption(form, "txtNowPage") });
             Click(form, "btnNextPage");
             Assert.Equal(new[] { "丙" }, Shown(form));
-            Assert.False(Get<BarItem>(form, "btnEndPage").Enabled);
+            Assert.False(Field<BarItem>(form, "btnEndPage").Enabled);
             Click(form, "btnFirstPage");
             Assert.Equal(new[] { "甲", "乙" }, Shown(form));
             Click(form, "btnEndPage");
@@ -161,13 +153,13 @@ namespace PrisaNia.Tests
         {
             for (int i = 3; i <= 12; i++) AddCustomer("C" + i.ToString("000"), "公司" + i, "Co" + i, "公司" + i, "");
             var editor = Show(new FrmCustExisting_Linkman_Info("insert"));
-            Get<PopupContainerEdit>(editor, "lookUpCust_Credit").ShowPopup();
-            Get<SimpleButton>(editor, "btnSelectLatentCust").PerformClick();
+            Field<PopupContainerEdit>(editor, "lookUpCust_Credit").ShowPopup();
+            Field<SimpleButton>(editor, "btnSelectLatentCust").PerformClick();
             Assert.Equal(new[] { "12", "2" }, new[] { Caption(editor, "txtSumCount"), Caption(editor, "txtSumPage") });
             Click(editor, "btnNextPage");
-            Assert.Equal(2, Get<GridView>(editor, "grdwLatentCust").RowCount);
+            Assert.Equal(2, Field<GridView>(editor, "grdwLatentCust").RowCount);
             Click(editor, "btnFirstPage");
-            Assert.Equal(10, Get<GridView>(editor, "grdwLatentCust").RowCount);
+            Assert.Equal(10, Field<GridView>(editor, "grdwLatentCust").RowCount);
         }
 
         [Fact]

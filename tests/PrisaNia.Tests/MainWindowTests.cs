@@ -8,10 +8,6 @@ namespace PrisaNia.Tests
 {
     public class MainWindowTests : FormTest
     {
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
 
         [Fact]
         public void StartShowsPermittedMenuAndCounters()

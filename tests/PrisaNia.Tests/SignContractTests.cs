@@ -62,15 +62,7 @@ namespace PrisaNia.Tests
             return service.Getbysql("select * from V_CustSignContract order by RowID").Tables[0];
         }
 
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
 
-        private static void Click(Form form, string item)
-        {
-            Field<BarItem>(form, item).PerformClick();
-        }
 
         private static GridView Grid(FrmCustSignContract form)
         {

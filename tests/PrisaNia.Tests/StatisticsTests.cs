@@ -32,15 +32,7 @@ namespace PrisaNia.Tests
             Directory.Delete(dir, true);
         }
 
-        private static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
 
-        private static void Click(Form form, string item)
-        {
-            Get<BarItem>(form, item).PerformClick();
-        }
 
         /// <summary>Answers the next save-file dialog with a file in the test folder and returns its path.</summary>
         private string AnswerSave(string name)
@@ -145,10 +137,10 @@ namespace PrisaNia.Tests
 
             Click(form, "btnSelect");
 
-            MODEL.DataSetCustSignContract_Sum ds = Get<MODEL.DataSetCustSignContract_Sum>(form, "dataSetCustSignContract_Sum1");
+            MODEL.DataSetCustSignContract_Sum ds = Field<MODEL.DataSetCustSignContract_Sum>(form, "dataSetCustSignContract_Sum1");
             Assert.Equal(new[] { "HKD|香港|1|0", "RMB|深圳|2|1", "合计||3|1" },
                 ds.T_Main.Rows.Cast<DataRow>().Select(r => Row(r, "CurrencyType", "Cust_Area", "CustNameNum", "SignNum")));
-            Assert.Equal(3, Get<GridView>(form, "gridView1").RowCount);
+            Assert.Equal(3, Field<GridView>(form, "gridView1").RowCount);
             Assert.Equal(new[] { "乙公司|", "甲公司|已签约" },
                 ds.T_Main.Rows[1].GetChildRows("T_Main_T_Detail").Select(r => Row(r, "Cust_Name", "SignNum")).OrderBy(s => s));
         }
@@ -185,18 +177,18 @@ namespace PrisaNia.Tests
             FrmDecisionSaleManVisit form = Show(new FrmDecisionSaleManVisit());
 
             Click(form, "btnSelect");
-            Get<GridView>(form, "gdvwSaleManVisit").FocusedRowHandle = 1;
+            Field<GridView>(form, "gdvwSaleManVisit").FocusedRowHandle = 1;
             string opened = null;
-            Answer(f => { opened = f.Text + ((DataRowView)Get<BindingSource>(f, "bdscCustVisitCust").Current)["SellManID"]; f.Close(); });
-            Get<GridView>(form, "gdvwDetails").PerformDoubleClick();
+            Answer(f => { opened = f.Text + ((DataRowView)Field<BindingSource>(f, "bdscCustVisitCust").Current)["SellManID"]; f.Close(); });
+            Field<GridView>(form, "gdvwDetails").PerformDoubleClick();
             string file = AnswerSave("visits");
             Click(form, "btnToExcel");
             Click(form, "btnGridSet");
 
             Assert.Equal(new[] { "1|sales2|销售二|1", "2|testuser|测试员|2", "|testuser||1", "||合计:|4" },
-                Get<global::MODEL.DataSetSaleManVisit>(form, "dataSetSaleManVisit2").T_SaleManVisit_Main.Rows.Cast<DataRow>()
+                Field<global::MODEL.DataSetSaleManVisit>(form, "dataSetSaleManVisit2").T_SaleManVisit_Main.Rows.Cast<DataRow>()
                     .Select(r => Row(r, "RowID", "SellManID", "Employee_Name", "Number")));
-            Assert.Equal(3, Get<GridView>(form, "gdvwDetails").RowCount);
+            Assert.Equal(3, Field<GridView>(form, "gdvwDetails").RowCount);
             Assert.EndsWith("（查看）testuser", opened);
             Assert.Equal(new[] { "导出成功！" + file, "保存网络设置成功！" }, Messages);
             Assert.Equal(5, XlsRows(file).Count);
@@ -221,7 +213,7 @@ namespace PrisaNia.Tests
             Click(form, "btnOutExcelMain");
             Click(form, "barSaveGrid");
 
-            global::MODEL.DataSetJalmenoVisitCust_Sum ds = Get<global::MODEL.DataSetJalmenoVisitCust_Sum>(form, "dataSetJalmenoVisitCust_Sum1");
+            global::MODEL.DataSetJalmenoVisitCust_Sum ds = Field<global::MODEL.DataSetJalmenoVisitCust_Sum>(form, "dataSetJalmenoVisitCust_Sum1");
             DataRow main = ds.T_Cust_Main.Rows.Cast<DataRow>().Single();
             Assert.Equal("测试员|1|1|2|1|1", Row(main, "Main_Business_Man", "CustNum", "BlanceCustNum", "DianHuaNum", "BaiFangNum", "LaiFangNum"));
             Assert.Equal(new[] { "甲公司|2|1|0", "乙公司|0|0|1" },
@@ -243,7 +235,7 @@ namespace PrisaNia.Tests
 
             Click(form, "btnSelect");
 
-            MODEL.DataSetBalanceReceivableFollow ds = Get<MODEL.DataSetBalanceReceivableFollow>(form, "dataSetBalanceReceivableFollow1");
+            MODEL.DataSetBalanceReceivableFollow ds = Field<MODEL.DataSetBalanceReceivableFollow>(form, "dataSetBalanceReceivableFollow1");
             Assert.Equal(new[] { "甲公司|深圳||150|138|55.2", "乙公司|香港||200|200|150", "||合计||338|205.2" },
                 ds.V_BalanceReceivableFollowInfo.Rows.Cast<DataRow>().Select(r => Row(r, "CustName", "OperationArea", "IsCommission", "AmountReceivable", "RMB_Fee", "RMB_Balance")));
         }
@@ -255,13 +247,13 @@ namespace PrisaNia.Tests
             AddReceivable("乙公司", "深圳", "运输业务", "RMB", 200, 0);
             AddReceivable("丙公司", "深圳", "运输业务", "RMB", 400, 0);
             FrmDecisionAccountsSum form = Show(new FrmDecisionAccountsSum());
-            Get<BarEditItem>(form, "spinPerNumber").EditValue = 2;
+            Field<BarEditItem>(form, "spinPerNumber").EditValue = 2;
 
             Click(form, "btnSelect");
             Click(form, "btnNextPage");
 
-            Assert.Equal("3|2|2", string.Join("|", new[] { "txtSumCount", "txtSumPage", "txtNowPage" }.Select(n => Get<BarItem>(form, n).Caption)));
-            Assert.Equal(new[] { "丙公司|400", "|400" }, Get<MODEL.DataSetBalanceReceivableFollow>(form, "dataSetBalanceReceivableFollow1")
+            Assert.Equal("3|2|2", string.Join("|", new[] { "txtSumCount", "txtSumPage", "txtNowPage" }.Select(n => Field<BarItem>(form, n).Caption)));
+            Assert.Equal(new[] { "丙公司|400", "|400" }, Field<MODEL.DataSetBalanceReceivableFollow>(form, "dataSetBalanceReceivableFollow1")
                 .V_BalanceReceivableFollowInfo.Rows.Cast<DataRow>().Select(r => Row(r, "CustName", "RMB_Fee")));
         }
 
@@ -278,7 +270,7 @@ namespace PrisaNia.Tests
             Click(form, "btnOut");
             Click(form, "btnWebSave");
 
-            MODEL.DataSetBalanceReceivableFollow ds = Get<MODEL.DataSetBalanceReceivableFollow>(form, "dataSetBalanceReceivableFollow1");
+            MODEL.DataSetBalanceReceivableFollow ds = Field<MODEL.DataSetBalanceReceivableFollow>(form, "dataSetBalanceReceivableFollow1");
             Assert.Equal(new[] { "深圳|测试员|292|205.2", "香港|测试员|71|71" },
                 ds.V_BalanceReceivableFollowInfo.Rows.Cast<DataRow>().Select(r => Row(r, "OperationArea", "SalesMan", "AmountReceivableRMB", "Balance_RMB")));
             Assert.Equal(new[] { "导出成功" + file, "保存网络设置成功！" }, Messages);
@@ -290,13 +282,13 @@ namespace PrisaNia.Tests
         {
             AddReceivable("甲公司", "深圳", "运输业务", "RMB", 100, 0);
             FrmDecisionAccountsSum form = Show(new FrmDecisionAccountsSum());
-            Get<BarEditItem>(form, "barEndMM").EditValue = null;
+            Field<BarEditItem>(form, "barEndMM").EditValue = null;
 
             Click(form, "btnSelect");
             Click(form, "barButtonItem3");
 
             Assert.Equal(new[] { "所属期间开始日期和结束日期不能为空！", "所属期间开始日期和结束日期不能为空！" }, Messages);
-            Assert.Equal(0, Get<GridView>(form, "gdvwReceivableInfoFollow").RowCount);
+            Assert.Equal(0, Field<GridView>(form, "gdvwReceivableInfoFollow").RowCount);
         }
     }
 }

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using UI.ClientPublic;
 using Xunit;
 
@@ -56,6 +57,18 @@ namespace PrisaNia.Tests
                 if (answers.Count > 0) answers.Dequeue()(f);
                 else f.DialogResult = text != null ? DialogResult.OK : DialogResult.Cancel;
             }
+        }
+
+        /// <summary>A form's control or component, by the name of its field.</summary>
+        protected static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>Clicks a form's bar item as a user would.</summary>
+        protected static void Click(object form, string item)
+        {
+            Field<BarItem>(form, item).PerformClick();
         }
 
         /// <summary>Lets the form load and lay out, as when it is shown to a user.</summary>

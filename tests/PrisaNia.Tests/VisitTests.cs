@@ -64,24 +64,16 @@ namespace PrisaNia.Tests
             return service.Getbysql("select * from V_Cust_VisitCust order by RowID").Tables[0];
         }
 
-        private static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
 
-        private static void Click(Form form, string item)
-        {
-            Get<BarItem>(form, item).PerformClick();
-        }
 
         private static GridView Grid(FrmJalmenoVisitCust form)
         {
-            return Get<GridView>(form, "grdwVisitCust");
+            return Field<GridView>(form, "grdwVisitCust");
         }
 
         private static DataRowView Current(FrmJalmenoVisitCust form)
         {
-            return (DataRowView)Get<BindingSource>(form, "bdscCustVisitCust").Current;
+            return (DataRowView)Field<BindingSource>(form, "bdscCustVisitCust").Current;
         }
 
         private static IEnumerable<Control> Descendants(Control parent)
@@ -99,10 +91,10 @@ namespace PrisaNia.Tests
         /// </summary>
         private static void AddVisit(Form editor, string chatWay)
         {
-            Get<PopupContainerEdit>(editor, "lookUpCust_Name").ShowPopup();
-            Get<SimpleButton>(editor, "btnSelectCustInfo").PerformClick();
-            Get<GridView>(editor, "grdwLatentCust").PerformDoubleClick();
-            if (chatWay != null) Get<BaseEdit>(editor, "comboBoxEdit1").EditValue = chatWay;
+            Field<PopupContainerEdit>(editor, "lookUpCust_Name").ShowPopup();
+            Field<SimpleButton>(editor, "btnSelectCustInfo").PerformClick();
+            Field<GridView>(editor, "grdwLatentCust").PerformDoubleClick();
+            if (chatWay != null) Field<BaseEdit>(editor, "comboBoxEdit1").EditValue = chatWay;
             editor.BeginInvoke((Action)(() =>
             {
                 Click(editor, "btnSave");
@@ -119,14 +111,14 @@ namespace PrisaNia.Tests
             FrmJalmenoVisitCust form = Show(new FrmJalmenoVisitCust());
             Assert.Equal(2, Grid(form).RowCount); // yesterday to today
 
-            Get<BarEditItem>(form, "barCust_Name").EditValue = "华南";
-            Get<BarEditItem>(form, "barSale_Name").EditValue = "测试";
-            Get<BarEditItem>(form, "dteDateStart").EditValue = DateTime.Today.AddDays(-7);
+            Field<BarEditItem>(form, "barCust_Name").EditValue = "华南";
+            Field<BarEditItem>(form, "barSale_Name").EditValue = "测试";
+            Field<BarEditItem>(form, "dteDateStart").EditValue = DateTime.Today.AddDays(-7);
             Click(form, "btnSelect");
 
             Assert.Equal(2, Grid(form).RowCount);
-            Assert.All(Enumerable.Range(0, 2), i => Assert.StartsWith("华南", ((DataRowView)Get<BindingSource>(form, "bdscCustVisitCust")[i])["Cust_Name"].ToString()));
-            Get<BarEditItem>(form, "barSale_Name").EditValue = "别人";
+            Assert.All(Enumerable.Range(0, 2), i => Assert.StartsWith("华南", ((DataRowView)Field<BindingSource>(form, "bdscCustVisitCust")[i])["Cust_Name"].ToString()));
+            Field<BarEditItem>(form, "barSale_Name").EditValue = "别人";
             Click(form, "btnSelect");
             Assert.Equal(0, Grid(form).RowCount);
         }
@@ -137,18 +129,18 @@ namespace PrisaNia.Tests
             string code = Customer("华南电子");
             for (int i = 0; i < 3; i++) Visit(code, DateTime.Today, result: "第" + i + "次");
             FrmJalmenoVisitCust form = Show(new FrmJalmenoVisitCust());
-            Get<BarEditItem>(form, "spinPerNumber").EditValue = 2;
+            Field<BarEditItem>(form, "spinPerNumber").EditValue = 2;
             Click(form, "btnSelect");
-            Assert.Equal("3", Get<BarItem>(form, "txtSumCount").Caption);
-            Assert.Equal("2", Get<BarItem>(form, "txtSumPage").Caption);
+            Assert.Equal("3", Field<BarItem>(form, "txtSumCount").Caption);
+            Assert.Equal("2", Field<BarItem>(form, "txtSumPage").Caption);
             Assert.Equal("第2次", Current(form)["VisitResult"]); // newest first
 
             Click(form, "btnNextPage");
 
-            Assert.Equal("2", Get<BarItem>(form, "txtNowPage").Caption);
+            Assert.Equal("2", Field<BarItem>(form, "txtNowPage").Caption);
             Assert.Equal(1, Grid(form).RowCount);
             Assert.Equal("第0次", Current(form)["VisitResult"]);
-            Assert.False(Get<BarItem>(form, "btnNextPage").Enabled);
+            Assert.False(Field<BarItem>(form, "btnNextPage").Enabled);
         }
 
         [Fact]
@@ -188,8 +180,8 @@ namespace PrisaNia.Tests
             string shown = null;
             Answer(f =>
             {
-                shown = Get<BaseEdit>(f, "txtVisitResult").Text;
-                Get<BaseEdit>(f, "txtVisitResult").EditValue = "已签约";
+                shown = Field<BaseEdit>(f, "txtVisitResult").Text;
+                Field<BaseEdit>(f, "txtVisitResult").EditValue = "已签约";
                 Click(f, "btnSave");
             });
 
@@ -222,11 +214,11 @@ namespace PrisaNia.Tests
             bool gift = false, readOnly = false, canSave = true;
             Answer(f =>
             {
-                result = Get<BaseEdit>(f, "txtVisitResult").Text;
-                customer = Get<BaseEdit>(f, "lookUpCust_Name").Text;
-                gift = Get<CheckEdit>(f, "checkEdit3").Checked;
-                readOnly = Get<BaseEdit>(f, "txtVisitResult").Properties.ReadOnly;
-                canSave = Get<BarItem>(f, "btnSave").Visibility != BarItemVisibility.Never;
+                result = Field<BaseEdit>(f, "txtVisitResult").Text;
+                customer = Field<BaseEdit>(f, "lookUpCust_Name").Text;
+                gift = Field<CheckEdit>(f, "checkEdit3").Checked;
+                readOnly = Field<BaseEdit>(f, "txtVisitResult").Properties.ReadOnly;
+                canSave = Field<BarItem>(f, "btnSave").Visibility != BarItemVisibility.Never;
                 f.Close();
             });
 
