@@ -27,15 +27,16 @@ namespace ClientSystem.Jalmeno
 
         private void SelectSaleEmployee()
         {
-            string strWhere = "";
-            if (this.txtSaleEmployee.Text.Trim() != "")
-            {
-                strWhere = " and User_Name like '%" + QuoteLiteral(this.txtSaleEmployee.Text.Trim()) + "%'";
-            }
+            string filter = this.txtSaleEmployee.Text.Trim();
             this.dataSetSaleEmployee1.Clear();
             System.Data.DataSet data = webservice.GetDataSetbysql("SELECT User_Name,IsSalesMan,OperationArea,Employee_Name FROM T_sysUserManage where isSalesman='Y'"
-                + " and User_State ='Y' and UserDelState<>'N'" + strWhere, "T_sysUserManage");
+                + " and User_State ='Y' and UserDelState<>'N'", "T_sysUserManage");
             data.Tables[0].TableName = "T_EmployeeName";
+            foreach (System.Data.DataRow row in data.Tables[0].Select())
+            {
+                if (row["User_Name"].ToString().IndexOf(filter, StringComparison.OrdinalIgnoreCase) < 0) row.Delete();
+            }
+            data.AcceptChanges();
             this.dataSetSaleEmployee1.Merge(data);
         }
         #endregion
