@@ -243,6 +243,8 @@ namespace ClientSystem.Jalmeno
             this.txtLink_Man = new DevExpress.XtraEditors.TextEdit();
             this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
             this.txtCust_Business_Enrol = new DevExpress.XtraEditors.TextEdit();
+            this.labelCurrencyType = new DevExpress.XtraEditors.LabelControl();
+            this.lookUpCurrencyType = new DevExpress.XtraEditors.LookUpEdit();
             this.labelControl19 = new DevExpress.XtraEditors.LabelControl();
             this.txtCust_Phone = new DevExpress.XtraEditors.TextEdit();
             this.labelControl20 = new DevExpress.XtraEditors.LabelControl();
@@ -568,6 +570,8 @@ namespace ClientSystem.Jalmeno
             this.panelCustInfo.Controls.Add(this.txtLink_Man);
             this.panelCustInfo.Controls.Add(this.labelControl11);
             this.panelCustInfo.Controls.Add(this.txtCust_Business_Enrol);
+            this.panelCustInfo.Controls.Add(this.labelCurrencyType);
+            this.panelCustInfo.Controls.Add(this.lookUpCurrencyType);
             this.panelCustInfo.Controls.Add(this.labelControl19);
             this.panelCustInfo.Controls.Add(this.txtCust_Phone);
             this.panelCustInfo.Controls.Add(this.labelControl20);
@@ -736,6 +740,22 @@ namespace ClientSystem.Jalmeno
             this.txtCust_Business_Enrol.Location = new System.Drawing.Point(92, 284);
             this.txtCust_Business_Enrol.Size = new System.Drawing.Size(210, 21);
             this.txtCust_Business_Enrol.Name = "txtCust_Business_Enrol";
+            // 
+            // labelCurrencyType
+            // 
+            this.labelCurrencyType.Location = new System.Drawing.Point(12, 317);
+            this.labelCurrencyType.Name = "labelCurrencyType";
+            this.labelCurrencyType.Text = "币制";
+            // 
+            // lookUpCurrencyType: the currencies the form loads into bdsCurrencyType
+            // 
+            this.lookUpCurrencyType.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bdscCustExisting, "CurrencyType", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.lookUpCurrencyType.Location = new System.Drawing.Point(92, 314);
+            this.lookUpCurrencyType.Size = new System.Drawing.Size(210, 21);
+            this.lookUpCurrencyType.Name = "lookUpCurrencyType";
+            this.lookUpCurrencyType.Properties.DataSource = this.bdsCurrencyType;
+            this.lookUpCurrencyType.Properties.DisplayMember = "CurrencyType";
+            this.lookUpCurrencyType.Properties.ValueMember = "CurrencyType";
             // 
             // labelControl19
             // 
@@ -1683,5 +1703,7 @@ namespace ClientSystem.Jalmeno
         private DevExpress.XtraEditors.PopupContainerEdit popCust_Big;
         private DevExpress.XtraEditors.LabelControl labelMain_Business_Man;
         private DevExpress.XtraEditors.PopupContainerEdit popMain_Business_Man;
+        private DevExpress.XtraEditors.LabelControl labelCurrencyType;
+        private DevExpress.XtraEditors.LookUpEdit lookUpCurrencyType;
     }
 }
