@@ -11,6 +11,7 @@ using PrisaNia.SalesWebService;
 using UI.ClientPublic;
 namespace ClientSystem.Jalmeno
 {
+    using MODEL = global::MODEL; // ClientSystem.MODEL would hide the shared MODEL here
     /// <summary>
     /// 功能名：营销客户业务员管理
     /// </summary>
@@ -352,7 +353,7 @@ namespace ClientSystem.Jalmeno
             this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
             this.popMain_Business_Man = new DevExpress.XtraEditors.PopupContainerEdit();
             this.bdscCustBusinessInfo = new System.Windows.Forms.BindingSource(this.components);
-            this.dataSetJalmenoLatentBusinessMan1 = new global::MODEL.DataSetJalmenoLatentBusinessMan();
+            this.dataSetJalmenoLatentBusinessMan1 = new MODEL.DataSetJalmenoLatentBusinessMan();
             this.ppMain_Business_Man = new DevExpress.XtraEditors.PopupContainerControl();
             this.panelControl13 = new DevExpress.XtraEditors.PanelControl();
             this.grdrSaleEmployee = new DevExpress.XtraGrid.GridControl();
@@ -368,14 +369,14 @@ namespace ClientSystem.Jalmeno
             this.txtSaleEmployee = new DevExpress.XtraEditors.TextEdit();
             this.labelControl37 = new DevExpress.XtraEditors.LabelControl();
             this.bdscSeviceType = new System.Windows.Forms.BindingSource(this.components);
-            this.dataSetBaseBalanceSeviceType1 = new global::MODEL.DataSetBaseBalanceSeviceType();
+            this.dataSetBaseBalanceSeviceType1 = new MODEL.DataSetBaseBalanceSeviceType();
             this.popStartPlace = new DevExpress.XtraEditors.PopupContainerControl();
             this.radioGroup6 = new DevExpress.XtraEditors.RadioGroup();
             this.treeList1 = new DevExpress.XtraTreeList.TreeList();
             this.列名首标Area_Code = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             this.列名首标Area_Name = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             this.bdscStartPlace = new System.Windows.Forms.BindingSource(this.components);
-            this.dataSeBaseAttem_Area1 = new global::MODEL.DataSeBaseAttem_Area();
+            this.dataSeBaseAttem_Area1 = new MODEL.DataSeBaseAttem_Area();
             this.simpleButton5 = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButton4 = new DevExpress.XtraEditors.SimpleButton();
             this.txtStartPlace = new DevExpress.XtraEditors.TextEdit();
@@ -879,12 +880,12 @@ namespace ClientSystem.Jalmeno
         private DevExpress.XtraEditors.TextEdit txtSaleEmployee;
         private System.Windows.Forms.BindingSource bdscSaleEmployee;
         private Entity.DataBaseManage.DataSetSaleEmployee dataSetSaleEmployee1;
-        private global::MODEL.DataSetJalmenoLatentBusinessMan dataSetJalmenoLatentBusinessMan1;
+        private MODEL.DataSetJalmenoLatentBusinessMan dataSetJalmenoLatentBusinessMan1;
         private System.Windows.Forms.BindingSource bdscCustBusinessInfo;
         private System.Windows.Forms.BindingSource bdscSeviceType;
-        private global::MODEL.DataSetBaseBalanceSeviceType dataSetBaseBalanceSeviceType1;
+        private MODEL.DataSetBaseBalanceSeviceType dataSetBaseBalanceSeviceType1;
         private System.Windows.Forms.BindingSource bdscStartPlace;
-        private global::MODEL.DataSeBaseAttem_Area dataSeBaseAttem_Area1;
+        private MODEL.DataSeBaseAttem_Area dataSeBaseAttem_Area1;
         private DevExpress.XtraEditors.PopupContainerControl popStartPlace;
         private DevExpress.XtraEditors.RadioGroup radioGroup6;
         private DevExpress.XtraTreeList.TreeList treeList1;

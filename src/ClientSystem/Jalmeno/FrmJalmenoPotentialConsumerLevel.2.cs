@@ -6,6 +6,7 @@ using DevExpress.XtraGrid.Columns;
 
 namespace ClientSystem.Jalmeno
 {
+    using MODEL = global::MODEL; // ClientSystem.MODEL would hide the shared MODEL here
     public partial class FrmJalmenoPotentialConsumerLevel : DevExpress.XtraEditors.XtraForm
     {
         #region 窗体内控件点击事件
@@ -297,7 +298,7 @@ namespace ClientSystem.Jalmeno
             {
                 if (e.NewValue != null && e.NewValue.ToString() != "")
                 {
-                    global::MODEL.DataSetCustExisting tempdsCust = new global::MODEL.DataSetCustExisting();
+                    MODEL.DataSetCustExisting tempdsCust = new MODEL.DataSetCustExisting();
                     PrisaNia.SalesWebService.SelectPaginationParameter p = new PrisaNia.SalesWebService.SelectPaginationParameter();
                     p.IntPageIndex = 1;
                     p.IntPageSize = 10;
@@ -327,7 +328,7 @@ namespace ClientSystem.Jalmeno
             {
                 if (e.NewValue != null && e.NewValue.ToString() != "")
                 {
-                    global::MODEL.DataSetCustExisting tempdsCust = new global::MODEL.DataSetCustExisting();
+                    MODEL.DataSetCustExisting tempdsCust = new MODEL.DataSetCustExisting();
                     PrisaNia.SalesWebService.SelectPaginationParameter p = new PrisaNia.SalesWebService.SelectPaginationParameter();
                     p.IntPageIndex = 1;
                     p.IntPageSize = 10;
@@ -377,7 +378,7 @@ namespace ClientSystem.Jalmeno
             {
                 if (e.NewValue != null && e.NewValue.ToString() != "")
                 {
-                    global::MODEL.DataSetCustExisting tempdsCust = new global::MODEL.DataSetCustExisting();
+                    MODEL.DataSetCustExisting tempdsCust = new MODEL.DataSetCustExisting();
                     PrisaNia.SalesWebService.SelectPaginationParameter p = new PrisaNia.SalesWebService.SelectPaginationParameter();
                     p.IntPageIndex = 1;
                     p.IntPageSize = 10;

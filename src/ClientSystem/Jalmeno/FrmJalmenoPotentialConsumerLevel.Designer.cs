@@ -1,5 +1,6 @@
 namespace ClientSystem.Jalmeno
 {
+    using MODEL = global::MODEL; // ClientSystem.MODEL would hide the shared MODEL here
     public partial class FrmJalmenoPotentialConsumerLevel : DevExpress.XtraEditors.XtraForm
     {
         private DevExpress.XtraBars.BarManager barManager1;
@@ -20,7 +21,7 @@ namespace ClientSystem.Jalmeno
         private DevExpress.XtraEditors.PanelControl panelControl3;
         private DevExpress.XtraEditors.TextEdit txtSelectArea;
         private DevExpress.XtraEditors.SimpleButton btnSelectCust_Area;
-        private global::MODEL.DataSetAttemperAreaAndType dataSetAttemperAreaAndType1;
+        private MODEL.DataSetAttemperAreaAndType dataSetAttemperAreaAndType1;
         private System.Windows.Forms.BindingSource bdscAttemperAreaAndType;
         private System.Windows.Forms.BindingSource bdscCustState;
         private System.Windows.Forms.BindingSource bdscCustCredit;
@@ -36,7 +37,7 @@ namespace ClientSystem.Jalmeno
         private DevExpress.XtraEditors.LabelControl labelControl29;
         private DevExpress.XtraEditors.TextEdit txtSelectCustState;
         private DevExpress.XtraEditors.SimpleButton btnSelectCustState;
-        private global::MODEL.DataSetCustCredit dataSetCustCredit1;
+        private MODEL.DataSetCustCredit dataSetCustCredit1;
         private DevExpress.XtraEditors.PopupContainerControl ppCustCredit;
         private DevExpress.XtraEditors.PanelControl panelControl4;
         private DevExpress.XtraGrid.GridControl gridCustCredit;
@@ -58,10 +59,10 @@ namespace ClientSystem.Jalmeno
         private DevExpress.XtraEditors.LabelControl labelControl31;
         private DevExpress.XtraEditors.TextEdit txtSelectcustCalling;
         private DevExpress.XtraEditors.SimpleButton btnSelectcustCalling;
-        private global::MODEL.DataSetCustCalling dataSetCustCalling1;
+        private MODEL.DataSetCustCalling dataSetCustCalling1;
         private DevExpress.XtraEditors.SimpleButton simpleButton1;
         private System.Windows.Forms.ErrorProvider errorProvider1;
-        private global::MODEL.DataSetCustExisting dataSetCustExisting1;
+        private MODEL.DataSetCustExisting dataSetCustExisting1;
         private DevExpress.XtraEditors.PopupContainerControl ppCustBig;
         private DevExpress.XtraEditors.PanelControl panelControl9;
         private DevExpress.XtraGrid.GridControl gridEnterpriessScale;
@@ -83,7 +84,7 @@ namespace ClientSystem.Jalmeno
         private DevExpress.XtraEditors.TextEdit txtSelectCustKind;
         private DevExpress.XtraEditors.SimpleButton btnSelectCustKind;
         private System.Windows.Forms.BindingSource bdscCustKind;
-        private global::MODEL.DataSetCustKind dataSetCustKind1;
+        private MODEL.DataSetCustKind dataSetCustKind1;
         private System.Windows.Forms.BindingSource bdscCustEnterpriesScale;
         private DevExpress.XtraEditors.SimpleButton btnClearCustKind;
         private DevExpress.XtraEditors.SimpleButton btnClearCustBig;
@@ -125,7 +126,7 @@ namespace ClientSystem.Jalmeno
         private DevExpress.XtraEditors.LabelControl labelControl38;
         private DevExpress.XtraEditors.TextEdit txtSaleEmployee;
         private System.Windows.Forms.BindingSource bdscSaleEmployee;
-        private global::MODEL.DataSetSaleEmployee dataSetSaleEmployee1;
+        private MODEL.DataSetSaleEmployee dataSetSaleEmployee1;
         private DevExpress.XtraGrid.Columns.GridColumn colEmployee_Name;
         private DevExpress.XtraGrid.Columns.GridColumn colUser_Name;
         private DevExpress.XtraEditors.RadioGroup radioGroup2;
@@ -134,10 +135,10 @@ namespace ClientSystem.Jalmeno
         private DevExpress.XtraEditors.PanelControl panelControl16;
         private DevExpress.XtraEditors.ListBoxControl litCustInfo;
         private DevExpress.XtraEditors.ListBoxControl litEngName;
-        private global::MODEL.DataSetBanlanceCurrencyType dataSetBanlanceCurrencyType1;
+        private MODEL.DataSetBanlanceCurrencyType dataSetBanlanceCurrencyType1;
         private System.Windows.Forms.BindingSource bdsCurrencyType;
-        private global::MODEL.DataSetCustState dataSetCustState1;
-        private global::MODEL.DataSetCustEnterpriesScale dataSetCustEnterpriesScale1;
+        private MODEL.DataSetCustState dataSetCustState1;
+        private MODEL.DataSetCustEnterpriesScale dataSetCustEnterpriesScale1;
         private System.Windows.Forms.BindingSource bdUserCustomerPower;
         private DevExpress.XtraEditors.ComboBoxEdit cbxSystem_State;
         private DevExpress.XtraEditors.LabelControl labelControl3;
@@ -158,7 +159,7 @@ namespace ClientSystem.Jalmeno
         private DevExpress.XtraEditors.TextEdit txtSelect_routecity;
         private DevExpress.XtraEditors.RadioGroup rdogrpSelect_routecity;
         private System.Windows.Forms.BindingSource bddataSetArea1;
-        private global::MODEL.DataSetArea dataSetArea1;
+        private MODEL.DataSetArea dataSetArea1;
         private DevExpress.XtraEditors.TextEdit textEdit2;
         private DevExpress.XtraEditors.TextEdit textEdit3;
         private DevExpress.XtraEditors.LabelControl labelControl5;
@@ -201,16 +202,16 @@ namespace ClientSystem.Jalmeno
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
-            this.dataSetCustExisting1 = new global::MODEL.DataSetCustExisting();
-            this.dataSetAttemperAreaAndType1 = new global::MODEL.DataSetAttemperAreaAndType();
-            this.dataSetArea1 = new global::MODEL.DataSetArea();
-            this.dataSetCustState1 = new global::MODEL.DataSetCustState();
-            this.dataSetCustCredit1 = new global::MODEL.DataSetCustCredit();
-            this.dataSetCustCalling1 = new global::MODEL.DataSetCustCalling();
-            this.dataSetCustKind1 = new global::MODEL.DataSetCustKind();
-            this.dataSetCustEnterpriesScale1 = new global::MODEL.DataSetCustEnterpriesScale();
-            this.dataSetSaleEmployee1 = new global::MODEL.DataSetSaleEmployee();
-            this.dataSetBanlanceCurrencyType1 = new global::MODEL.DataSetBanlanceCurrencyType();
+            this.dataSetCustExisting1 = new MODEL.DataSetCustExisting();
+            this.dataSetAttemperAreaAndType1 = new MODEL.DataSetAttemperAreaAndType();
+            this.dataSetArea1 = new MODEL.DataSetArea();
+            this.dataSetCustState1 = new MODEL.DataSetCustState();
+            this.dataSetCustCredit1 = new MODEL.DataSetCustCredit();
+            this.dataSetCustCalling1 = new MODEL.DataSetCustCalling();
+            this.dataSetCustKind1 = new MODEL.DataSetCustKind();
+            this.dataSetCustEnterpriesScale1 = new MODEL.DataSetCustEnterpriesScale();
+            this.dataSetSaleEmployee1 = new MODEL.DataSetSaleEmployee();
+            this.dataSetBanlanceCurrencyType1 = new MODEL.DataSetBanlanceCurrencyType();
             this.bdscCustExisting = new System.Windows.Forms.BindingSource(this.components);
             this.bdscAttemperAreaAndType = new System.Windows.Forms.BindingSource(this.components);
             this.bddataSetArea1 = new System.Windows.Forms.BindingSource(this.components);

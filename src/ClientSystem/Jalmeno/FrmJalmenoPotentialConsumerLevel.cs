@@ -8,6 +8,7 @@ using PrisaNia.SalesWebService;
 
 namespace ClientSystem.Jalmeno
 {
+    using MODEL = global::MODEL; // ClientSystem.MODEL would hide the shared MODEL here
     public partial class FrmJalmenoPotentialConsumerLevel : DevExpress.XtraEditors.XtraForm
     {
         private System.ComponentModel.IContainer components = null;
@@ -20,13 +21,13 @@ namespace ClientSystem.Jalmeno
 
         UI.FrmJalmenoPotentialConsumer frmconsumer = null;
         string mCustCode = "";//修改客户编码
-        global::MODEL.DataSetCustExisting m_dsCust = new global::MODEL.DataSetCustExisting();
+        MODEL.DataSetCustExisting m_dsCust = new MODEL.DataSetCustExisting();
         string mCustName = "";//修改客户名称
         bool hasLinkMan = true;//是否包含联系人
-        global::MODEL.PublicControl.OperationType _type;
-        global::MODEL.DataSetCustExisting ds = new global::MODEL.DataSetCustExisting();
+        MODEL.PublicControl.OperationType _type;
+        MODEL.DataSetCustExisting ds = new MODEL.DataSetCustExisting();
 
-        public FrmJalmenoPotentialConsumerLevel(global::MODEL.PublicControl.OperationType operationType, object objCust_Code, global::MODEL.DataSetCustExisting ds, global::MODEL.DataSetCustExisting.T_custExistingRow drow)
+        public FrmJalmenoPotentialConsumerLevel(MODEL.PublicControl.OperationType operationType, object objCust_Code, MODEL.DataSetCustExisting ds, MODEL.DataSetCustExisting.T_custExistingRow drow)
         {
             InitializeComponent();
             _type = operationType;
@@ -35,7 +36,7 @@ namespace ClientSystem.Jalmeno
             公司中文名称_Error = new ErrorProvider();
             switch (operationType)
             {
-                case global::MODEL.PublicControl.OperationType.Add:
+                case MODEL.PublicControl.OperationType.Add:
                     this.Text = this.Text + "（新增）";
                     this.mRowState = System.Data.DataRowState.Added;
                     this.bdscCustExisting.EndEdit();
@@ -51,7 +52,7 @@ namespace ClientSystem.Jalmeno
 
                     break;
 
-                case global::MODEL.PublicControl.OperationType.Update:
+                case MODEL.PublicControl.OperationType.Update:
                     this.Text = this.Text + "（修改）";
                     SelectCust_Code(objCust_Code.ToString());
                     this.txtCust_Code.Text = objCust_Code.ToString();
@@ -63,7 +64,7 @@ namespace ClientSystem.Jalmeno
 
                     break;
 
-                case global::MODEL.PublicControl.OperationType.View:
+                case MODEL.PublicControl.OperationType.View:
                     this.Text = this.Text + "（查看）";
                     SelectCust_Code(objCust_Code.ToString());
                     KJState();
@@ -77,11 +78,11 @@ namespace ClientSystem.Jalmeno
         /// <param name="operationType">操作类型</param>
         /// <param name="objCust_Code">客户编码</param>
         /// <param name="ds">客户DataSet</param>
-        public FrmJalmenoPotentialConsumerLevel(global::MODEL.PublicControl.OperationType operationType, object objCust_Code, global::MODEL.DataSetCustExisting ds)
+        public FrmJalmenoPotentialConsumerLevel(MODEL.PublicControl.OperationType operationType, object objCust_Code, MODEL.DataSetCustExisting ds)
         {
             InitializeComponent();
             _type = operationType;
-            if (_type == global::MODEL.PublicControl.OperationType.Add)
+            if (_type == MODEL.PublicControl.OperationType.Add)
             {
                 bdscCustExisting.AddNew();
                 bdUserCustomerPower.AddNew();//添加客户使用权限记录
@@ -92,7 +93,7 @@ namespace ClientSystem.Jalmeno
             公司中文名称_Error = new ErrorProvider();
             switch (operationType)
             {
-                case global::MODEL.PublicControl.OperationType.Add:
+                case MODEL.PublicControl.OperationType.Add:
                     this.Text = this.Text + "（新增）";
                     this.mRowState = System.Data.DataRowState.Added;
                     this.bdscCustExisting.EndEdit();
@@ -107,7 +108,7 @@ namespace ClientSystem.Jalmeno
 
                     break;
 
-                case global::MODEL.PublicControl.OperationType.Update:
+                case MODEL.PublicControl.OperationType.Update:
                     this.Text = this.Text + "（修改）";
                     mCustCode = objCust_Code.ToString();
                     SelectCust_Code(objCust_Code.ToString());
@@ -120,7 +121,7 @@ namespace ClientSystem.Jalmeno
 
                     break;
 
-                case global::MODEL.PublicControl.OperationType.View:
+                case MODEL.PublicControl.OperationType.View:
                     this.Text = this.Text + "（查看）";
                     SelectCust_Code(objCust_Code.ToString());
                     KJState();
@@ -571,7 +572,7 @@ namespace ClientSystem.Jalmeno
                 if (isChineseName && isName && isCity && isEngName && isAddress && isMan)
                 {
 
-                    if (_type == global::MODEL.PublicControl.OperationType.Add)
+                    if (_type == MODEL.PublicControl.OperationType.Add)
                     {
                         (this.bdscCustExisting.Current as DataRowView)["RecordDate"] = System.DateTime.Now.ToString(UI.ClientPublic.CommonData.StrDateFormat);
                         (this.bdscCustExisting.Current as DataRowView)["Recorder"] = UI.ClientPublic.CommonData.UserName;
@@ -583,7 +584,7 @@ namespace ClientSystem.Jalmeno
                         (this.bdscCustExisting.Current as DataRowView)["Cust_Name_Short_Eng"] = (this.bdscCustExisting.Current as DataRowView)["Cust_Name_Eng"].ToString();
 
                     }
-                    else if (_type == global::MODEL.PublicControl.OperationType.Update)
+                    else if (_type == MODEL.PublicControl.OperationType.Update)
                     {
                         (this.bdscCustExisting.Current as DataRowView)["ModifyDate"] = System.DateTime.Now.ToString(UI.ClientPublic.CommonData.StrDateFormat);
                         (this.bdscCustExisting.Current as DataRowView)["Modifier"] = UI.ClientPublic.CommonData.UserName;
