@@ -62,12 +62,16 @@ namespace DorvaZo
         {
             try
             {
-                string strSql = "select Cust_Code,Cust_Name from T_custExisting where Cust_BalanceType='结算客户' and ISNULL(IsDelete,'N')<>'Y'";
+                DataTable custs = salesWebService.Getbysql("select Cust_Code,Cust_Name,Main_Business_Man from T_custExisting where Cust_BalanceType='结算客户' and ISNULL(IsDelete,'N')<>'Y' order by Cust_Name").Tables[0];
                 if (!CommonData.UserName.Equals("user_alpha"))
                 {
-                    strSql += " and Main_Business_Man in(" + CommonData.User_CustPowerManager + ")";
+                    foreach (DataRow row in custs.Select())
+                    {
+                        if (!CommonData.User_CustPowerManager.Contains("'" + row["Main_Business_Man"] + "'")) row.Delete();
+                    }
+                    custs.AcceptChanges();
                 }
-                lookUpCust_Name.Properties.DataSource = salesWebService.Getbysql(strSql + " order by Cust_Name").Tables[0];
+                lookUpCust_Name.Properties.DataSource = custs;
                 lookUpChildCompanyCode.Properties.DataSource = salesWebService.Getbysql("select ComPany_Code,Company_Name_CH from T_sysCompany").Tables[0];
             }
             catch (Exception e)

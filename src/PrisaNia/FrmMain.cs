@@ -59,6 +59,8 @@ namespace PrisaNia
                 head.UserName = CommonData.UserName = "testuser";
                 head.OprationCompany = CommonData.OptCompanyCode = "szx";
                 head.SysUseCompany = CommonData.OptCompanyCode = "szx";
+                foreach (DataRow company in salesWebService.GetDataSetbysql("select ComPany_Code,Company_Name_CH from T_sysCompany", "T_sysCompany").Tables[0].Rows)
+                    if (company["ComPany_Code"].ToString() == CommonData.OptCompanyCode) CommonData.CompanyName = company["Company_Name_CH"].ToString();
             }
 
             SetUserFormPower();

@@ -24,13 +24,14 @@ namespace PrisaNia
         {
             try
             {
-                if (cmbSystem_State.SelectedIndex < 0)
+                int state = cmbSystem_State.Properties.Items.IndexOf(cmbSystem_State.EditValue);
+                if (state < 0)
                 {
                     MessageBox.Show("请选择系统状态！");
                     return;
                 }
                 Dictionary<string, object> values = new Dictionary<string, object>();
-                values.Add("System_State", States[cmbSystem_State.SelectedIndex]);
+                values.Add("System_State", States[state]);
                 if (SaveCustExisting(salesWebService, m_CustCode, values))
                 {
                     MessageBox.Show("更新成功！");
@@ -70,7 +71,7 @@ namespace PrisaNia
         {
             this.lblCust = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.cmbSystem_State = new System.Windows.Forms.ComboBox();
+            this.cmbSystem_State = new DevExpress.XtraEditors.ComboBoxEdit();
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
             this.btnExit = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
@@ -88,11 +89,11 @@ namespace PrisaNia
             // 
             // cmbSystem_State
             // 
-            this.cmbSystem_State.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbSystem_State.Items.AddRange(new object[] {
+            this.cmbSystem_State.Properties.Items.AddRange(new object[] {
             "正常",
             "停用",
             "Pending"});
+            this.cmbSystem_State.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cmbSystem_State.Location = new System.Drawing.Point(90, 44);
             this.cmbSystem_State.Name = "cmbSystem_State";
             this.cmbSystem_State.Size = new System.Drawing.Size(120, 20);
@@ -133,7 +134,7 @@ namespace PrisaNia
 
         private DevExpress.XtraEditors.LabelControl lblCust;
         private DevExpress.XtraEditors.LabelControl labelControl2;
-        private System.Windows.Forms.ComboBox cmbSystem_State;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbSystem_State;
         private DevExpress.XtraEditors.SimpleButton btnSave;
         private DevExpress.XtraEditors.SimpleButton btnExit;
     }

@@ -532,8 +532,6 @@ namespace UI
                 dsPageDownList1.Clear();
                 if (dsReturn == null || dsReturn.Tables[0].Rows.Count <= 0)
                 {
-                    txtSumPage.Caption = "0";
-                    txtSumCount.Caption = "0";
                     return;
                 }
                 dsReturn.Tables[0].TableName = "T_custExisting";

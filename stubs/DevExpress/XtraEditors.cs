@@ -43,7 +43,11 @@ namespace DevExpress.XtraEditors
             this.properties = properties;
             TabStop = false; // Tab goes on to the inner control
             properties.PropertiesChanged += SettingsChanged;
-            DataBindings.CollectionChanged += (s, e) => WatchBindings();
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action == CollectionChangeAction.Add) ((Binding)e.Element).Format += (o, a) => pushing = true;
+                WatchBindings();
+            };
         }
 
         void SettingsChanged(object sender, EventArgs e) { Reload(true); }
@@ -118,6 +122,8 @@ namespace DevExpress.XtraEditors
 
         void Change(object value, bool fromUser)
         {
+            bool pushed = pushing;
+            pushing = false;
             if (Equals(value, editValue)) return;
             var e = new ChangingEventArgs(editValue, value);
             EditValueChanging?.Invoke(this, e);
@@ -130,11 +136,25 @@ namespace DevExpress.XtraEditors
             if (!fromUser) Reload();
             EditValueChanged?.Invoke(this, EventArgs.Empty);
             OnTextChanged(EventArgs.Empty);
+            if (!pushed) WriteBindings();
         }
 
         public static string ToText(object value)
         {
             return value == null || value is DBNull ? "" : Convert.ToString(value);
+        }
+
+        /// <summary>True from a binding's Format (it is putting the row's value on the editor) to the change it makes.</summary>
+        bool pushing;
+
+        /// <summary>
+        /// .NET's CurrencyManager.EndCurrentEdit pulls the editors' values into the current row; Mono's does not,
+        /// so a value set in code, or typed without leaving the editor, is written to the row when it changes.
+        /// </summary>
+        void WriteBindings()
+        {
+            foreach (Binding b in DataBindings)
+                if (b.IsBinding && b.BindingManagerBase.Position >= 0 && b.DataSourceUpdateMode != DataSourceUpdateMode.Never) b.WriteValue();
         }
 
         readonly List<IBindingList> watchedLists = new List<IBindingList>();

@@ -199,7 +199,6 @@ INSERT INTO T_baseAttem_Area (RowID, Parent_ID, Area_Code, Area_Name, IsCity, Ar
   (10, 9, 'NYC', '纽约', 'Y', 'NYC', '纽约');
 
 INSERT INTO T_baseBalance_CurrencyType (CurrencyType, CurrencyName) VALUES ('RMB', '人民币'), ('HKD', '港币'), ('USD', '美元');
-INSERT INTO T_baseExchangeRate (FromCurrency, ToCurrency, RateMonth, Rate) VALUES ('HKD', 'RMB', '2000-01', 0.92), ('USD', 'RMB', '2000-01', 7.10);
 INSERT INTO T_baseBalanceSevice_Type (SeviceTypeName) VALUES ('运输业务'), ('仓储业务'), ('报关业务'), ('往来业务');
 INSERT INTO T_custState (Custstate) VALUES ('正常'), ('潜在'), ('暂停'), ('流失');
 INSERT INTO T_custCredit (Credit) VALUES ('A'), ('B'), ('C'), ('D');
