@@ -695,11 +695,6 @@ namespace PrisaNia.SalesWebService {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public V_custExisting_LinkmanRow NewV_custExisting_LinkmanRow() {
-                return ((V_custExisting_LinkmanRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new V_custExisting_LinkmanRow(builder);
             }
@@ -739,11 +734,6 @@ namespace PrisaNia.SalesWebService {
                 if ((this.V_custExisting_LinkmanRowDeleting != null)) {
                     this.V_custExisting_LinkmanRowDeleting(this, new V_custExisting_LinkmanRowChangeEvent(((V_custExisting_LinkmanRow)(e.Row)), e.Action));
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveV_custExisting_LinkmanRow(V_custExisting_LinkmanRow row) {
-                this.Rows.Remove(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -17,51 +17,6 @@ namespace PrisaNia.SalesWebService {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Cust_Code {
-                get {
-                    try {
-                        return ((string)(this[this.tableT_LatentCust_BusinessInfo.Cust_CodeColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("表“T_LatentCust_BusinessInfo”中列“Cust_Code”的值为 DBNull。", e);
-                    }
-                }
-                set {
-                    this[this.tableT_LatentCust_BusinessInfo.Cust_CodeColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Business_Type {
-                get {
-                    try {
-                        return ((string)(this[this.tableT_LatentCust_BusinessInfo.Business_TypeColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("表“T_LatentCust_BusinessInfo”中列“Business_Type”的值为 DBNull。", e);
-                    }
-                }
-                set {
-                    this[this.tableT_LatentCust_BusinessInfo.Business_TypeColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal Business_Num {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableT_LatentCust_BusinessInfo.Business_NumColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("表“T_LatentCust_BusinessInfo”中列“Business_Num”的值为 DBNull。", e);
-                    }
-                }
-                set {
-                    this[this.tableT_LatentCust_BusinessInfo.Business_NumColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Business_Provider {
                 get {
                     try {

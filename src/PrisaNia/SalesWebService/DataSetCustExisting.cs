@@ -17,8 +17,6 @@ public partial class DataSetCustExisting : System.Data.DataSet
 
     private global::System.Data.DataRelation relationT_custExisting_T_LatentCust_BusinessInfo;
 
-    private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
-
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public DataSetCustExisting() {
         this.BeginInit();
@@ -27,57 +25,6 @@ public partial class DataSetCustExisting : System.Data.DataSet
         base.Tables.CollectionChanged += schemaChangedHandler1;
         base.Relations.CollectionChanged += schemaChangedHandler1;
         this.EndInit();
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    protected DataSetCustExisting(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-            base(info, context, false) {
-        if ((this.IsBinarySerialized(info, context) == true)) {
-            this.InitVars(false);
-            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
-            this.Tables.CollectionChanged += schemaChangedHandler1;
-            this.Relations.CollectionChanged += schemaChangedHandler1;
-            return;
-        }
-        string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
-        if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
-            global::System.Data.DataSet ds = new global::System.Data.DataSet();
-            ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
-            if ((ds.Tables["T_LatentCust_BusinessInfo"] != null)) {
-                base.Tables.Add(new T_LatentCust_BusinessInfoDataTable(ds.Tables["T_LatentCust_BusinessInfo"]));
-            }
-            if ((ds.Tables["T_custExisting"] != null)) {
-                base.Tables.Add(new T_custExistingDataTable(ds.Tables["T_custExisting"]));
-            }
-            if ((ds.Tables["V_custExisting_Linkman"] != null)) {
-                base.Tables.Add(new V_custExisting_LinkmanDataTable(ds.Tables["V_custExisting_Linkman"]));
-            }
-            this.DataSetName = ds.DataSetName;
-            this.Prefix = ds.Prefix;
-            this.Namespace = ds.Namespace;
-            this.Locale = ds.Locale;
-            this.CaseSensitive = ds.CaseSensitive;
-            this.EnforceConstraints = ds.EnforceConstraints;
-            this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
-            this.InitVars();
-
-        }
-        else {
-            this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
-        }
-        this.GetSerializationData(info, context);
-        global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
-        base.Tables.CollectionChanged += schemaChangedHandler;
-        this.Relations.CollectionChanged += schemaChangedHandler;
-    }
-
-    [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.ComponentModel.Browsable(false)]
-    public T_LatentCust_BusinessInfoDataTable T_LatentCust_BusinessInfo {
-        get {
-            return this.tableT_LatentCust_BusinessInfo;
-        }
     }
 
     [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -89,97 +36,11 @@ public partial class DataSetCustExisting : System.Data.DataSet
         }
     }
 
-    [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.ComponentModel.Browsable(false)]
-    public V_custExisting_LinkmanDataTable V_custExisting_Linkman {
-        get {
-            return this.tableV_custExisting_Linkman;
-        }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.ComponentModel.Browsable(true)]
-    [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
-    public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
-        get {
-            return this._schemaSerializationMode;
-        }
-        set {
-            this._schemaSerializationMode = value;
-        }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public new global::System.Data.DataTableCollection Tables {
-        get {
-            return base.Tables;
-        }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public new global::System.Data.DataRelationCollection Relations {
-        get {
-            return base.Relations;
-        }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    protected override void InitializeDerivedDataSet() {
-        this.BeginInit();
-        this.InitClass();
-        this.EndInit();
-    }
-
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override global::System.Data.DataSet Clone() {
         DataSetCustExisting cln = ((DataSetCustExisting)(base.Clone()));
         cln.InitVars();
-        cln.SchemaSerializationMode = this.SchemaSerializationMode;
         return cln;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    protected override bool ShouldSerializeTables() {
-        return false;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    protected override bool ShouldSerializeRelations() {
-        return false;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
-        if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
-            this.Reset();
-            global::System.Data.DataSet ds = new global::System.Data.DataSet();
-            ds.ReadXml(reader);
-            if ((ds.Tables["T_LatentCust_BusinessInfo"] != null)) {
-                base.Tables.Add(new T_LatentCust_BusinessInfoDataTable(ds.Tables["T_LatentCust_BusinessInfo"]));
-            }
-            if ((ds.Tables["T_custExisting"] != null)) {
-                base.Tables.Add(new T_custExistingDataTable(ds.Tables["T_custExisting"]));
-            }
-            if ((ds.Tables["V_custExisting_Linkman"] != null)) {
-                base.Tables.Add(new V_custExisting_LinkmanDataTable(ds.Tables["V_custExisting_Linkman"]));
-            }
-            this.DataSetName = ds.DataSetName;
-            this.Prefix = ds.Prefix;
-            this.Namespace = ds.Namespace;
-            this.Locale = ds.Locale;
-            this.CaseSensitive = ds.CaseSensitive;
-            this.EnforceConstraints = ds.EnforceConstraints;
-            this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
-            this.InitVars();
-
-        }
-        else {
-            this.ReadXml(reader);
-            this.InitVars();
-        }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -224,7 +85,6 @@ public partial class DataSetCustExisting : System.Data.DataSet
         this.Prefix = "";
         this.Namespace = "http://tempuri.org/DataSetCustExisting.xsd";
         this.EnforceConstraints = true;
-        this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
         this.tableT_LatentCust_BusinessInfo = new T_LatentCust_BusinessInfoDataTable();
         base.Tables.Add(this.tableT_LatentCust_BusinessInfo);
         this.tableT_custExisting = new T_custExistingDataTable();
@@ -318,28 +178,6 @@ public partial class DataSetCustExisting : System.Data.DataSet
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal T_LatentCust_BusinessInfoDataTable(global::System.Data.DataTable table) {
-            this.TableName = table.TableName;
-            if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                this.CaseSensitive = table.CaseSensitive;
-            }
-            if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                this.Locale = table.Locale;
-            }
-            if ((table.Namespace != table.DataSet.Namespace)) {
-                this.Namespace = table.Namespace;
-            }
-            this.Prefix = table.Prefix;
-            this.MinimumCapacity = table.MinimumCapacity;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected T_LatentCust_BusinessInfoDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                base(info, context) {
-            this.InitVars();
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Data.DataColumn Cust_CodeColumn {
             get {
                 return this.columnCust_Code;
@@ -389,53 +227,6 @@ public partial class DataSetCustExisting : System.Data.DataSet
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        public int Count {
-            get {
-                return this.Rows.Count;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public T_LatentCust_BusinessInfoRow this[int index] {
-            get {
-                return ((T_LatentCust_BusinessInfoRow)(this.Rows[index]));
-            }
-        }
-
-        public event T_LatentCust_BusinessInfoRowChangeEventHandler T_LatentCust_BusinessInfoRowChanging;
-
-        public event T_LatentCust_BusinessInfoRowChangeEventHandler T_LatentCust_BusinessInfoRowChanged;
-
-        public event T_LatentCust_BusinessInfoRowChangeEventHandler T_LatentCust_BusinessInfoRowDeleting;
-
-        public event T_LatentCust_BusinessInfoRowChangeEventHandler T_LatentCust_BusinessInfoRowDeleted;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public void AddT_LatentCust_BusinessInfoRow(T_LatentCust_BusinessInfoRow row) {
-            this.Rows.Add(row);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public T_LatentCust_BusinessInfoRow AddT_LatentCust_BusinessInfoRow(T_custExistingRow parentT_custExistingRowByT_custExisting_T_LatentCust_BusinessInfo, string Business_Type, decimal Business_Num, string Business_Provider, string Provider_Code, bool Selected, string Remark) {
-            T_LatentCust_BusinessInfoRow rowT_LatentCust_BusinessInfoRow = ((T_LatentCust_BusinessInfoRow)(this.NewRow()));
-            object[] columnValuesArray = new object[] {
-                    null,
-                    Business_Type,
-                    Business_Num,
-                    Business_Provider,
-                    Provider_Code,
-                    Selected,
-                    Remark};
-            if ((parentT_custExistingRowByT_custExisting_T_LatentCust_BusinessInfo != null)) {
-                columnValuesArray[0] = parentT_custExistingRowByT_custExisting_T_LatentCust_BusinessInfo[0];
-            }
-            rowT_LatentCust_BusinessInfoRow.ItemArray = columnValuesArray;
-            this.Rows.Add(rowT_LatentCust_BusinessInfoRow);
-            return rowT_LatentCust_BusinessInfoRow;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual global::System.Collections.IEnumerator GetEnumerator() {
             return this.Rows.GetEnumerator();
         }
@@ -482,11 +273,6 @@ public partial class DataSetCustExisting : System.Data.DataSet
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public T_LatentCust_BusinessInfoRow NewT_LatentCust_BusinessInfoRow() {
-            return ((T_LatentCust_BusinessInfoRow)(this.NewRow()));
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
             return new T_LatentCust_BusinessInfoRow(builder);
         }
@@ -494,43 +280,6 @@ public partial class DataSetCustExisting : System.Data.DataSet
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override global::System.Type GetRowType() {
             return typeof(T_LatentCust_BusinessInfoRow);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-            base.OnRowChanged(e);
-            if ((this.T_LatentCust_BusinessInfoRowChanged != null)) {
-                this.T_LatentCust_BusinessInfoRowChanged(this, new T_LatentCust_BusinessInfoRowChangeEvent(((T_LatentCust_BusinessInfoRow)(e.Row)), e.Action));
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-            base.OnRowChanging(e);
-            if ((this.T_LatentCust_BusinessInfoRowChanging != null)) {
-                this.T_LatentCust_BusinessInfoRowChanging(this, new T_LatentCust_BusinessInfoRowChangeEvent(((T_LatentCust_BusinessInfoRow)(e.Row)), e.Action));
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-            base.OnRowDeleted(e);
-            if ((this.T_LatentCust_BusinessInfoRowDeleted != null)) {
-                this.T_LatentCust_BusinessInfoRowDeleted(this, new T_LatentCust_BusinessInfoRowChangeEvent(((T_LatentCust_BusinessInfoRow)(e.Row)), e.Action));
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-            base.OnRowDeleting(e);
-            if ((this.T_LatentCust_BusinessInfoRowDeleting != null)) {
-                this.T_LatentCust_BusinessInfoRowDeleting(this, new T_LatentCust_BusinessInfoRowChangeEvent(((T_LatentCust_BusinessInfoRow)(e.Row)), e.Action));
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public void RemoveT_LatentCust_BusinessInfoRow(T_LatentCust_BusinessInfoRow row) {
-            this.Rows.Remove(row);
         }
 
         /// <summary>
@@ -1717,69 +1466,13 @@ public partial class DataSetCustExisting : System.Data.DataSet
     }
 
     /// <summary>
-    ///表示 T_LatentCust_BusinessInfo 行更改事件的行为数据。
-    ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    public class T_LatentCust_BusinessInfoRowChangeEvent : global::System.EventArgs {
-
-        private T_LatentCust_BusinessInfoRow eventRow;
-
-        private global::System.Data.DataRowAction eventAction;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public T_LatentCust_BusinessInfoRowChangeEvent(T_LatentCust_BusinessInfoRow row, global::System.Data.DataRowAction action) {
-            this.eventRow = row;
-            this.eventAction = action;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public T_LatentCust_BusinessInfoRow Row {
-            get {
-                return this.eventRow;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Data.DataRowAction Action {
-            get {
-                return this.eventAction;
-            }
-        }
-    }
-
-    /// <summary>
-    ///表示将处理 T_LatentCust_BusinessInfo 行更改事件的方法。
-    ///</summary>
-    public delegate void T_LatentCust_BusinessInfoRowChangeEventHandler(object sender, T_LatentCust_BusinessInfoRowChangeEvent e);
-
-    /// <summary>
     ///表示 T_custExisting 行更改事件的行为数据。
     ///</summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public class T_custExistingRowChangeEvent : global::System.EventArgs {
 
-        private T_custExistingRow eventRow;
-
-        private global::System.Data.DataRowAction eventAction;
-
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public T_custExistingRowChangeEvent(T_custExistingRow row, global::System.Data.DataRowAction action) {
-            this.eventRow = row;
-            this.eventAction = action;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public T_custExistingRow Row {
-            get {
-                return this.eventRow;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Data.DataRowAction Action {
-            get {
-                return this.eventAction;
-            }
         }
     }
 
@@ -1794,28 +1487,8 @@ public partial class DataSetCustExisting : System.Data.DataSet
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public class V_custExisting_LinkmanRowChangeEvent : global::System.EventArgs {
 
-        private V_custExisting_LinkmanRow eventRow;
-
-        private global::System.Data.DataRowAction eventAction;
-
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public V_custExisting_LinkmanRowChangeEvent(V_custExisting_LinkmanRow row, global::System.Data.DataRowAction action) {
-            this.eventRow = row;
-            this.eventAction = action;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public V_custExisting_LinkmanRow Row {
-            get {
-                return this.eventRow;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Data.DataRowAction Action {
-            get {
-                return this.eventAction;
-            }
         }
     }
 
