@@ -1,9 +1,4 @@
 // Stand-in for Aspose.Cells (a paid library, not served by any registry here). src only imports the
 // namespace (PrisaNia/FrmDecisionAccountsSum.cs, UI/ClientPublic/ExcelManager.cs) and uses none of
-// its types, so the namespace holds one internal type and nothing else.
-namespace Aspose.Cells
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
+// its types, so the namespace is declared empty, as in src/Namespaces.cs.
+namespace Aspose.Cells { }

@@ -228,9 +228,6 @@ namespace DevExpress.XtraBars
             }
         }
 
-        /// <summary>The editor controls shown for this item's links.</summary>
-        public IList<BaseEdit> Editors { get { return editors.AsReadOnly(); } }
-
         internal override void AddLink(ToolStripItemCollection into, LinkPersistInfo link, bool inMenu)
         {
             if (link.PaintStyle != BarItemPaintStyle.Standard) Show(into, new ToolStripLabel()); // caption, beside the editor

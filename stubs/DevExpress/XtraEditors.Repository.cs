@@ -27,9 +27,6 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>A new editor control whose Properties is this item.</summary>
         public virtual BaseEdit CreateEditor() { return new TextEdit(); }
 
-        /// <summary>The text an editor of this kind shows for a value.</summary>
-        public virtual string GetDisplayText(object editValue) { return BaseEdit.ToText(editValue); }
-
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -73,7 +70,6 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
         public override BaseEdit CreateEditor() { return new DateEdit(this); }
-        public override string GetDisplayText(object editValue) { return DisplayFormat.GetDisplayText(editValue); }
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
@@ -127,13 +123,6 @@ namespace DevExpress.XtraEditors.Repository
         {
             if (Equals(a, b)) return true;
             return a != null && b != null && !(a is DBNull) && !(b is DBNull) && a.ToString() == b.ToString();
-        }
-
-        public override string GetDisplayText(object editValue)
-        {
-            foreach (KeyValuePair<string, object> row in GetRows())
-                if (SameKey(row.Value, editValue)) return row.Key;
-            return "";
         }
 
         public override BaseEdit CreateEditor() { return new LookUpEdit(this); }

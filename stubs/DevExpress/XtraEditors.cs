@@ -319,8 +319,6 @@ namespace DevExpress.XtraEditors
     {
         readonly NumericUpDown box = new NumericUpDown();
 
-        public SpinEdit() : this(new RepositoryItemSpinEdit()) { }
-
         internal SpinEdit(RepositoryItemSpinEdit properties) : base(properties)
         {
             box.ValueChanged += (s, e) => UserChange(box.Value);
@@ -447,8 +445,6 @@ namespace DevExpress.XtraEditors
         }
 
         public new RepositoryItemPopupContainerEdit Properties { get { return (RepositoryItemPopupContainerEdit)base.Properties; } }
-
-        public bool IsPopupOpen { get { return popup != null && popup.Visible; } }
 
         public void ShowPopup()
         {

@@ -24,7 +24,6 @@ namespace DevExpress.XtraGrid
     public class GridControl : Control, ISupportInitialize
     {
         private object dataSource;
-        private string dataMember = "";
         private BaseView mainView;
         private int initCount;
 
@@ -46,12 +45,6 @@ namespace DevExpress.XtraGrid
         {
             get { return dataSource; }
             set { dataSource = value; Rebind(); }
-        }
-
-        public string DataMember
-        {
-            get { return dataMember; }
-            set { dataMember = value ?? ""; Rebind(); }
         }
 
         public BaseView MainView
@@ -87,12 +80,7 @@ namespace DevExpress.XtraGrid
             }
             BindingSource bs = dataSource as BindingSource;
             if (bs == null && dataSource != null)
-            {
-                // A DataSet without a DataMember shows its first table.
-                System.Data.DataSet ds = dataSource as System.Data.DataSet;
-                string member = dataMember == "" && ds != null && ds.Tables.Count > 0 ? ds.Tables[0].TableName : dataMember;
-                bs = new BindingSource(dataSource, member);
-            }
+                bs = new BindingSource(dataSource, "");
             Source = bs;
             if (Source != null)
             {

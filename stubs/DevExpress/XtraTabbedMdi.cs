@@ -7,7 +7,6 @@ namespace DevExpress.XtraTabbedMdi
 {
     public class XtraTabbedMdiManager : Component, ISupportInitialize
     {
-        public XtraTabbedMdiManager() { }
         public XtraTabbedMdiManager(IContainer container) { container.Add(this); }
         public Form MdiParent { get; set; }
         public void BeginInit() { }

@@ -177,8 +177,5 @@ namespace DevExpress.XtraTreeList.Columns
     }
 }
 
-namespace DevExpress.XtraTreeList.Nodes
-{
-    // Imported by src (UI/FrmJalmenoPotentialConsumer.3.cs) but no type of it is used.
-    internal static class NamespaceMarker { }
-}
+// Imported by src, which takes no type from it.
+namespace DevExpress.XtraTreeList.Nodes { }
