@@ -12,15 +12,9 @@ namespace MODEL
 
     public class DataSetPageDownList : AttemperMODAL.Common.DataSetPageDownList { }
 
-    public class DataSetCustSaleManLevel : DataSet
-    {
-        public DataSetCustSaleManLevel() { DataSetName = "DataSetCustSaleManLevel"; }
-    }
+    public class DataSetCustSaleManLevel : DataSet { }
 
-    public class DataSetPactQuoteInfo : DataSet
-    {
-        public DataSetPactQuoteInfo() { DataSetName = "DataSetPactQuoteInfo"; }
-    }
+    public class DataSetPactQuoteInfo : DataSet { }
 
     /// <summary>
     /// Salesmen of a customer (result V_LatentCustSaleManLevel, saved as T_CustBusinessInfo).
@@ -55,8 +49,6 @@ namespace MODEL
         }
 
         public DataTable T_SaleManVisit_Main { get { return Tables["T_SaleManVisit_Main"]; } }
-
-        public DataTable T_SaleManVisit_Details { get { return Tables["T_SaleManVisit_Details"]; } }
     }
 
     /// <summary>

@@ -1,29 +1,30 @@
 // Forms that FrmMain's menu opens but that the program's source does not hold: nothing says what
-// they show, so each has only what FrmMain calls, a public parameterless constructor.
+// they show, so each is an empty form, which FrmMain.ShowForm creates through its implicit
+// parameterless constructor.
 using UI.PublicControl;
 
 namespace PrisaNia
 {
-    public class FrmSalesUserRelation : FormBase { public FrmSalesUserRelation() { } }
-    public class FrmArrearsCustRank : FormBase { public FrmArrearsCustRank() { } }
-    public class FrmSaleProtocolPriceSelect : FormBase { public FrmSaleProtocolPriceSelect() { } }
-    public class FrmCargoVolumeAnaly : FormBase { public FrmCargoVolumeAnaly() { } }
-    public class FrmBaseSaleManageArea : FormBase { public FrmBaseSaleManageArea() { } }
-    public class FrmSales_YearPlan : FormBase { public FrmSales_YearPlan() { } }
-    public class FrmExportYearPlanInfo : FormBase { public FrmExportYearPlanInfo() { } }
-    public class FrmSalesPriceRefer : FormBase { public FrmSalesPriceRefer() { } }
+    public class FrmSalesUserRelation : FormBase { }
+    public class FrmArrearsCustRank : FormBase { }
+    public class FrmSaleProtocolPriceSelect : FormBase { }
+    public class FrmCargoVolumeAnaly : FormBase { }
+    public class FrmBaseSaleManageArea : FormBase { }
+    public class FrmSales_YearPlan : FormBase { }
+    public class FrmExportYearPlanInfo : FormBase { }
+    public class FrmSalesPriceRefer : FormBase { }
 }
 
 namespace DrateZo
 {
-    public class FrmBalanceInfoToExcel_ReceivableInfoFollow : FormBase { public FrmBalanceInfoToExcel_ReceivableInfoFollow() { } }
+    public class FrmBalanceInfoToExcel_ReceivableInfoFollow : FormBase { }
 }
 
 namespace UI
 {
-    public class FormTrainsDetails : FormBase { public FormTrainsDetails() { } }
-    public class FrmAttemperVehicleBase : FormBase { public FrmAttemperVehicleBase() { } }
-    public class FrmAttemperVehicleBaseByCustom : FormBase { public FrmAttemperVehicleBaseByCustom() { } }
-    public class FrmTransByLineMan : FormBase { public FrmTransByLineMan() { } }
-    public class FrmSalesManagerDeduct : FormBase { public FrmSalesManagerDeduct() { } }
+    public class FormTrainsDetails : FormBase { }
+    public class FrmAttemperVehicleBase : FormBase { }
+    public class FrmAttemperVehicleBaseByCustom : FormBase { }
+    public class FrmTransByLineMan : FormBase { }
+    public class FrmSalesManagerDeduct : FormBase { }
 }

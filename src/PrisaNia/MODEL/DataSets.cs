@@ -15,10 +15,7 @@ namespace PrisaNia.MODEL
 
     public class DataSetSaleEmployee : global::MODEL.DataSetSaleEmployee { }
 
-    public class DataSetHrmResource : DataSet
-    {
-        public DataSetHrmResource() { DataSetName = "DataSetHrmResource"; }
-    }
+    public class DataSetHrmResource : DataSet { }
 
     /// <summary>
     /// Salesmen offered by the visit form (SelectCustExistingBySaleCode, table T_sysUserManage).

@@ -40,7 +40,5 @@ namespace PrisaNia.SalesWebService
     public enum CommandType
     {
         Text,
-        StoredProcedure,
-        TableDirect,
     }
 }
