@@ -159,7 +159,7 @@ namespace PrisaNia.SalesWebService
 
         public DataSet SelectVisitCustInfo_Sum(SelectPaginationParameter p)
         {
-            return Visits(Page(p, "*", "V_Cust_VisitCust", "RowID", "V_Cust_VisitCust"));
+            return SelectVisitCust(p);
         }
 
         /// <summary>Salesmen (T_sysUserManage) matching the condition.</summary>
