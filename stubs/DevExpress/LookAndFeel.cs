@@ -1,5 +1,4 @@
-// Stand-in for DevExpress.LookAndFeel (DevExpress WinForms). The real library is not served by any registry here;
-// this is own code written from the callers in src/. Skins are not drawn: the name is only kept.
+// Stand-in for DevExpress.LookAndFeel (DevExpress WinForms). Own code written from the callers in src/. Skins are not drawn: the name is only kept.
 namespace DevExpress.LookAndFeel
 {
     public class UserLookAndFeel

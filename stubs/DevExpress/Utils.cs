@@ -1,5 +1,4 @@
-// Stand-in for DevExpress.Utils (DevExpress WinForms). The real library is not served by any registry here;
-// this is own code written from the callers in src/: formats, alignments and appearance objects.
+// Stand-in for DevExpress.Utils (DevExpress WinForms). Own code written from the callers in src/: formats, alignments and appearance objects.
 using System;
 using System.Collections.ObjectModel;
 using System.Drawing;

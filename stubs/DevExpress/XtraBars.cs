@@ -1,6 +1,6 @@
-// Stand-in for DevExpress.XtraBars (DevExpress WinForms). The real library is not served by any registry here;
-// this is own code written from the callers in src/, built on System.Windows.Forms: at EndInit a BarManager shows
-// each Bar as a ToolStrip (MenuStrip for MainMenu, StatusStrip for StatusBar) inside its BarDockControls on Form.
+// Stand-in for DevExpress.XtraBars (DevExpress WinForms).
+// Own code written from the callers in src/, built on System.Windows.Forms: at EndInit a BarManager shows each Bar
+// as a ToolStrip (MenuStrip for MainMenu, StatusStrip for StatusBar) inside its BarDockControls on Form.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,5 +1,5 @@
-// Stand-in for DevExpress.XtraEditors.Mask (DevExpress WinForms). The real library is not served by any
-// registry here; this is own code written from the callers in src/.
+// Stand-in for DevExpress.XtraEditors.Mask (DevExpress WinForms).
+// Own code written from the callers in src/.
 namespace DevExpress.XtraEditors.Mask
 {
     public enum MaskType { None, RegEx }

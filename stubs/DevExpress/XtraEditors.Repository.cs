@@ -1,5 +1,5 @@
-// Stand-in for DevExpress.XtraEditors.Repository (DevExpress WinForms). The real library is not served by any
-// registry here; this is own code written from the callers in src/. A repository item holds an editor's settings;
+// Stand-in for DevExpress.XtraEditors.Repository (DevExpress WinForms).
+// Own code written from the callers in src/. A repository item holds an editor's settings;
 // CreateEditor() makes an editor control that shares the item as its Properties (bars and grids host these).
 using System;
 using System.Collections;

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraGrid (DevExpress.XtraGrid, .Columns, .Views.Base, .Views.Grid, .Export).
-// DevExpress is not served by any registry here. Own code, written from the callers in src/ and
+// Own code, written from the callers in src/ and
 // built on System.Windows.Forms: each GridView shows its rows in a DataGridView inside the
 // GridControl; .xls files are written with NPOI (HSSF).
 using System;

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraReports (DevExpress.XtraReports.UI) and XtraPrinting (XlsExportOptions).
-// DevExpress is not served by any registry here. Own code, written from the callers in src/: no
+// Own code, written from the callers in src/: no
 // report engine; a report shows or exports the rows of its DataSource's first table.
 using System;
 using System.ComponentModel;

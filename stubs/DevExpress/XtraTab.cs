@@ -1,5 +1,4 @@
-// Stand-in for DevExpress.XtraTab (DevExpress WinForms). The real library is not served by any registry here;
-// this is own code written from the callers in src/: a TabControl whose pages can be hidden (PageVisible).
+// Stand-in for DevExpress.XtraTab (DevExpress WinForms). Own code written from the callers in src/: a TabControl whose pages can be hidden (PageVisible).
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils;

@@ -1,5 +1,5 @@
-// Stand-in for DevExpress.XtraTabbedMdi (DevExpress WinForms). The real library is not served by any registry
-// here; this is own code written from the callers in src/. MDI children stay plain MDI windows (no tab strip drawn).
+// Stand-in for DevExpress.XtraTabbedMdi (DevExpress WinForms).
+// Own code written from the callers in src/. MDI children stay plain MDI windows (no tab strip drawn).
 using System.ComponentModel;
 using System.Windows.Forms;
 

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraTreeList (DevExpress.XtraTreeList, .Columns, .Nodes).
-// DevExpress is not served by any registry here. Own code, written from the callers in src/ and
+// Own code, written from the callers in src/ and
 // built on System.Windows.Forms: a TreeView inside the TreeList shows the rows of its DataSource
 // as a tree (KeyFieldName / ParentFieldName), and the selected node is the BindingSource position.
 using System;
