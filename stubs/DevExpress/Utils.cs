@@ -1,4 +1,5 @@
-// Stand-in for DevExpress.Utils (DevExpress WinForms). Own code written from the callers in src/: formats, alignments and appearance objects.
+// Stand-in for DevExpress.Utils (DevExpress WinForms).
+// Own code written from the callers in src/: formats, alignments and appearance objects.
 using System;
 using System.Collections.ObjectModel;
 using System.Drawing;

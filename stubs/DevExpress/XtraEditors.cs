@@ -1,4 +1,5 @@
-// Stand-in for DevExpress.XtraEditors (DevExpress WinForms). Own code written from the callers in src/, built on System.Windows.Forms. Each editor is a Control that
+// Stand-in for DevExpress.XtraEditors (DevExpress WinForms).
+// Own code written from the callers in src/, built on System.Windows.Forms. Each editor is a Control that
 // hosts a plain WinForms control and keeps its value in EditValue (bindable; EditValueChanging, then
 // EditValueChanged). EditValue holds what was assigned; what the user enters replaces it.
 using System;

@@ -1,4 +1,5 @@
-// Stand-in for DevExpress.XtraTab (DevExpress WinForms). Own code written from the callers in src/: a TabControl whose pages can be hidden (PageVisible).
+// Stand-in for DevExpress.XtraTab (DevExpress WinForms).
+// Own code written from the callers in src/: a TabControl whose pages can be hidden (PageVisible).
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils;
