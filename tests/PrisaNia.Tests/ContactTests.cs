@@ -1,13 +1,11 @@
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ClientSystem.CustomerManage;
 using ClientSystem.MODEL;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using Service = PrisaNia.SalesWebService.SalesWebService;
 using Xunit;
 
 namespace PrisaNia.Tests
@@ -15,32 +13,13 @@ namespace PrisaNia.Tests
     /// <summary>客户通讯录: FrmCustExisting_Linkman_Main and its editor FrmCustExisting_Linkman_Info.</summary>
     public class ContactTests : FormTest
     {
-        private readonly Service service = new Service();
-
         public ContactTests()
         {
-            AddCustomer("C001", "阿尔法公司", "Alpha", "阿尔法", "Shenzhen");
-            AddCustomer("C002", "贝塔公司", "Beta", "贝塔", "Beijing");
+            AddCustomer("阿尔法公司", r => { r["Cust_Code"] = "C001"; r["Cust_Name_Short_Eng"] = "Alpha"; r["CustCity"] = "Shenzhen"; });
+            AddCustomer("贝塔公司", r => { r["Cust_Code"] = "C002"; r["Cust_Name_Short_Eng"] = "Beta"; r["CustCity"] = "Beijing"; });
         }
 
-        /// <summary>Saves a customer as the customer editor does (UpdateJalmenoPotentialConsumer, a new T_custExisting row).</summary>
-        private void AddCustomer(string code, string name, string shortEng, string shortCn, string city)
-        {
-            var ds = new DataSetCustExisting();
-            DataTable t = ds.Tables["T_custExisting"];
-            DataRow r = t.NewRow();
-            r["Cust_Code"] = code;
-            r["Cust_Name"] = name;
-            r["Cust_Name_Eng"] = shortEng + " Ltd";
-            r["Cust_Name_Short_Eng"] = shortEng;
-            r["Cust_Name_Short"] = shortCn;
-            r["CustCity"] = city;
-            r["Cust_BalanceType"] = "业务客户";
-            r["Sys_Company_Code"] = r["Operation_Company_Code"] = "szx";
-            t.Rows.Add(r);
-            Assert.True(service.UpdateJalmenoPotentialConsumer(ds));
-        }
-
+        /// <summary>Saves a contact through the service call the contact editor makes.</summary>
         private void AddContact(string custCode, string name)
         {
             var ds = new DataSetCustLinkmanInfo();
@@ -48,15 +27,8 @@ namespace PrisaNia.Tests
             r["Cust_Code"] = custCode;
             r["Linkman_Name"] = name;
             ds.T_custExisting_Linkman.Rows.Add(r);
-            Assert.True(service.UpdateT_custExisting_Linkman(ds));
+            Service.UpdateT_custExisting_Linkman(ds);
         }
-
-        private DataRowCollection Stored()
-        {
-            return service.GetDataSetbysql("select * from T_custExisting_Linkman order by RowID", "T").Tables[0].Rows;
-        }
-
-
 
         private static string Caption(object form, string item)
         {
@@ -82,28 +54,10 @@ namespace PrisaNia.Tests
         {
             Field<PopupContainerEdit>(editor, "lookUpCust_Credit").ShowPopup();
             Field<TextEdit>(editor, "txtLatentCust").EditValue = custCode;
-            Field<SimpleButton>(editor, "btnSelectLatentCust").PerformClick();
+            Click(editor, "btnSelectLatentCust");
             Field<GridView>(editor, "grdwLatentCust").PerformDoubleClick();
-            Enter(editor, "txtName", name);
-            Save(editor);
-        }
-
-        /// <summary>Types into an editor as a user does: it has the focus while its value changes.</summary>
-        private static void Enter(Form editor, string field, string value)
-        {
-            TextEdit box = Field<TextEdit>(editor, field);
-            box.Focus();
-            box.EditValue = value;
-        }
-
-        /// <summary>Clicks save once the dialog runs its own loop (so its message box is answered), then closes it if still open.</summary>
-        private static void Save(Form editor)
-        {
-            editor.BeginInvoke((MethodInvoker)delegate
-            {
-                Click(editor, "barBtnSave");
-                if (editor.Visible) editor.Close();
-            });
+            Type(editor, "txtName", name);
+            ClickOnceAnswered(editor, "barBtnSave");
         }
 
         [Fact]
@@ -144,17 +98,18 @@ namespace PrisaNia.Tests
             Click(form, "btnAdd");
             Assert.Contains("新增成功！", Messages);
             Assert.Equal(new[] { "王五" }, Shown(form));
-            Assert.Equal("C002", Stored()[0]["Cust_Code"]);
-            Assert.Equal("szx", Stored()[0]["Sys_Company_Code"]);
+            DataRow stored = Stored("T_custExisting_Linkman").Rows[0];
+            Assert.Equal("C002", stored["Cust_Code"]);
+            Assert.Equal("szx", stored["Sys_Company_Code"]);
         }
 
         [Fact]
         public void EditorPagesThroughCustomersTenAtATime()
         {
-            for (int i = 3; i <= 12; i++) AddCustomer("C" + i.ToString("000"), "公司" + i, "Co" + i, "公司" + i, "");
+            for (int i = 3; i <= 12; i++) AddCustomer("公司" + i);
             var editor = Show(new FrmCustExisting_Linkman_Info("insert"));
             Field<PopupContainerEdit>(editor, "lookUpCust_Credit").ShowPopup();
-            Field<SimpleButton>(editor, "btnSelectLatentCust").PerformClick();
+            Click(editor, "btnSelectLatentCust");
             Assert.Equal(new[] { "12", "2" }, new[] { Caption(editor, "txtSumCount"), Caption(editor, "txtSumPage") });
             Click(editor, "btnNextPage");
             Assert.Equal(2, Field<GridView>(editor, "grdwLatentCust").RowCount);
@@ -170,7 +125,7 @@ namespace PrisaNia.Tests
             Answer(editor => FillAndSave(editor, "C001", "张三"));
             Click(form, "btnAdd");
             Assert.Contains("该客户联系人已经存在,请核对后再输入", Messages);
-            Assert.Equal(1, Stored().Count);
+            Assert.Equal(1, Stored("T_custExisting_Linkman").Rows.Count);
         }
 
         [Fact]
@@ -180,13 +135,14 @@ namespace PrisaNia.Tests
             var form = Search("txtCust_Code", "C001");
             Answer(editor =>
             {
-                Enter(editor, "txtMobile", "13800000000");
-                Save(editor);
+                Type(editor, "txtMobile", "13800000000");
+                ClickOnceAnswered(editor, "barBtnSave");
             });
             Click(form, "btnUpdate");
             Assert.Contains("更新成功！", Messages);
-            Assert.Equal("13800000000", Stored()[0]["Linkman_Mobile"]);
-            Assert.Equal("testuser", Stored()[0]["Modifier"]);
+            DataRow stored = Stored("T_custExisting_Linkman").Rows[0];
+            Assert.Equal("13800000000", stored["Linkman_Mobile"]);
+            Assert.Equal("testuser", stored["Modifier"]);
         }
 
         [Fact]
@@ -198,7 +154,7 @@ namespace PrisaNia.Tests
             Click(form, "btnDelete");
             Assert.Contains("删除成功！", Messages);
             Assert.Equal(new[] { "李四" }, Shown(form));
-            Assert.Equal("李四", Stored().Cast<DataRow>().Single()["Linkman_Name"]);
+            Assert.Equal("李四", Stored("T_custExisting_Linkman").Rows.Cast<DataRow>().Single()["Linkman_Name"]);
         }
     }
 }

@@ -35,16 +35,13 @@ namespace PrisaNia.Tests
         }
 
         /// <summary>客户档案: adds a customer in the editor, then searches the list.</summary>
-        private Form AddCustomer()
+        private Form AddCustomerInTheFile()
         {
             Form file = Open("barButtonItem55");
             Answer(f =>
             {
-                f.BeginInvoke((Action)(() => { Click(f, "btnSave"); if (f.Visible) f.Close(); }));
-                string[] values = { "txtCust_Name", "集成客户", "txtCust_Name_Eng", "integ co", "txtCust_Address", "深圳福田",
-                    "txtLink_Man", "张三", "popupCustCity", "深圳", "lookUpCurrencyType", "RMB" };
-                for (int i = 0; i < values.Length; i += 2)
-                    foreach (BaseEdit edit in f.Controls.Find(values[i], true).OfType<BaseEdit>()) edit.EditValue = values[i + 1];
+                FillNewCustomer(f, "集成客户", "integ co");
+                ClickOnceAnswered(f, "btnSave");
             });
             Click(file, "btnAdd");
             Click(file, "btnSelect");
@@ -54,7 +51,7 @@ namespace PrisaNia.Tests
         [Fact]
         public void CustomerAddedInTheFileIsListedAndCountedUntilAudited()
         {
-            Form file = AddCustomer();
+            Form file = AddCustomerInTheFile();
             Assert.Equal(1, Field<GridView>(file, "grdwLatentCust").RowCount);
             Assert.Equal("未审核的结算客户：1个", Counter("barButtonItem62"));
 
@@ -66,7 +63,7 @@ namespace PrisaNia.Tests
         [Fact]
         public void ContractOfAnAuditedFileCustomerCountsAsSignedAndExpiring()
         {
-            Click(AddCustomer(), "btnjsRepCheck");
+            Click(AddCustomerInTheFile(), "btnjsRepCheck");
             Answer(f =>
             {
                 LookUpEdit customer = Field<LookUpEdit>(f, "lookUpCust_Name");
@@ -75,8 +72,7 @@ namespace PrisaNia.Tests
                 Field<TextEdit>(f, "txtContractVer").EditValue = "2026版";
                 Field<LookUpEdit>(f, "lookUpChildCompanyCode").EditValue = "szx";
                 Field<DateEdit>(f, "dateEndDatge").EditValue = DateTime.Today.AddDays(20);
-                Click(f, "btnSave");
-                if (f.Visible) f.Close();
+                ClickOnceAnswered(f, "btnSave");
             });
             Click(Open("barButtonItem60"), "btnAdd");
             Form stats = Open("barButtonItem65");

@@ -1,30 +1,15 @@
-using System.Data;
-using System.Reflection;
 using DevExpress.XtraBars;
-using PrisaNia.SalesWebService;
 using Xunit;
 
 namespace PrisaNia.Tests
 {
     public class MainWindowTests : FormTest
     {
-
         [Fact]
         public void StartShowsPermittedMenuAndCounters()
         {
-            var service = new SalesWebService.SalesWebService();
-            var ds = new DataSetCustExisting();
-            DataSetCustExisting.T_custExistingRow row = ds.T_custExisting.NewT_custExistingRow();
-            row.Cust_Code = "";
-            row.Cust_Name = "结算一号";
-            row.Cust_BalanceType = "结算客户";
-            row.System_State = "Y";
-            row.RepeatIsAuditing = "N";
-            row.IsDelete = "N";
-            row.Sys_Company_Code = "szx";
-            ds.T_custExisting.AddT_custExistingRow(row);
-            Assert.True(service.UpdateJalmenoPotentialConsumer(ds));
-            service.excsql("DELETE FROM T_sysUserFormPower WHERE Form_Name = '客户通讯录Y'", SalesWebService.CommandType.Text);
+            AddCustomer("结算一号");
+            Service.excsql("DELETE FROM T_sysUserFormPower WHERE Form_Name = '客户通讯录Y'", SalesWebService.CommandType.Text);
 
             FrmMain main = Show(new FrmMain());
 

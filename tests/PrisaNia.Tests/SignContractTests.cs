@@ -1,15 +1,12 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DorvaZo;
-using UI.ClientPublic;
 using Xunit;
 
 namespace PrisaNia.Tests
@@ -17,53 +14,6 @@ namespace PrisaNia.Tests
     /// <summary>客户签约信息: DorvaZo.FrmCustSignContract and its editor FrmCustSignContract_Edit.</summary>
     public class SignContractTests : FormTest
     {
-        private readonly PrisaNia.SalesWebService.SalesWebService service = new PrisaNia.SalesWebService.SalesWebService();
-
-        public SignContractTests()
-        {
-            // What FrmMain's start gives testuser (测试员), who has no salesmen under him.
-            CommonData.User_CustPowerManager = "'','测试员'";
-        }
-
-        /// <summary>A settlement customer, saved the way the customer editor saves it; returns its code.</summary>
-        private string Customer(string name, string salesman = "测试员", string state = "Y")
-        {
-            PrisaNia.SalesWebService.DataSetCustExisting ds = new PrisaNia.SalesWebService.DataSetCustExisting();
-            DataRow row = ds.T_custExisting.NewRow();
-            row["Cust_Code"] = "";
-            row["Cust_Name"] = name;
-            row["Cust_Name_Eng"] = "";
-            row["Cust_BalanceType"] = "结算客户";
-            row["Main_Business_Man"] = salesman;
-            row["System_State"] = state;
-            row["IsDelete"] = "N";
-            row["Sys_Company_Code"] = "szx";
-            ds.T_custExisting.Rows.Add(row);
-            Assert.True(service.UpdateJalmenoPotentialConsumer(ds));
-            return service.Getbysql("select Cust_Code from T_custExisting where Cust_Name='" + name + "'").Tables[0].Rows[0][0].ToString();
-        }
-
-        /// <summary>A contract of the customer, saved as the editor saves it.</summary>
-        private void Contract(string custCode, DateTime start, DateTime end, string version = "V1")
-        {
-            global::MODEL.DataSetCustSignContract ds = new global::MODEL.DataSetCustSignContract();
-            DataRow row = ds.V_CustSignContract.NewRow();
-            row["RowID"] = -1;
-            row["CustCode"] = custCode;
-            row["ContractVer"] = version;
-            row["StartDate"] = start;
-            row["EndDatge"] = end;
-            ds.V_CustSignContract.Rows.Add(row);
-            Assert.Null(service.UpdateCustSignContract(ds));
-        }
-
-        private DataTable Stored()
-        {
-            return service.Getbysql("select * from V_CustSignContract order by RowID").Tables[0];
-        }
-
-
-
         private static GridView Grid(FrmCustSignContract form)
         {
             return Field<GridView>(form, "gridView1");
@@ -77,9 +27,9 @@ namespace PrisaNia.Tests
         [Fact]
         public void Search_FiltersByCustomerSalesmanStateAndDates()
         {
-            Contract(Customer("华南电子", state: "Y"), new DateTime(2026, 3, 1), new DateTime(2027, 2, 28));
-            Contract(Customer("华北机械", state: "N"), new DateTime(2025, 1, 1), new DateTime(2025, 12, 31));
-            Contract(Customer("外部客户", salesman: "李四"), new DateTime(2026, 3, 1), new DateTime(2027, 2, 28));
+            AddContract(AddCustomer("华南电子"), new DateTime(2026, 3, 1), new DateTime(2027, 2, 28));
+            AddContract(AddCustomer("华北机械", r => r["System_State"] = "N"), new DateTime(2025, 1, 1), new DateTime(2025, 12, 31));
+            AddContract(AddCustomer("外部客户", r => r["Main_Business_Man"] = "李四"), new DateTime(2026, 3, 1), new DateTime(2027, 2, 28));
             FrmCustSignContract form = Show(new FrmCustSignContract());
             Assert.Equal(2, Grid(form).RowCount);
 
@@ -106,8 +56,8 @@ namespace PrisaNia.Tests
         [Fact]
         public void Paging_ShowsTotalsAndMovesBetweenPages()
         {
-            string code = Customer("华南电子");
-            for (int i = 1; i <= 3; i++) Contract(code, DateTime.Today, DateTime.Today.AddYears(1), "V" + i);
+            string code = AddCustomer("华南电子");
+            for (int i = 1; i <= 3; i++) AddContract(code, DateTime.Today, DateTime.Today.AddYears(1), "V" + i);
             FrmCustSignContract form = Show(new FrmCustSignContract());
             Field<BarEditItem>(form, "spinPerNumber").EditValue = 2;
             Click(form, "btnSelect");
@@ -126,7 +76,7 @@ namespace PrisaNia.Tests
         [Fact]
         public void Add_SavesTheContractAndShowsItWithItsRemainingDays()
         {
-            string code = Customer("华南电子");
+            string code = AddCustomer("华南电子");
             FrmCustSignContract form = Show(new FrmCustSignContract());
             Answer(f =>
             {
@@ -143,7 +93,7 @@ namespace PrisaNia.Tests
             Assert.Equal(1, Grid(form).RowCount);
             Assert.Equal("华南电子", Cell(form, 0, "Cust_Name"));
             Assert.Equal(20, Cell(form, 0, "RemainingDate"));
-            DataRow stored = Stored().Rows[0];
+            DataRow stored = Stored("V_CustSignContract").Rows[0];
             Assert.Equal(new object[] { code, "2026版", "szx", "是", "50000", DateTime.Today, "testuser" },
                 new[] { "CustCode", "ContractVer", "ChildCompanyCode", "IsSign", "PayLimit", "StartDate", "Recorder" }.Select(c => stored[c]).ToArray());
         }
@@ -151,7 +101,7 @@ namespace PrisaNia.Tests
         [Fact]
         public void Add_WithoutCustomer_IsNotSaved()
         {
-            Customer("华南电子");
+            AddCustomer("华南电子");
             FrmCustSignContract form = Show(new FrmCustSignContract());
             ErrorProvider errors = null;
             Control customer = null;
@@ -165,13 +115,13 @@ namespace PrisaNia.Tests
             Click(form, "btnAdd");
 
             Assert.Equal("不能为空", errors.GetError(customer));
-            Assert.Equal(0, Stored().Rows.Count);
+            Assert.Equal(0, Stored("V_CustSignContract").Rows.Count);
         }
 
         [Fact]
         public void Modify_SavesTheChangedContract()
         {
-            Contract(Customer("华南电子"), DateTime.Today, DateTime.Today.AddYears(1));
+            AddContract(AddCustomer("华南电子"), DateTime.Today, DateTime.Today.AddYears(1));
             FrmCustSignContract form = Show(new FrmCustSignContract());
             string shown = null;
             Answer(f =>
@@ -184,42 +134,35 @@ namespace PrisaNia.Tests
 
             Assert.Equal("V1", shown);
             Assert.Equal("客户延期", Cell(form, 0, "DelayReason"));
-            Assert.Equal("testuser", Stored().Rows[0]["Modifier"]);
+            Assert.Equal("testuser", Stored("V_CustSignContract").Rows[0]["Modifier"]);
         }
 
         [Fact]
         public void Delete_RemovesTheContractOnlyAfterYes()
         {
-            Contract(Customer("华南电子"), DateTime.Today, DateTime.Today.AddYears(1));
+            AddContract(AddCustomer("华南电子"), DateTime.Today, DateTime.Today.AddYears(1));
             FrmCustSignContract form = Show(new FrmCustSignContract());
             Answer(DialogResult.No);
             Click(form, "btnDelete");
-            Assert.Equal(1, Stored().Rows.Count);
+            Assert.Equal(1, Stored("V_CustSignContract").Rows.Count);
 
             Answer(DialogResult.Yes);
             Click(form, "btnDelete");
             Assert.Equal(new[] { "确定删除吗？", "确定删除吗？" }, Messages);
             Assert.Equal(0, Grid(form).RowCount);
-            Assert.Equal(0, Stored().Rows.Count);
+            Assert.Equal(0, Stored("V_CustSignContract").Rows.Count);
         }
 
         [Fact]
         public void Export_WritesTheGridToTheChosenFile()
         {
-            Contract(Customer("华南电子"), DateTime.Today, DateTime.Today.AddYears(1));
+            AddContract(AddCustomer("华南电子"), DateTime.Today, DateTime.Today.AddYears(1));
             FrmCustSignContract form = Show(new FrmCustSignContract());
-            string file = Path.Combine(Path.GetTempPath(), "sign" + Guid.NewGuid().ToString("N") + ".xls");
-            Answer(f =>
-            {
-                // Mono's save dialog: the file name box holds the suggested name.
-                Descendants(f).OfType<ComboBox>().Single(c => c.Text == "客户签约信息").Text = file;
-                Descendants(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-            });
+            string file = AnswerSave();
             Click(form, "btnOut");
 
             Assert.True(File.Exists(file));
             Assert.Equal("导出成功！" + file, Messages.Single());
-            File.Delete(file);
         }
 
         [Fact]
@@ -232,15 +175,6 @@ namespace PrisaNia.Tests
 
             Assert.True(File.Exists(file));
             Assert.Equal("保存网络设置成功！", Messages.Single());
-        }
-
-        private static IEnumerable<Control> Descendants(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control d in Descendants(c)) yield return d;
-            }
         }
     }
 }

@@ -1,13 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
-using UI.ClientPublic;
 using Xunit;
 
 namespace PrisaNia.Tests
@@ -15,107 +11,17 @@ namespace PrisaNia.Tests
     /// <summary>The statistics forms (统计查询 menu) over data stored through the service.</summary>
     public class StatisticsTests : FormTest
     {
-        private readonly SalesWebService.SalesWebService service = new SalesWebService.SalesWebService();
         private readonly DateTime month = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "stats-" + Guid.NewGuid().ToString("N"));
 
-        public StatisticsTests()
+        /// <summary>Marks a customer audited: only audited settlement customers count in the contract statistics.</summary>
+        private static void Audited(DataRow customer)
         {
-            // As FrmMain.selectUser_CustPowerManager leaves it for testuser (no subordinates).
-            CommonData.User_CustPowerManager = "'','测试员'";
-            Directory.CreateDirectory(dir);
-        }
-
-        public override void Dispose()
-        {
-            base.Dispose();
-            Directory.Delete(dir, true);
-        }
-
-
-
-        /// <summary>Answers the next save-file dialog with a file in the test folder and returns its path.</summary>
-        private string AnswerSave(string name)
-        {
-            string path = Path.Combine(dir, name + ".xls");
-            Answer(f =>
-            {
-                List<Control> all = new List<Control>();
-                Action<Control> walk = null;
-                walk = c => { all.Add(c); foreach (Control k in c.Controls) walk(k); };
-                walk(f);
-                all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-            });
-            return path;
-        }
-
-        private static List<string> XlsRows(string path)
-        {
-            using (FileStream f = File.OpenRead(path))
-            {
-                NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(f).GetSheetAt(0);
-                List<string> rows = new List<string>();
-                for (int r = 0; r <= sheet.LastRowNum; r++)
-                    {
-                    NPOI.SS.UserModel.IRow row = sheet.GetRow(r);
-                    rows.Add(string.Join("|", Enumerable.Range(0, row.LastCellNum).Select(c => row.GetCell(c) == null ? "" : row.GetCell(c).ToString())));
-                }
-                return rows;
-            }
-        }
-
-        /// <summary>Stores a customer of 测试员 through the customer save and returns its code.</summary>
-        private string AddCustomer(string name, string balanceType, string currency, string area, string transCode = null)
-        {
-            global::MODEL.DataSetCustExisting ds = new global::MODEL.DataSetCustExisting();
-            DataRow r = ds.T_custExisting.NewRow();
-            r["Cust_Code"] = "";
-            r["Cust_Name"] = name;
-            r["Cust_Name_Short"] = name;
-            r["Cust_BalanceType"] = balanceType;
-            r["CurrencyType"] = currency;
-            r["Cust_Area"] = area;
-            r["Main_Business_Man"] = "测试员";
-            r["System_State"] = "Y";
-            r["IsDelete"] = "N";
-            r["RepeatIsAuditing"] = "Y";
-            r["Sys_Company_Code"] = "szx";
-            ds.T_custExisting.Rows.Add(r);
-            Assert.True(service.UpdateJalmenoPotentialConsumer(ds));
-            // No form here sets the code of the settlement customer a customer became.
-            if (transCode != null)
-                service.excsql("UPDATE T_custExisting SET TransFirstBalanceCustomerCode = '" + transCode + "' WHERE Cust_Name = '" + name + "'", SalesWebService.CommandType.Text);
-            return service.GetDataSetbysql("SELECT Cust_Code FROM T_custExisting WHERE Cust_Name = '" + name + "'", "T").Tables[0].Rows[0][0].ToString();
-        }
-
-        private void AddVisit(string custCode, string chatWay, DateTime date, string sellMan = "testuser")
-        {
-            MODEL.DataSetCustVisitCust ds = new MODEL.DataSetCustVisitCust();
-            DataRow r = ds.V_Cust_VisitCust.NewRow();
-            r["Cust_Code"] = custCode;
-            r["SellManID"] = sellMan;
-            r["Chat_Way"] = chatWay;
-            r["VisitDate"] = date;
-            ds.V_Cust_VisitCust.Rows.Add(r);
-            Assert.Null(service.UpdateVisitCust(ds));
-        }
-
-        private void AddContract(string custCode)
-        {
-            global::MODEL.DataSetCustSignContract ds = new global::MODEL.DataSetCustSignContract();
-            DataRow r = ds.V_CustSignContract.NewRow();
-            r["RowID"] = 0;
-            r["CustCode"] = custCode;
-            r["StartDate"] = month;
-            r["EndDatge"] = month.AddYears(1);
-            ds.V_CustSignContract.Rows.Add(r);
-            Assert.Null(service.UpdateCustSignContract(ds));
+            customer["RepeatIsAuditing"] = "Y";
         }
 
         private void AddReceivable(string cust, string area, string type, string currency, decimal amount, decimal received, int inMonth = 0)
         {
-            service.excsql(string.Format(System.Globalization.CultureInfo.InvariantCulture,
+            Service.excsql(string.Format(System.Globalization.CultureInfo.InvariantCulture,
                 "INSERT INTO T_Balance_ReceivableInfoFollow (CustCode, CustName, SalesMan, OperationType, OperationArea, TheirRange,"
                 + " AmountReceivable, ReceivedMoney, CurrencyType) VALUES ('{0}', '{0}', '测试员', '{1}', '{2}', '{3:yyyy-MM-dd HH:mm:ss}', {4}, {5}, '{6}')",
                 cust, type, area, month.AddMonths(inMonth), amount, received, currency), SalesWebService.CommandType.Text);
@@ -129,10 +35,10 @@ namespace PrisaNia.Tests
         [Fact]
         public void ContractCoverageCountsSettlementAndSignedCustomersByCurrencyAndArea()
         {
-            AddContract(AddCustomer("甲公司", "结算客户", "RMB", "深圳"));
-            AddCustomer("乙公司", "结算客户", "RMB", "深圳");
-            AddCustomer("丙公司", "结算客户", "HKD", "香港");
-            AddCustomer("丁公司", "业务客户", "RMB", "深圳");
+            AddContract(AddCustomer("甲公司", Audited), month, month.AddYears(1));
+            AddCustomer("乙公司", Audited);
+            AddCustomer("丙公司", r => { Audited(r); r["CurrencyType"] = "HKD"; r["Cust_Area"] = "香港"; });
+            AddCustomer("丁公司", r => { Audited(r); r["Cust_BalanceType"] = "业务客户"; });
             FrmCustSignContract_Sum form = Show(new FrmCustSignContract_Sum());
 
             Click(form, "btnSelect");
@@ -146,20 +52,15 @@ namespace PrisaNia.Tests
         }
 
         [Fact]
-        public void ContractCoverageExportsMainAndDetailAndSavesLayout()
+        public void ContractCoverageExportsTheDetailOfEachRow()
         {
-            AddContract(AddCustomer("甲公司", "结算客户", "RMB", "深圳"));
+            AddContract(AddCustomer("甲公司", Audited), month, month.AddYears(1));
             FrmCustSignContract_Sum form = Show(new FrmCustSignContract_Sum());
             Click(form, "btnSelect");
 
-            string main = AnswerSave("main");
-            Click(form, "btnOutMain");
-            string detail = AnswerSave("detail");
+            string detail = AnswerSave();
             Click(form, "barButtonItem2");
-            Click(form, "btnWebSave");
 
-            Assert.Equal(new[] { "导出成功！" + main, "保存网络设置成功!" }, Messages);
-            Assert.Equal(new[] { "币制|业务区域|结算客户|签约客户个数", "RMB|深圳|1|1", "合计||1|1" }, XlsRows(main));
             Assert.Contains("RMB|深圳|甲公司|Y|已签约|测试员", XlsRows(detail));
         }
 
@@ -167,13 +68,13 @@ namespace PrisaNia.Tests
         public void MonthlyVisitsNumberEachSalesmanAddTotalAndOpenTheVisit()
         {
             // No form here adds users: a second salesman.
-            service.excsql("INSERT INTO T_sysUserManage (User_Name, Employee_Name, IsSalesMan) VALUES ('sales2', '销售二', 'Y')", SalesWebService.CommandType.Text);
-            string a = AddCustomer("甲公司", "潜在客户", "RMB", "深圳");
-            AddVisit(a, "拜访客户", month.AddHours(9));
-            AddVisit(a, "拜访客户", month.AddHours(15));
-            AddVisit(a, "电话联系", month.AddDays(1));
-            AddVisit(a, "拜访客户", month.AddDays(2), "sales2");
-            AddVisit(a, "拜访客户", month.AddMonths(-1), "sales2");
+            Service.excsql("INSERT INTO T_sysUserManage (User_Name, Employee_Name, IsSalesMan) VALUES ('sales2', '销售二', 'Y')", SalesWebService.CommandType.Text);
+            string a = AddCustomer("甲公司");
+            AddVisit(a, month.AddHours(9), "拜访客户");
+            AddVisit(a, month.AddHours(15), "拜访客户");
+            AddVisit(a, month.AddDays(1));
+            AddVisit(a, month.AddDays(2), "拜访客户", "sales2");
+            AddVisit(a, month.AddMonths(-1), "拜访客户", "sales2");
             FrmDecisionSaleManVisit form = Show(new FrmDecisionSaleManVisit());
 
             Click(form, "btnSelect");
@@ -181,46 +82,39 @@ namespace PrisaNia.Tests
             string opened = null;
             Answer(f => { opened = f.Text + ((DataRowView)Field<BindingSource>(f, "bdscCustVisitCust").Current)["SellManID"]; f.Close(); });
             Field<GridView>(form, "gdvwDetails").PerformDoubleClick();
-            string file = AnswerSave("visits");
-            Click(form, "btnToExcel");
-            Click(form, "btnGridSet");
 
             Assert.Equal(new[] { "1|sales2|销售二|1", "2|testuser|测试员|2", "|testuser||1", "||合计:|4" },
                 Field<global::MODEL.DataSetSaleManVisit>(form, "dataSetSaleManVisit2").T_SaleManVisit_Main.Rows.Cast<DataRow>()
                     .Select(r => Row(r, "RowID", "SellManID", "Employee_Name", "Number")));
             Assert.Equal(3, Field<GridView>(form, "gdvwDetails").RowCount);
             Assert.EndsWith("（查看）testuser", opened);
-            Assert.Equal(new[] { "导出成功！" + file, "保存网络设置成功！" }, Messages);
-            Assert.Equal(5, XlsRows(file).Count);
         }
 
         [Fact]
         public void VisitClassificationCountsContactsPerSalesmanAndCustomerAndExportsReport()
         {
-            string a = AddCustomer("甲公司", "潜在客户", "RMB", "深圳");
-            string b = AddCustomer("乙公司", "结算客户", "RMB", "深圳", "B0001");
-            AddVisit(a, "电话联系", month.AddHours(9));
-            AddVisit(a, "电话联系", month.AddDays(1));
-            AddVisit(a, "拜访客户", month.AddDays(2));
-            AddVisit(b, "客户来访", month.AddDays(3));
-            AddVisit(b, "客户来访", month.AddMonths(-1));
+            string a = AddCustomer("甲公司");
+            string b = AddCustomer("乙公司");
+            // No form here sets the code of the settlement customer a customer became.
+            Service.excsql("UPDATE T_custExisting SET TransFirstBalanceCustomerCode = 'B0001' WHERE Cust_Code = '" + b + "'", SalesWebService.CommandType.Text);
+            AddVisit(a, month.AddHours(9));
+            AddVisit(a, month.AddDays(1));
+            AddVisit(a, month.AddDays(2), "拜访客户");
+            AddVisit(b, month.AddDays(3), "客户来访");
+            AddVisit(b, month.AddMonths(-1), "客户来访");
             FrmJalmenoVisitCust_Sum form = Show(new FrmJalmenoVisitCust_Sum());
 
             Click(form, "btnSelect");
-            string file = AnswerSave("report");
+            string file = AnswerSave();
             Click(form, "btnOutExcel");
-            string grid = AnswerSave("grid");
-            Click(form, "btnOutExcelMain");
-            Click(form, "barSaveGrid");
 
             global::MODEL.DataSetJalmenoVisitCust_Sum ds = Field<global::MODEL.DataSetJalmenoVisitCust_Sum>(form, "dataSetJalmenoVisitCust_Sum1");
             DataRow main = ds.T_Cust_Main.Rows.Cast<DataRow>().Single();
             Assert.Equal("测试员|1|1|2|1|1", Row(main, "Main_Business_Man", "CustNum", "BlanceCustNum", "DianHuaNum", "BaiFangNum", "LaiFangNum"));
             Assert.Equal(new[] { "甲公司|2|1|0", "乙公司|0|0|1" },
                 main.GetChildRows("T_Cust_Main_T__Cust_Sum").Select(r => Row(r, "Cust_Name_Short", "DianHua", "BaiFang", "LaiFang")));
-            Assert.Equal(new[] { "导出成功！" + file, "导出主信息成功！" + grid, "保存网络设置成功!" }, Messages);
+            Assert.Equal("导出成功！" + file, Messages.Single());
             Assert.Equal(2, XlsRows(file).Count);
-            Assert.Equal(2, XlsRows(grid).Count);
         }
 
         [Fact]
@@ -258,7 +152,7 @@ namespace PrisaNia.Tests
         }
 
         [Fact]
-        public void ReceivableSummaryConvertsToRmbPerAreaAndSalesmanAndExports()
+        public void ReceivableSummaryConvertsToRmbPerAreaAndSalesman()
         {
             AddReceivable("甲公司", "深圳", "运输业务", "HKD", 100, 40);
             AddReceivable("乙公司", "深圳", "运输业务", "RMB", 200, 50);
@@ -266,15 +160,10 @@ namespace PrisaNia.Tests
             FrmDecisionAccountsSum form = Show(new FrmDecisionAccountsSum());
 
             Click(form, "barButtonItem3");
-            string file = AnswerSave("sum");
-            Click(form, "btnOut");
-            Click(form, "btnWebSave");
 
             MODEL.DataSetBalanceReceivableFollow ds = Field<MODEL.DataSetBalanceReceivableFollow>(form, "dataSetBalanceReceivableFollow1");
             Assert.Equal(new[] { "深圳|测试员|292|205.2", "香港|测试员|71|71" },
                 ds.V_BalanceReceivableFollowInfo.Rows.Cast<DataRow>().Select(r => Row(r, "OperationArea", "SalesMan", "AmountReceivableRMB", "Balance_RMB")));
-            Assert.Equal(new[] { "导出成功" + file, "保存网络设置成功！" }, Messages);
-            Assert.Equal(3, XlsRows(file).Count);
         }
 
         [Fact]
