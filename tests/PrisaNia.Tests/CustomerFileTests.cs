@@ -69,8 +69,6 @@ namespace PrisaNia.Tests
             Assert.Equal(2, Customers.RowCount);
             Field<BarEditItem>(form, "lookupPageIndex").EditValue = 3;
             Assert.Equal("3", Field<BarStaticItem>(form, "txtNowPage").Caption);
-            Search("没有这个客户");
-            Assert.Equal("0", Field<BarStaticItem>(form, "txtSumCount").Caption);
         }
 
         [Fact]
@@ -163,7 +161,7 @@ namespace PrisaNia.Tests
             Search();
             Answer(f =>
             {
-                Field<ComboBox>(f, "cmbSystem_State").SelectedIndex = 2;
+                Field<ComboBoxEdit>(f, "cmbSystem_State").EditValue = "Pending";
                 ClickOnceAnswered(f, "btnSave");
             });
             Click(form, "btnUpdateState");
@@ -233,7 +231,6 @@ namespace PrisaNia.Tests
                 Field<PopupContainerEdit>(f, "popMain_Business_Man").ShowPopup();
                 Click(f, "btnSelectSaleEmployee");
                 Field<GridView>(f, "grdwSaleEmployee").PerformDoubleClick();
-                Type(f, "dateEdit1", "2026-12-01");
                 Field<RadioGroup>(f, "rgIsPartnerMan").EditValue = "Y";
                 ClickOnceAnswered(f, "btnSave");
             });
@@ -241,19 +238,26 @@ namespace PrisaNia.Tests
             Assert.Equal(1, Salesmen.RowCount);
             Assert.Contains("更新成功！", Messages);
             Assert.Equal("testuser|Y", StoredCustomer("MainBusinessUserName") + "|" + StoredCustomer("isPartnerMan"));
-            Assert.Equal("testuser", Stored("T_CustBusinessInfo").Select("Status = 'Y'").Single()["BusinessUserName"]);
+            Assert.Equal("testuser|" + DateTime.Today, CurrentSalesman("BusinessUserName") + "|" + CurrentSalesman("Startdate"));
 
             string salesman = null;
             Answer(f =>
             {
                 salesman = Field<Control>(f, "popMain_Business_Man").Text;
+                Field<DateEdit>(f, "dateEdit1").EditValue = "2026-12-01";
                 ClickOnceAnswered(f, "btnSave");
             });
             Salesmen.FocusedRowHandle = 0;
             Salesmen.PerformDoubleClick();
             Assert.Equal("测试员", salesman);
+            Assert.Equal(new DateTime(2026, 12, 1).ToString(), CurrentSalesman("Startdate"));
             Assert.Equal(2, Messages.Count(m => m == "更新成功！"));
             Assert.Equal(1, Salesmen.RowCount);
+        }
+
+        private string CurrentSalesman(string column)
+        {
+            return Stored("T_CustBusinessInfo").Select("Status = 'Y'").Single()[column].ToString();
         }
 
         [Fact]

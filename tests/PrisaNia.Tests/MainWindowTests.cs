@@ -10,9 +10,11 @@ namespace PrisaNia.Tests
         {
             AddCustomer("结算一号");
             Service.excsql("DELETE FROM T_sysUserFormPower WHERE Form_Name = '客户通讯录Y'", SalesWebService.CommandType.Text);
+            Service.excsql("UPDATE T_sysCompany SET Company_Name_CH = '深圳分公司' WHERE ComPany_Code = 'szx'", SalesWebService.CommandType.Text);
 
             FrmMain main = Show(new FrmMain());
 
+            Assert.Equal("深圳分公司", Field<BarStaticItem>(main, "barStaticItem1").Caption);
             Assert.Equal("未审核的结算客户：1个", Field<BarButtonItem>(main, "barButtonItem62").Caption);
             Assert.Equal("未审核的业务客户：0个", Field<BarButtonItem>(main, "btnBusinessCust").Caption);
             Assert.Equal("合约即将到期的客户个数为：0个", Field<BarButtonItem>(main, "barButtonItem66").Caption);

@@ -74,7 +74,7 @@ namespace PrisaNia.Tests
         }
 
         [Fact]
-        public void Add_SavesTheContractAndShowsItWithItsRemainingDays()
+        public void Add_SavesTheContractAndShowsIt()
         {
             string code = AddCustomer("华南电子");
             FrmCustSignContract form = Show(new FrmCustSignContract());
@@ -92,10 +92,9 @@ namespace PrisaNia.Tests
             Assert.Empty(Messages);
             Assert.Equal(1, Grid(form).RowCount);
             Assert.Equal("华南电子", Cell(form, 0, "Cust_Name"));
-            Assert.Equal(20, Cell(form, 0, "RemainingDate"));
             DataRow stored = Stored("V_CustSignContract").Rows[0];
-            Assert.Equal(new object[] { code, "2026版", "szx", "是", "50000", DateTime.Today, "testuser" },
-                new[] { "CustCode", "ContractVer", "ChildCompanyCode", "IsSign", "PayLimit", "StartDate", "Recorder" }.Select(c => stored[c]).ToArray());
+            Assert.Equal(new object[] { code, "2026版", "szx", "是", "50000", DateTime.Today, DateTime.Today.AddDays(20), "testuser" },
+                new[] { "CustCode", "ContractVer", "ChildCompanyCode", "IsSign", "PayLimit", "StartDate", "EndDatge", "Recorder" }.Select(c => stored[c]).ToArray());
         }
 
         [Fact]

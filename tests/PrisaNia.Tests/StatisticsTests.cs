@@ -27,6 +27,13 @@ namespace PrisaNia.Tests
                 cust, type, area, month.AddMonths(inMonth), amount, received, currency), SalesWebService.CommandType.Text);
         }
 
+        /// <summary>The rates that turn HKD and USD into RMB; like the receivables, they come from outside this program.</summary>
+        private void AddExchangeRates()
+        {
+            Service.excsql("INSERT INTO T_baseExchangeRate (FromCurrency, ToCurrency, RateMonth, Rate) VALUES ('HKD', 'RMB', '2000-01', 0.92), ('USD', 'RMB', '2000-01', 7.10)",
+                SalesWebService.CommandType.Text);
+        }
+
         private static string Row(DataRow r, params string[] cols)
         {
             return string.Join("|", cols.Select(c => r[c].ToString()));
@@ -120,6 +127,7 @@ namespace PrisaNia.Tests
         [Fact]
         public void ReceivableDetailCollapsesEqualRowsAndAddsTotal()
         {
+            AddExchangeRates();
             AddReceivable("甲公司", "深圳", "运输业务", "HKD", 100, 40);
             AddReceivable("甲公司", "深圳", "运输业务", "HKD", 50, 0);
             AddReceivable("乙公司", "香港", "运输业务", "RMB", 200, 50);
@@ -154,6 +162,7 @@ namespace PrisaNia.Tests
         [Fact]
         public void ReceivableSummaryConvertsToRmbPerAreaAndSalesman()
         {
+            AddExchangeRates();
             AddReceivable("甲公司", "深圳", "运输业务", "HKD", 100, 40);
             AddReceivable("乙公司", "深圳", "运输业务", "RMB", 200, 50);
             AddReceivable("丙公司", "香港", "运输业务", "USD", 10, 0);
