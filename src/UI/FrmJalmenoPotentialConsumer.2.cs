@@ -517,8 +517,8 @@ namespace UI
                 if (btnCust_Type.EditValue == null || btnCust_Type.EditValue.ToString().Trim() == "")
                 {
                     sqlwhere += " AND ( ( Main_Business_Man in (" + CommonData.User_CustPowerManager + ")))";
+                    sqlwhere += " and Cust_BalanceType='结算客户'";
                 }
-                sqlwhere += " and Cust_BalanceType='结算客户'";
                 dataSetCustExisting1.Clear();
                 PrisaNia.SalesWebService.PageClass p = new PrisaNia.SalesWebService.PageClass();
                 p.PageNo = iPage;
@@ -1006,6 +1006,10 @@ namespace UI
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
+            if (bdscCustExisting.Current == null || bdJalmenoLatentBusis.Current == null)
+            {
+                return;
+            }
             string sCust_Code = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
             string T_JalmenoLatentBusinessManIndex = (bdJalmenoLatentBusis.Current as System.Data.DataRowView)["RowID"].ToString();
             int i = webservice.excsql("delete T_CustBusinessInfo where RowID='" + T_JalmenoLatentBusinessManIndex.Replace("'", "''") + "' ", PrisaNia.SalesWebService.CommandType.Text);

@@ -42,12 +42,17 @@ namespace PrisaNia.Tests
         {
             AddCustomer("深圳甲公司");
             AddCustomer("广州乙公司");
+            AddCustomer("东莞丙公司", r => r["Cust_BalanceType"] = "营销客户");
             Service.excsql("update T_custExisting set Main_Business_Man='别人' where Cust_Name='广州乙公司'", SalesWebService.CommandType.Text);
             Search("甲");
             Assert.Equal(1, Customers.RowCount);
             Search();
             Assert.Equal(1, Customers.RowCount);
             Assert.Equal("深圳甲公司", Current["Cust_Name"]);
+            Field<BarEditItem>(form, "btnCust_Type").EditValue = "营销客户";
+            Search();
+            Assert.Equal(1, Customers.RowCount);
+            Assert.Equal("东莞丙公司", Current["Cust_Name"]);
         }
 
         [Fact]
@@ -116,6 +121,8 @@ namespace PrisaNia.Tests
         public void DeleteAnUnusedSalesmanAssignment()
         {
             string code = AddCustomer("深圳甲公司");
+            Search();
+            Click(form, "btnAddBusinessMandelete");
             Service.excsql("insert into T_CustBusinessInfo (Cust_Code, BusinessUserName, Business_Name, Status) values ('" + code + "', 'testuser', '测试员', 'N')", SalesWebService.CommandType.Text);
             Search();
             Salesmen.FocusedRowHandle = 0;
@@ -287,6 +294,42 @@ namespace PrisaNia.Tests
             Click(form, "btndownload");
             Assert.True(File.Exists(file));
             Assert.Contains("导出成功！ 路径为：" + file, Messages);
+        }
+
+        [Fact]
+        public void ExportCustomersWithTheirSalesmen()
+        {
+            string code = AddCustomer("深圳甲公司", r => r["BalanceDays"] = 30);
+            AddCustomer("广州乙公司");
+            Service.excsql("insert into T_CustBusinessInfo (Cust_Code, BusinessUserName, Business_Name, Status) values ('" + code + "', 'testuser', '测试员', 'N')", SalesWebService.CommandType.Text);
+            Search();
+            DataTable customers = Field<DataSet>(form, "dataSetCustExisting1").Tables["T_custExisting"];
+            string file = AnswerSave();
+            ExcelManager.DialogToExcel(Customers, customers, "客户档案");
+            Assert.Contains(XlsRows(file), r => r.Contains("深圳甲公司") && r.Contains("|30|"));
+            file = AnswerSave();
+            ExcelManager.DialogToExcelZN(Customers, customers, "客户档案", Salesmen, Field<DataSet>(form, "dataSetJalmenoLatentBusinessMan1").Tables["V_LatentCustSaleManLevel"], "Cust_Code", "Cust_Code");
+            Assert.Contains(XlsRows(file), r => r.Contains("广州乙公司"));
+        }
+
+        [Fact]
+        public void SavedLayoutNamingAMissingColumnShowsTheOthers()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "prisania-layout.xml");
+            DataTable saved = new DataSet().Tables.Add();
+            saved.Columns.Add("ColumnName");
+            saved.Columns.Add("ColumnLength", typeof(int));
+            saved.Columns.Add("DisplayIndex", typeof(int));
+            saved.Rows.Add("Gone", 50, 0);
+            saved.Rows.Add("Cust_Name", 80, 0);
+            saved.DataSet.WriteXml(file);
+            DataGridView grid = new DataGridView();
+            grid.Columns.Add("Cust_Code", "客户编号");
+            grid.Columns.Add("Cust_Name", "客户名称");
+            DGviewSave.InitDGView(grid, file);
+            File.Delete(file);
+            Assert.False(grid.Columns["Cust_Code"].Visible);
+            Assert.Equal(80, grid.Columns["Cust_Name"].Width);
         }
 
         [Fact]

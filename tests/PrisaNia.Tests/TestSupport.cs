@@ -150,7 +150,7 @@ namespace PrisaNia.Tests
                 for (int r = 0; r <= sheet.LastRowNum; r++)
                 {
                     NPOI.SS.UserModel.IRow row = sheet.GetRow(r);
-                    rows.Add(string.Join("|", Enumerable.Range(0, row.LastCellNum).Select(c => row.GetCell(c) == null ? "" : row.GetCell(c).ToString())));
+                    rows.Add(row == null ? "" : string.Join("|", Enumerable.Range(0, Math.Max(0, (int)row.LastCellNum)).Select(c => row.GetCell(c) == null ? "" : row.GetCell(c).ToString())));
                 }
                 return rows;
             }

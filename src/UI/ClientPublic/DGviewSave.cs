@@ -34,8 +34,8 @@ namespace UI.ClientPublic
             }
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
-                // A saved column name missing from the grid makes the indexer return null and
-                // throws here, leaving the columns handled so far already changed.
+                // A saved column name missing from the grid is passed over.
+                if (DGview.Columns[Convert.ToString(ds.Tables[0].Rows[i]["ColumnName"])] == null) continue;
                 DGview.Columns[Convert.ToString(ds.Tables[0].Rows[i]["ColumnName"])].Visible = true;
                 DGview.Columns[Convert.ToString(ds.Tables[0].Rows[i]["ColumnName"])].Width = Convert.ToInt32(ds.Tables[0].Rows[i]["ColumnLength"]);
                 // DisplayIndex is applied row by row, so each assignment can shift columns set

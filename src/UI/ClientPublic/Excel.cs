@@ -20,7 +20,7 @@ namespace UI.ClientPublic
         object m_objOpt = System.Reflection.Missing.Value;
 
         SqlConnection sqlConn = null;  //SQLConnection物件
-        String strConnect = "Data Source='localhost';Password = ;User ID=sa;Initial Catalog=TEST";
+        String strConnect = System.Configuration.ConfigurationManager.AppSettings["ExcelConnection"] ?? "";
         SqlCommand sqlCmd = null;   //SqlCommand物件
 
         #region for large datasets...
@@ -136,18 +136,18 @@ namespace UI.ClientPublic
             String strSQL = String.Empty;
             if (blIsMoreThan)
             {
-                // Sheet n skips the first 65535 * (n - 1) CMPID values. For example, sheet 3 skips
-                // 131,070 of them.
+                // Sheet n skips the first 65535 * (n - 1) CMPID values in CMPID order. For example,
+                // sheet 3 skips 131,070 of them.
                 strSQL = "Select Top " +
                         dbSheetSize +
                         " * From PD_WORKBIL_MST Where Not " +
                         " CMPID In (Select Top " +
                         (dbSheetSize * (intSheetNumber - 1)) +
-                        "  CMPID From PD_WORKBIL_MST)";
+                        "  CMPID From PD_WORKBIL_MST Order By CMPID) Order By CMPID";
             }
             else
             {
-                strSQL = "Select Top " + dbSheetSize + " * From PD_WORKBIL_MST ";
+                strSQL = "Select Top " + dbSheetSize + " * From PD_WORKBIL_MST Order By CMPID";
             }
 
             // get_Item is 1-based, so sheet 1 is the first tab.

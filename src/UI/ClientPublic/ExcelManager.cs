@@ -69,8 +69,9 @@ namespace UI.ClientPublic
                         dataGridView.ExportToXls(saveFileDialog.FileName);
                         return saveFileDialog.FileName;
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        FrmErrHandle.ErrorLogShow(ex);
                         return "";
                     }
                 }
@@ -151,6 +152,7 @@ namespace UI.ClientPublic
                 ws.get_Range(appExcel.Cells[4, iColumnIndex], appExcel.Cells[4, iColumnIndex]).HorizontalAlignment = XlVAlign.xlVAlignCenter;//加颜色
                 ws.get_Range(appExcel.Cells[4, iColumnIndex], appExcel.Cells[4, iColumnIndex]).Interior.ColorIndex = 48;
             }
+            int iMaxColumnIndex = iColumnIndex;
             // Rows come from the DataTable in its own order, not from the grid view, while only
             // the grid's visible columns decide which fields are written.
             for (int i = 0; i < datable.Rows.Count; ++i)
@@ -241,13 +243,13 @@ namespace UI.ClientPublic
                         ws.get_Range(appExcel.Cells[iRowIndex, iColumnIndex], appExcel.Cells[iRowIndex, iColumnIndex]).HorizontalAlignment = XlVAlign.xlVAlignCenter;//加颜色
                         ws.get_Range(appExcel.Cells[iRowIndex, iColumnIndex], appExcel.Cells[iRowIndex, iColumnIndex]).Interior.ColorIndex = 48;
                     }
+                    iMaxColumnIndex = Math.Max(iMaxColumnIndex, iColumnIndex);
                 }
                 else
                 {
-                    // When a master row has no matching detail rows, the whole export stops here
-                    // and returns an empty string. Nothing is saved, and the save dialog is never
-                    // shown.
-                    return "";
+                    // A master row with no matching detail rows is written alone, and the export
+                    // goes on with the next master row.
+                    continue;
                 }
                 foreach (DataRow dr in drr)
                 {
@@ -318,9 +320,8 @@ namespace UI.ClientPublic
             appExcel.Cells[2, 2] = strSheetName;
             ws.get_Range(appExcel.Cells[2, 2], appExcel.Cells[2, 2]).Font.Bold = true;
             ws.get_Range(appExcel.Cells[2, 2], appExcel.Cells[2, 2]).Font.Size = 22;
-            // The right edge uses whatever column the counter reached on the last row written.
-            // When the nested rows reach further right than that row, those cells fall outside the
-            // border and auto-fit range.
+            // The right edge is the furthest column that a master or detail header reached.
+            iColumnIndex = iMaxColumnIndex;
             ws.get_Range(appExcel.Cells[4, 2], appExcel.Cells[i2, iColumnIndex]).Select();
             ws.get_Range(appExcel.Cells[4, 2], appExcel.Cells[i2, iColumnIndex]).Columns.AutoFit();
             ws.get_Range(appExcel.Cells[2, 2], appExcel.Cells[2, iColumnIndex]).Select();
@@ -451,8 +452,14 @@ namespace UI.ClientPublic
                     }
                     else
                     {
-                        // Column types other than DateTime, String and Decimal get only a font
-                        // size here. Their cells are left without a value.
+                        if (datable.Rows[i][dgc.FieldName] == System.DBNull.Value)
+                        {
+                            appExcel.Cells[iRowIndex, iColumnIndex] = "";
+                        }
+                        else
+                        {
+                            appExcel.Cells[iRowIndex, iColumnIndex] = datable.Rows[i][dgc.FieldName].ToString();
+                        }
                         ws.get_Range(appExcel.Cells[iRowIndex, iColumnIndex], appExcel.Cells[iRowIndex, iColumnIndex]).Font.Size = 9;
                     }
                 }
@@ -479,8 +486,7 @@ namespace UI.ClientPublic
 
         /// <summary>
         /// Builds the same layout with a third level: each detail row is followed by its own child
-        /// rows, matched by fileDilte2 against fileMain2. Any row without children ends the export
-        /// with an empty string.
+        /// rows, matched by fileDilte2 against fileMain2. A row without children is written alone.
         /// </summary>
         public static string DialogToExcelZN(GridView dataGridView, DataTable datable, string strSheetName, GridView dataGridViewSublist, DataTable datableSublist, string fileMain, string fileDilte, GridView dataGridViewSublist2, DataTable datableSublist2, string fileMain2, string fileDilte2)
         {
@@ -508,6 +514,7 @@ namespace UI.ClientPublic
                 ws.get_Range(appExcel.Cells[4, iColumnIndex], appExcel.Cells[4, iColumnIndex]).HorizontalAlignment = XlVAlign.xlVAlignCenter;//加颜色
                 ws.get_Range(appExcel.Cells[4, iColumnIndex], appExcel.Cells[4, iColumnIndex]).Interior.ColorIndex = 48;
             }
+            int iMaxColumnIndex = iColumnIndex;
             for (int i = 0; i < datable.Rows.Count; ++i)
             {
                 iRowIndex = iRowIndex + 1;
@@ -581,12 +588,12 @@ namespace UI.ClientPublic
                         ws.get_Range(appExcel.Cells[iRowIndex, iColumnIndex], appExcel.Cells[iRowIndex, iColumnIndex]).HorizontalAlignment = XlVAlign.xlVAlignCenter;//加颜色
                         ws.get_Range(appExcel.Cells[iRowIndex, iColumnIndex], appExcel.Cells[iRowIndex, iColumnIndex]).Interior.ColorIndex = 48;
                     }
+                    iMaxColumnIndex = Math.Max(iMaxColumnIndex, iColumnIndex);
                 }
                 else
                 {
-                    // If any master row has no first-level detail rows, the export ends with an
-                    // empty string and no file is written.
-                    return "";
+                    // A master row with no first-level detail rows is written alone.
+                    continue;
                 }
                 foreach (DataRow dr in drr)
                 {
@@ -666,12 +673,12 @@ namespace UI.ClientPublic
                             ws.get_Range(appExcel.Cells[iRowIndex, iColumnIndex], appExcel.Cells[iRowIndex, iColumnIndex]).HorizontalAlignment = XlVAlign.xlVAlignCenter;//加颜色
                             ws.get_Range(appExcel.Cells[iRowIndex, iColumnIndex], appExcel.Cells[iRowIndex, iColumnIndex]).Interior.ColorIndex = 48;
                         }
+                        iMaxColumnIndex = Math.Max(iMaxColumnIndex, iColumnIndex);
                     }
                     else
                     {
-                        // If any first-level detail row has no second-level rows, the export ends
-                        // with an empty string and no file is written.
-                        return "";
+                        // A first-level detail row with no second-level rows is written alone.
+                        continue;
                     }
                     foreach (DataRow dr2 in drr2)
                     {
@@ -740,6 +747,8 @@ namespace UI.ClientPublic
             appExcel.Cells[2, 2] = strSheetName;
             ws.get_Range(appExcel.Cells[2, 2], appExcel.Cells[2, 2]).Font.Bold = true;
             ws.get_Range(appExcel.Cells[2, 2], appExcel.Cells[2, 2]).Font.Size = 22;
+            // The right edge is the furthest column that a header of any level reached.
+            iColumnIndex = iMaxColumnIndex;
             ws.get_Range(appExcel.Cells[4, 2], appExcel.Cells[i2, iColumnIndex]).Select();
             ws.get_Range(appExcel.Cells[4, 2], appExcel.Cells[i2, iColumnIndex]).Columns.AutoFit();
             ws.get_Range(appExcel.Cells[2, 2], appExcel.Cells[2, iColumnIndex]).Select();

@@ -232,9 +232,9 @@ namespace UI.PublicControl
                     // in the bound controls.
                     m_ActiveDataSet.Clear();
                     m_ActiveDataSet.Merge(dstResultData);
-                    // Requires at least one row in the first table. If that row carries an error,
-                    // AcceptChanges is skipped and the rows stay pending.
-                    if (dstResultData.Tables[0].Rows[0].RowError.ToString().Trim() != "")
+                    // If the first row of the first table carries an error, AcceptChanges is
+                    // skipped and the rows stay pending; a first table without rows has no error.
+                    if (dstResultData.Tables[0].Rows.Count > 0 && dstResultData.Tables[0].Rows[0].RowError.ToString().Trim() != "")
                     {
                         return false;
                     }
@@ -292,7 +292,7 @@ namespace UI.PublicControl
                     m_ActiveBindSource.EndEdit();
                 }
                 //如果无数据或无数据集则返回
-                if (m_ActiveBindSource == null && m_ActiveDataSet == null)
+                if (m_ActiveBindSource == null || m_ActiveDataSet == null)
                     return false;
 
                 DataSet chanedDst = null;
