@@ -202,7 +202,7 @@ namespace DorvaZo
 				}
 				if(this.dteDateEnd.EditValue!=null)
 				{
-					m_Parameter.StrSqlSelectCondition=m_Parameter.StrSqlSelectCondition+" AND EndDatge <= '"
+					m_Parameter.StrSqlSelectCondition=m_Parameter.StrSqlSelectCondition+" AND EndDatge < '"
 						+Convert.ToDateTime(this.dteDateEnd.EditValue).AddDays(1.0).ToString("yyyy-MM-dd")+"'";
 				}
 				if (this.cboSystem_State.EditValue != null && this.cboSystem_State.EditValue.ToString() != "")

@@ -61,10 +61,13 @@ namespace DorvaZo
                     lookUpSale_Name.Enabled = false;
                     lookUpCust_Name.Enabled = false;
                     SelectVisitCustInfo(aaa);
+                    if (bdscCustVisitCust.Current != null)
+                    {
                    (bdscCustVisitCust.Current as DataRowView)["Operation_Company_Code"] = CommonData.OptCompanyCode;
                    (bdscCustVisitCust.Current as DataRowView)["Sys_Company_Code"] = CommonData.SysCompanyCode;
                    (bdscCustVisitCust.Current as DataRowView)["Modifier"] = CommonData.UserName;
                    (bdscCustVisitCust.Current as DataRowView)["ModifyDate"] = System.DateTime.Now;
+                    }
 
                     if (bdscCustVisitCust.Current != null)
                     {

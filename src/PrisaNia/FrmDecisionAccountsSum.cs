@@ -455,19 +455,21 @@ namespace PrisaNia
                 //结算
                 strwhere = "1=1";
                 //客户
-                if (dr["CustName"].ToString() != "") strwhere += " and CustName='" + dr["CustName"].ToString().Replace("'", "''") + "'";
+                if (dr["CustName"].ToString() != "") strwhere += " and CustName='" + dr["CustName"].ToString().Replace("'", "''") + "'"; else strwhere += " and ISNULL(CustName,'')=''";
                 //销售员
-                if (dr["SalesMan"].ToString() != "") strwhere += " and SalesMan='" + dr["SalesMan"].ToString().Replace("'", "''") + "'";
+                if (dr["SalesMan"].ToString() != "") strwhere += " and SalesMan='" + dr["SalesMan"].ToString().Replace("'", "''") + "'"; else strwhere += " and ISNULL(SalesMan,'')=''";
                 //业务类型
-                if (dr["OperationType"].ToString() != "") strwhere += " and OperationType='" + dr["OperationType"].ToString().Replace("'", "''") + "'";
+                if (dr["OperationType"].ToString() != "") strwhere += " and OperationType='" + dr["OperationType"].ToString().Replace("'", "''") + "'"; else strwhere += " and ISNULL(OperationType,'')=''";
                 //业务区域
-                if (dr["OperationArea"].ToString() != "") strwhere += " and OperationArea='" + dr["OperationArea"].ToString().Replace("'", "''") + "'";
+                if (dr["OperationArea"].ToString() != "") strwhere += " and OperationArea='" + dr["OperationArea"].ToString().Replace("'", "''") + "'"; else strwhere += " and ISNULL(OperationArea,'')=''";
                 //所属期间
-                if (dr["TheirRange"].ToString() != "") strwhere += " and TheirRange='" + dr["TheirRange"].ToString() + "'";
+                if (dr["TheirRange"].ToString() != "") strwhere += " and TheirRange='" + dr["TheirRange"].ToString() + "'"; else strwhere += " and TheirRange IS NULL";
                 //提成启动日期
-                if (dr["CommissionDate"].ToString() != "") strwhere += " and CommissionDate='" + dr["CommissionDate"].ToString() + "'";
+                if (dr["CommissionDate"].ToString() != "") strwhere += " and CommissionDate='" + dr["CommissionDate"].ToString() + "'"; else strwhere += " and CommissionDate IS NULL";
                 //是否提成
-                if (dr["IsCommission"].ToString() != "") strwhere += " and IsCommission='" + dr["IsCommission"].ToString() + "'";
+                if (dr["IsCommission"].ToString() != "") strwhere += " and IsCommission='" + dr["IsCommission"].ToString() + "'"; else strwhere += " and ISNULL(IsCommission,'')=''";
+                //币种
+                if (dr["CurrencyType"].ToString() != "") strwhere += " and CurrencyType='" + dr["CurrencyType"].ToString().Replace("'", "''") + "'"; else strwhere += " and ISNULL(CurrencyType,'')=''";
 
                 ///开始添加数据
                 count++;
@@ -480,10 +482,10 @@ namespace PrisaNia
                 dr1["TheirRange"] = dr["TheirRange"];
                 dr1["CommissionDate"] = dr["CommissionDate"];
                 dr1["IsCommission"] = dr["IsCommission"].ToString();
-                dr1["receivedMoney"] = dr["receivedMoney"];
+                dr1["receivedMoney"] = this.dataSetBalanceReceivableFollow1.V_BalanceReceivableFollowInfo.Compute("sum(receivedMoney)", strwhere);
                 dr1["AmountReceivable"] = this.dataSetBalanceReceivableFollow1.V_BalanceReceivableFollowInfo.Compute("sum(AmountReceivable)", strwhere);
                 dr1["CurrencyType"] = dr["CurrencyType"].ToString();
-                dr1["RMB_Balance"] = dr["RMB_Balance"].ToString();
+                dr1["RMB_Balance"] = this.dataSetBalanceReceivableFollow1.V_BalanceReceivableFollowInfo.Compute("sum(RMB_Balance)", strwhere);
                 #region 计算应收金额（RMB）
                 if (dr1["RMB_Fee"].ToString() == "")
                 {

@@ -188,6 +188,7 @@ namespace PrisaNia
                     //弹出界面 用的打印界面
                     DorvaZo.FrmJalmenoVisitCustLevel frm = new DorvaZo.FrmJalmenoVisitCustLevel (global::MODEL.PublicControl.OperationType.Print, RowID,Employee_Name);
                     frm.ShowDialog();
+                    frm.Dispose();
 
                 }
             }

@@ -120,7 +120,7 @@ namespace PrisaNia
                 if (strSaleName != "") { proPage.StrSqlSelectCondition += " AND Employee_Name like '%" + (strSaleName ?? "").Replace("'", "''") + "%'"; }
                 //拜访时间段
                 if (this.dteDateStart.EditValue != null) { proPage.StrSqlSelectCondition += " AND VisitDate >= '" + Convert.ToDateTime(this.dteDateStart.EditValue).ToString("yyyy-MM-dd") + "'"; }
-                if (this.dteDateEnd.EditValue != null) { proPage.StrSqlSelectCondition += " AND VisitDate <= '" + Convert.ToDateTime(this.dteDateEnd.EditValue).AddDays(1).ToString("yyyy-MM-dd") + "'"; }
+                if (this.dteDateEnd.EditValue != null) { proPage.StrSqlSelectCondition += " AND VisitDate < '" + Convert.ToDateTime(this.dteDateEnd.EditValue).AddDays(1).ToString("yyyy-MM-dd") + "'"; }
                 proPage.StrSqlSelectCondition += "AND  Employee_Name in(" + UI.ClientPublic.CommonData.User_CustPowerManager + ")";
                 this.dataSetCustVisitCust1.Clear();
                 PrisaNia.SalesWebService.DataSetCustVisitCust _DataSet = salesWebService.SelectVisitCust(proPage);
@@ -221,7 +221,7 @@ namespace PrisaNia
                         string _Employee_Name = (this.bdscCustVisitCust.Current as DataRowView)["Employee_Name"].ToString();
                         FrmLevel = new DorvaZo.FrmJalmenoVisitCustLevel(global::MODEL.PublicControl.OperationType.Update, _RowID,_Employee_Name);
                         FrmLevel.ShowDialog();
-                        SelectVisitCust(Convert.ToInt32(this.txtNowPage.Caption), "", "");
+                        SelectVisitCust(Convert.ToInt32(this.txtNowPage.Caption), this.mCust_Name, this.mSale_Name);
                     }
                     else
                     {
@@ -301,7 +301,8 @@ namespace PrisaNia
                 {
                     XtraReportCallCustomerInformation rptPrint = new XtraReportCallCustomerInformation();
                     MODEL.DataSetCustVisitCust _dsCustVisitCust = new MODEL.DataSetCustVisitCust();
-                    foreach (DataRow dr in new DataRow[] { (this.bdscCustVisitCust.Current as DataRowView).Row })
+                    _dsCustVisitCust.Merge(new DataRow[] { (this.bdscCustVisitCust.Current as DataRowView).Row });
+                    foreach (DataRow dr in _dsCustVisitCust.V_Cust_VisitCust.Rows)
                     {
                         if (dr["Company_Products_PPT"].ToString() != "")
                         { dr["Company_Products_PPT"] = "√"; }
@@ -316,7 +317,6 @@ namespace PrisaNia
                         if (dr["Prices_system"].ToString() != "")
                         { dr["Prices_system"] = "√"; }
                     }
-                    _dsCustVisitCust.Merge(new DataRow[] { (this.bdscCustVisitCust.Current as DataRowView).Row });
                     rptPrint.DataSource = _dsCustVisitCust;
                     rptPrint.ShowPreview();
                 }

@@ -227,9 +227,9 @@ namespace PrisaNia
                 return ss;
             }
 
-            _doc.Load(systemVersionFilePath); //将XML文件加载进来
             try
             {
+                _doc.Load(systemVersionFilePath); //将XML文件加载进来
                 System.Xml.XmlNode _node = _doc.SelectSingleNode("//UpdateMainVersion"); //获取指定名字的节点
                 if (_node != null) //若该节点存在就读取它的Value属性
                 {

@@ -138,8 +138,35 @@ namespace PrisaNia.Tests
             Click(form, "btnSelect");
 
             MODEL.DataSetBalanceReceivableFollow ds = Field<MODEL.DataSetBalanceReceivableFollow>(form, "dataSetBalanceReceivableFollow1");
-            Assert.Equal(new[] { "甲公司|深圳||150|138|55.2", "乙公司|香港||200|200|150", "||合计||338|205.2" },
-                ds.V_BalanceReceivableFollowInfo.Rows.Cast<DataRow>().Select(r => Row(r, "CustName", "OperationArea", "IsCommission", "AmountReceivable", "RMB_Fee", "RMB_Balance")));
+            Assert.Equal(new[] { "甲公司|深圳||150|40|138|101.2", "乙公司|香港||200|50|200|150", "||合计|||338|251.2" },
+                ds.V_BalanceReceivableFollowInfo.Rows.Cast<DataRow>().Select(r => Row(r, "CustName", "OperationArea", "IsCommission", "AmountReceivable", "receivedMoney", "RMB_Fee", "RMB_Balance")));
+        }
+
+        [Fact]
+        public void ReceivableDetailKeepsEachCurrencyApart()
+        {
+            AddExchangeRates();
+            AddReceivable("甲公司", "深圳", "运输业务", "HKD", 100, 0);
+            AddReceivable("甲公司", "深圳", "运输业务", "USD", 10, 0);
+            FrmDecisionAccountsSum form = Show(new FrmDecisionAccountsSum());
+
+            Click(form, "btnSelect");
+
+            Assert.Equal(new[] { "||163|163", "HKD|100|92|92", "USD|10|71|71" }, Field<MODEL.DataSetBalanceReceivableFollow>(form, "dataSetBalanceReceivableFollow1")
+                .V_BalanceReceivableFollowInfo.Rows.Cast<DataRow>().Select(r => Row(r, "CurrencyType", "AmountReceivable", "RMB_Fee", "RMB_Balance")).OrderBy(s => s));
+        }
+
+        [Fact]
+        public void ReceivableDetailKeepsARowWithoutAreaApart()
+        {
+            AddReceivable("甲公司", "深圳", "运输业务", "RMB", 100, 0);
+            AddReceivable("甲公司", "", "运输业务", "RMB", 50, 0);
+            FrmDecisionAccountsSum form = Show(new FrmDecisionAccountsSum());
+
+            Click(form, "btnSelect");
+
+            Assert.Equal(new[] { "||150", "甲公司||50", "甲公司|深圳|100" }, Field<MODEL.DataSetBalanceReceivableFollow>(form, "dataSetBalanceReceivableFollow1")
+                .V_BalanceReceivableFollowInfo.Rows.Cast<DataRow>().Select(r => Row(r, "CustName", "OperationArea", "RMB_Fee")).OrderBy(s => s));
         }
 
         [Fact]

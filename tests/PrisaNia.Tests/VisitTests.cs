@@ -209,5 +209,18 @@ namespace PrisaNia.Tests
             Assert.Equal("华南电子", printed["Cust_Name"]);
             Assert.Equal("√", printed["Company_Brochures"]);
         }
+
+        [Fact]
+        public void Print_LeavesTheVisitAsStored()
+        {
+            AddVisit(AddCustomer("华南电子"), DateTime.Today);
+            FrmJalmenoVisitCust form = Show(new FrmJalmenoVisitCust());
+            Click(form, "btnPrint");
+            Answer(DialogResult.No);
+
+            Click(form, "btnDelete");
+
+            Assert.Equal("公司宣传册", Stored("V_Cust_VisitCust").Rows[0]["Company_Brochures"]);
+        }
     }
 }
