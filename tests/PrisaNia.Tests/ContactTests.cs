@@ -129,6 +129,16 @@ namespace PrisaNia.Tests
         }
 
         [Fact]
+        public void ShowsWhyAContactIsNotSaved()
+        {
+            Service.excsqlNoCommandType("CREATE TRIGGER disk_full BEFORE INSERT ON T_custExisting_Linkman BEGIN SELECT RAISE(ABORT, '磁盘已满'); END");
+            var form = Show(new FrmCustExisting_Linkman_Main());
+            Answer(editor => FillAndSave(editor, "C002", "王五"));
+            Click(form, "btnAdd");
+            Assert.Contains(Messages, m => m.Contains("磁盘已满"));
+        }
+
+        [Fact]
         public void EditsAContact()
         {
             AddContact("C001", "张三");

@@ -45,6 +45,28 @@ namespace PrisaNia.Tests
         }
 
         [Fact]
+        public void AddCustomer_InTheEditorOpenedWithARow_TakesTheUsersAreaAndIsSaved()
+        {
+            FrmJalmenoPotentialConsumerLevel frm = Show(new FrmJalmenoPotentialConsumerLevel(OperationType.Add, null, new global::MODEL.DataSetCustExisting(), null));
+            FillNewCustomer(frm, "新客户", "NEW CO");
+            Click(frm, "btnSave");
+
+            Assert.Contains("更新成功！", Messages);
+            Assert.Equal("深圳", Stored("T_custExisting").Rows[0]["Cust_Area"]);
+        }
+
+        [Fact]
+        public void AddCustomer_WhenTheServerFails_ShowsWhy()
+        {
+            Service.excsqlNoCommandType("CREATE TRIGGER disk_full BEFORE INSERT ON T_custExisting BEGIN SELECT RAISE(ABORT, '磁盘已满'); END");
+            FrmJalmenoPotentialConsumerLevel frm = NewCustomerEditor();
+            FillNewCustomer(frm, "新客户", "NEW CO");
+            Click(frm, "btnSave");
+
+            Assert.Contains(Messages, m => m.Contains("磁盘已满"));
+        }
+
+        [Fact]
         public void PickReferenceValues_InThePopups()
         {
             FrmJalmenoPotentialConsumerLevel frm = NewCustomerEditor();

@@ -101,7 +101,13 @@ namespace ClientSystem.CustomerManage
             DataSet ds = webservice.Pagedivide(pageParameter);
             if (ds == null || ds.Tables[0].Rows.Count <= 0)
             {
-
+                txtNowPage.Caption = "0";
+                txtSumPage.Caption = "0";
+                txtSumCount.Caption = "0";
+                btnBackPage.Enabled = false;
+                btnFirstPage.Enabled = false;
+                btnNextPage.Enabled = false;
+                btnEndPage.Enabled = false;
             }
             else
             {
@@ -250,6 +256,10 @@ namespace ClientSystem.CustomerManage
                 if (ex.Message.Contains("该客户联系人已经存在"))
                 {
                     MessageBox.Show("该客户联系人已经存在,请核对后再输入");
+                }
+                else
+                {
+                    FrmErrHandle.ErrorLogShow(ex);
                 }
             }
             #endregion

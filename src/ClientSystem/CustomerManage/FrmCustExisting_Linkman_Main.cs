@@ -171,6 +171,13 @@ namespace ClientSystem.CustomerManage
             }
             if (dr.Tables[0].Rows.Count <= 0)
             {
+                txtNowPage.Caption = "0";
+                txtSumPage.Caption = "0";
+                txtSumCount.Caption = "0";
+                btnBackPage.Enabled = false;
+                btnFirstPage.Enabled = false;
+                btnNextPage.Enabled = false;
+                btnEndPage.Enabled = false;
                 return;
             }
             else

@@ -171,7 +171,7 @@ namespace ClientSystem.Jalmeno
                     ((DataRowView)bdscCustBusinessInfo.Current)["Business_Name"] = ((DataRowView)bdscSaleEmployee.Current)["Employee_Name"];
                     if (bdscStartPlace.Current != null)
                     {
-                        DataRow[] selectAreaName = dataSeBaseAttem_Area1.T_baseAttem_Area.Select("Area_Name = '" + ((DataRowView)bdscSaleEmployee.Current)["OperationArea"].ToString() + "'");
+                        DataRow[] selectAreaName = dataSeBaseAttem_Area1.T_baseAttem_Area.Select("Area_Name = '" + EscapeSql(((DataRowView)bdscSaleEmployee.Current)["OperationArea"].ToString()) + "'");
                     }
                     bdscCustBusinessInfo.EndEdit();
                     popMain_Business_Man.ClosePopup();

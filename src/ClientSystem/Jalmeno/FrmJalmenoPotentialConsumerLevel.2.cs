@@ -104,13 +104,20 @@ namespace ClientSystem.Jalmeno
             {
                 if (System.Data.DataRowState.Added == mRowState)
                 {
-                    return false;
+                    if (TestExistingName(txtCust_Name.Text))
+                    {
+                        公司中文名称_Error.SetError(this.txtCust_Name, "该客户名称已经存在");
+                        return false;
+                    }
+                    公司中文名称_Error.Clear();
+                    return true;
 
                 }
                 else
                 {
-                    if (!mCustName.Equals(txtCust_Name.Text.Trim()))       //中文名称不相等
+                    if (!mCustName.Equals(txtCust_Name.Text.Trim()) && m_dsCust != null && TestExistingName(txtCust_Name.Text))       //中文名称不相等且已存在
                     {
+                        公司中文名称_Error.SetError(this.txtCust_Name, "该客户名称已经存在");
                         return false;
 
 

@@ -39,6 +39,8 @@ namespace ClientSystem.Jalmeno
                 case MODEL.PublicControl.OperationType.Add:
                     this.Text = this.Text + "（新增）";
                     this.mRowState = System.Data.DataRowState.Added;
+                    this.bdscCustExisting.AddNew();
+                    this.bdUserCustomerPower.AddNew();//添加客户使用权限记录
                     this.bdscCustExisting.EndEdit();
                     ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.txtCust_Code.Properties)).ReadOnly = true;
 
@@ -281,7 +283,7 @@ namespace ClientSystem.Jalmeno
                 else
                 {
                     string strSQL = UI.ClientPublic.PublicMethod.InputText(this.txtSelectCustState.Text.Trim(), 50);
-                    strSQL = UI.ClientPublic.PublicMethod.ToDBC(this.txtSelectCustState.Text.Trim());//全角转半角
+                    strSQL = UI.ClientPublic.PublicMethod.ToDBC(strSQL);//全角转半角
                     this.dataSetCustState1.Clear();
                     ds = webservice.GetDataSetbysql("select * from T_custState where custState like '%" + strSQL.Replace("'", "''") + "%'", "");
                     ds.Tables[0].TableName = "T_custState";
@@ -339,7 +341,7 @@ namespace ClientSystem.Jalmeno
                 else
                 {
                     string strSQL = UI.ClientPublic.PublicMethod.InputText(this.txtSelectCustCredit.Text.Trim(), 50);
-                    strSQL = UI.ClientPublic.PublicMethod.ToDBC(this.txtSelectCustCredit.Text.Trim());//全角转半角
+                    strSQL = UI.ClientPublic.PublicMethod.ToDBC(strSQL);//全角转半角
 
                     ds = webservice.GetDataSetbysql("select * from T_custCredit where Credit like '%" + strSQL.Replace("'", "''") + "%'", "");
                     ds.Tables[0].TableName = "T_custCredit";
@@ -397,7 +399,7 @@ namespace ClientSystem.Jalmeno
                 else
                 {
                     string strSQL = UI.ClientPublic.PublicMethod.InputText(this.txtSelectcustCalling.Text.Trim(), 50);
-                    strSQL = UI.ClientPublic.PublicMethod.ToDBC(this.txtSelectcustCalling.Text.Trim());//全角转半角
+                    strSQL = UI.ClientPublic.PublicMethod.ToDBC(strSQL);//全角转半角
 
                     ds = webservice.GetDataSetbysql("select * from T_custCalling where Calling like '%" + strSQL.Replace("'", "''") + "%'", "");
                     ds.Tables[0].TableName = "T_custCalling";
@@ -456,7 +458,7 @@ namespace ClientSystem.Jalmeno
                 else
                 {
                     string strSQL = UI.ClientPublic.PublicMethod.InputText(this.txtSelectCustKind.Text.Trim(), 50);
-                    strSQL = UI.ClientPublic.PublicMethod.ToDBC(this.txtSelectCustKind.Text.Trim());//全角转半角
+                    strSQL = UI.ClientPublic.PublicMethod.ToDBC(strSQL);//全角转半角
 
                     ds = webservice.GetDataSetbysql("select * from T_custKind where Kind like '%" + strSQL.Replace("'", "''") + "%'", "");
                     ds.Tables[0].TableName = "T_custKind";
@@ -513,7 +515,7 @@ namespace ClientSystem.Jalmeno
                 else
                 {
                     string strSQL = UI.ClientPublic.PublicMethod.InputText(this.txtSelectEnterpriessScale.Text.Trim(), 50);
-                    strSQL = UI.ClientPublic.PublicMethod.ToDBC(this.txtSelectEnterpriessScale.Text.Trim());//全角转半角
+                    strSQL = UI.ClientPublic.PublicMethod.ToDBC(strSQL);//全角转半角
 
                     ds = webservice.GetDataSetbysql("select * from T_custEnterpriesScale where EnterpriessScale like '%" + strSQL.Replace("'", "''") + "%'", "");
                     ds.Tables[0].TableName = "T_custEnterpriesScale";
@@ -616,6 +618,10 @@ namespace ClientSystem.Jalmeno
                 else if (Ex.Message.Contains("该客户英文名称已经存在"))
                 {
                     MessageBox.Show("该客户英文名称已经存在");
+                }
+                else
+                {
+                    UI.ClientPublic.FrmErrHandle.ErrorLogShow(Ex);
                 }
             }
         }
