@@ -1,1676 +1,1164 @@
+using System;
+using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
-using Common;
-using PrisaNia;
 using MODEL;
-using PrisaNia.MODEL;
-using BLL;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraBars;
-using DevExpress.XtraTreeList;
-using System.Drawing.Printing;
-using DevExpress.XtraGrid.Export;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Base;
+using MODEL.PublicControl;
+using UI.ClientPublic;
+using ClientSystem.Jalmeno;
 using UI.PublicControl;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraEditors.Controls;
-using AttemperMODAL.Common;
-using DevExpress.XtraTab;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraTreeList.Nodes;
+using PrisaNia;
+using PrisaNia.SalesWebService;
 
 namespace UI
 {
+    /// <summary>
+    /// 潜在客户信息（Update: 2007-6-13）
+    /// </summary>
     public partial class FrmJalmenoPotentialConsumer : UI.PublicControl.FormBase
     {
+        private System.ComponentModel.IContainer components = null;
+        private PrisaNia.SalesWebService.SalesWebService webservice = PrisaNia.WebClient.ServiceFactory.MainWebService;
         /// <summary>
-        /// Static, so every open instance of this form shares one value, and it outlives the form
-        /// that set it. It starts null, so any reader has to handle the case where no row has been
-        /// stored yet.
+        /// 客户代码
         /// </summary>
-        public static MODEL.DataSetCustExisting.T_custExistingRow drwI = null;
-
+        public string M_Cust_code = "";
+        private int dsAll = 1;//记录DATASET中的数据行的总数
         /// <summary>
-        /// 清理所有正在使用的资源。
+        /// 总页数
         /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing) {
-            // Managed components are released only on an explicit dispose; when disposing is false
-            // they may already have been finalized and must not be touched. The null check covers
-            // a form whose component container was never created.
-            if (disposing && (components != null)) {
-                components.Dispose();
-            }
-            // Runs on both paths and runs last, so the base form still frees its own controls and
-            // handles after the components above are gone.
-            base.Dispose(disposing);
-        }
+        private int pagenum = 1;
+        private int m_PageSize = 100;
+        private int operation = 0;
 
-        #region Windows 窗体设计器生成的代码
-
-        /// <summary>
-        /// 设计器支持所需的方法
-        /// </summary>
-        private void InitializeComponent()
+        public FrmJalmenoPotentialConsumer()
         {
-            this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmJalmenoPotentialConsumer));
-            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
-            this.bar4 = new DevExpress.XtraBars.Bar();
-            this.bar1 = new DevExpress.XtraBars.Bar();
-            this.bar5 = new DevExpress.XtraBars.Bar();
-            this.bar3 = new DevExpress.XtraBars.Bar();
-            this.btnAdd = new DevExpress.XtraBars.BarButtonItem();
-            this.btnUpdate = new DevExpress.XtraBars.BarButtonItem();
-            this.bardelete = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem19 = new DevExpress.XtraBars.BarButtonItem();
-            this.btnRepCheck = new DevExpress.XtraBars.BarButtonItem();
-            this.btnoutcheck = new DevExpress.XtraBars.BarButtonItem();
-            this.btnjsRepCheck = new DevExpress.XtraBars.BarButtonItem();
-            this.btnjsoutRepCheck = new DevExpress.XtraBars.BarButtonItem();
-            this.btnjiesuankehu = new DevExpress.XtraBars.BarButtonItem();
-            this.btnTiCheng = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem16 = new DevExpress.XtraBars.BarButtonItem();
-            this.btnUpdateState = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem15 = new DevExpress.XtraBars.BarButtonItem();
-            this.btndownload = new DevExpress.XtraBars.BarButtonItem();
-            this.btnGridSet = new DevExpress.XtraBars.BarButtonItem();
-            this.btnExit = new DevExpress.XtraBars.BarButtonItem();
-            this.barCust_Name = new DevExpress.XtraBars.BarEditItem();
-            this.repositoryItemTextEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this.barCust_Code = new DevExpress.XtraBars.BarEditItem();
-            this.repositoryItemTextEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this.barCustCity = new DevExpress.XtraBars.BarEditItem();
-            this.repositoryItemTextEdit3 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this.txtMain_Business_Man = new DevExpress.XtraBars.BarEditItem();
-            this.repositoryItemTextEdit9 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this.btnCust_Type = new DevExpress.XtraBars.BarEditItem();
-            this.repositoryItemComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
-            this.txtCust_Credit = new DevExpress.XtraBars.BarEditItem();
-            this.repositoryItemTextEdit12 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this.cboRepCheck = new DevExpress.XtraBars.BarEditItem();
-            this.repositoryItemComboBox3 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
-            this.dteStartDate = new DevExpress.XtraBars.BarEditItem();
-            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
-            this.dteEndDate = new DevExpress.XtraBars.BarEditItem();
-            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
-            this.cmbSystem_State = new DevExpress.XtraBars.BarEditItem();
-            this.repositoryItemComboBox4 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
-            this.cbisdelete = new DevExpress.XtraBars.BarEditItem();
-            this.repositoryItemComboBox6 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
-            this.btnSelect = new DevExpress.XtraBars.BarButtonItem();
-            this.btnFirstPage = new DevExpress.XtraBars.BarButtonItem();
-            this.btnBackPage = new DevExpress.XtraBars.BarButtonItem();
-            this.barStaticItem1 = new DevExpress.XtraBars.BarStaticItem();
-            this.txtNowPage = new DevExpress.XtraBars.BarStaticItem();
-            this.barStaticItem10 = new DevExpress.XtraBars.BarStaticItem();
-            this.txtSumPage = new DevExpress.XtraBars.BarStaticItem();
-            this.barStaticItem12 = new DevExpress.XtraBars.BarStaticItem();
-            this.btnNextPage = new DevExpress.XtraBars.BarButtonItem();
-            this.btnEndPage = new DevExpress.XtraBars.BarButtonItem();
-            this.barStaticItem13 = new DevExpress.XtraBars.BarStaticItem();
-            this.lookupPageIndex = new DevExpress.XtraBars.BarEditItem();
-            this.barStaticItem14 = new DevExpress.XtraBars.BarStaticItem();
-            this.spinPerNumber = new DevExpress.XtraBars.BarEditItem();
-            this.barStaticItem15 = new DevExpress.XtraBars.BarStaticItem();
-            this.txtSumCount = new DevExpress.XtraBars.BarStaticItem();
-            this.barStaticItem17 = new DevExpress.XtraBars.BarStaticItem();
-            this.repositoryItemLookUpEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-            this.repositoryItemSpinEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
-            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
-            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
-            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
-            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
-            this.imageList1 = new System.Windows.Forms.ImageList(this.components);
-            this.dataSetCustExisting1 = new MODEL.DataSetCustExisting();
-            this.bdscCustExisting = new System.Windows.Forms.BindingSource(this.components);
-            this.dataSetJalmenoLatentBusinessMan1 = new MODEL.DataSetJalmenoLatentBusinessMan();
-            this.bdJalmenoLatentBusis = new System.Windows.Forms.BindingSource(this.components);
-            this.dsPageDownList1 = new AttemperMODAL.Common.DataSetPageDownList();
-            this.bdscPageDownList = new System.Windows.Forms.BindingSource(this.components);
-            this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
-            this.gdrdLatentCust = new DevExpress.XtraGrid.GridControl();
-            this.grdwLatentCust = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.colCust_Code = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCust_Name = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCust_Name_Eng = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCust_Name_Short = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCust_Type = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colMain_Business_Man = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCustUser_Name = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colRepeatIsAuditing = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colSystem_State = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colIsDelete = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colDeductScale = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCommissionDate = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCurrencyType = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colBalanceDays = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colAccountsDay = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCust_Credit = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCust_Calling = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colMostly_Product = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCust_Area = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCustCity = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCust_Address = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCust_Address_Eng = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colLegal_Person = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCust_Business_Enrol = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colLink_Man = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCust_Phone = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCust_Fax = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colisPartnerMan = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colRecorder = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colRecordDate = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colModifier = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colModifyDate = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
-            this.xtraTabPage4 = new DevExpress.XtraTab.XtraTabPage();
-            this.grdrBusinessInfo = new DevExpress.XtraGrid.GridControl();
-            this.gridView11 = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.colCust_Code3 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colBusiness_Name = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colStartdate = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colenddate = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colstatus = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colIsCommission = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colDeductScale1 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colCommissionDate1 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.btnAddBusinessMan = new DevExpress.XtraEditors.SimpleButton();
-            this.btnAddBusinessMandelete = new DevExpress.XtraEditors.SimpleButton();
-            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit3)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit9)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit12)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox3)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox4)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox6)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemLookUpEdit2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemSpinEdit2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataSetCustExisting1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bdscCustExisting)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataSetJalmenoLatentBusinessMan1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bdJalmenoLatentBusis)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dsPageDownList1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bdscPageDownList)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gdrdLatentCust)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.grdwLatentCust)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.grdrBusinessInfo)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridView11)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
-            this.splitContainerControl1.SuspendLayout();
-            this.xtraTabControl1.SuspendLayout();
-            this.xtraTabPage4.SuspendLayout();
-            this.panelControl1.SuspendLayout();
-            this.SuspendLayout();
-            // 
-            // barManager1
-            // 
-            this.barManager1.Bars.AddRange(new DevExpress.XtraBars.Bar[] {
-            this.bar4,
-            this.bar1,
-            this.bar5,
-            this.bar3});
-            this.barManager1.DockControls.Add(this.barDockControlTop);
-            this.barManager1.DockControls.Add(this.barDockControlBottom);
-            this.barManager1.DockControls.Add(this.barDockControlLeft);
-            this.barManager1.DockControls.Add(this.barDockControlRight);
-            this.barManager1.Form = this;
-            this.barManager1.Images = this.imageList1;
-            this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
-            this.btnAdd,
-            this.btnUpdate,
-            this.bardelete,
-            this.barButtonItem19,
-            this.btnRepCheck,
-            this.btnoutcheck,
-            this.btnjsRepCheck,
-            this.btnjsoutRepCheck,
-            this.btnjiesuankehu,
-            this.btnTiCheng,
-            this.barButtonItem16,
-            this.btnUpdateState,
-            this.barButtonItem15,
-            this.btndownload,
-            this.btnGridSet,
-            this.btnExit,
-            this.barCust_Name,
-            this.barCust_Code,
-            this.barCustCity,
-            this.txtMain_Business_Man,
-            this.btnCust_Type,
-            this.txtCust_Credit,
-            this.btnSelect,
-            this.cboRepCheck,
-            this.dteStartDate,
-            this.dteEndDate,
-            this.cmbSystem_State,
-            this.cbisdelete,
-            this.btnFirstPage,
-            this.btnBackPage,
-            this.barStaticItem1,
-            this.txtNowPage,
-            this.barStaticItem10,
-            this.txtSumPage,
-            this.barStaticItem12,
-            this.btnNextPage,
-            this.btnEndPage,
-            this.barStaticItem13,
-            this.lookupPageIndex,
-            this.barStaticItem14,
-            this.spinPerNumber,
-            this.barStaticItem15,
-            this.txtSumCount,
-            this.barStaticItem17});
-            this.barManager1.MaxItemId = 44;
-            this.barManager1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
-            this.repositoryItemTextEdit2,
-            this.repositoryItemTextEdit1,
-            this.repositoryItemTextEdit3,
-            this.repositoryItemTextEdit9,
-            this.repositoryItemComboBox1,
-            this.repositoryItemTextEdit12,
-            this.repositoryItemComboBox3,
-            this.repositoryItemDateEdit1,
-            this.repositoryItemDateEdit2,
-            this.repositoryItemComboBox4,
-            this.repositoryItemComboBox6,
-            this.repositoryItemLookUpEdit2,
-            this.repositoryItemSpinEdit2});
-            this.barManager1.StatusBar = this.bar3;
-            // 
-            // bar4
-            // 
-            this.bar4.BarName = "Tools";
-            this.bar4.DockCol = 0;
-            this.bar4.DockRow = 0;
-            this.bar4.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
-            this.bar4.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btnAdd, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btnUpdate, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.bardelete, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barButtonItem19, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btnRepCheck, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btnoutcheck, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btnjsRepCheck, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btnjsoutRepCheck, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btnjiesuankehu, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btnTiCheng, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barButtonItem16, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btnUpdateState, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barButtonItem15, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btndownload, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btnGridSet, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btnExit, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph)});
-            this.bar4.OptionsBar.UseWholeRow = true;
-            this.bar4.Text = "Tools";
-            // 
-            // bar1
-            // 
-            this.bar1.BarName = "查询条件";
-            this.bar1.DockCol = 0;
-            this.bar1.DockRow = 1;
-            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
-            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barCust_Name, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barCust_Code, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barCustCity, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.txtMain_Business_Man, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btnCust_Type, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.txtCust_Credit, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btnSelect, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph)});
-            this.bar1.OptionsBar.UseWholeRow = true;
-            this.bar1.Text = "查询条件";
-            // 
-            // bar5
-            // 
-            this.bar5.BarName = "查询条件2";
-            this.bar5.DockCol = 0;
-            this.bar5.DockRow = 2;
-            this.bar5.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
-            this.bar5.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.cboRepCheck, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.dteStartDate, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.dteEndDate, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.cmbSystem_State, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.cbisdelete, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph)});
-            this.bar5.OptionsBar.UseWholeRow = true;
-            this.bar5.Text = "查询条件2";
-            // 
-            // bar3
-            // 
-            this.bar3.BarName = "分页";
-            this.bar3.DockCol = 0;
-            this.bar3.DockRow = 0;
-            this.bar3.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
-            this.bar3.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.btnFirstPage),
-            new DevExpress.XtraBars.LinkPersistInfo(this.btnBackPage),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem1),
-            new DevExpress.XtraBars.LinkPersistInfo(this.txtNowPage),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem10),
-            new DevExpress.XtraBars.LinkPersistInfo(this.txtSumPage),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem12),
-            new DevExpress.XtraBars.LinkPersistInfo(this.btnNextPage),
-            new DevExpress.XtraBars.LinkPersistInfo(this.btnEndPage),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem13),
-            new DevExpress.XtraBars.LinkPersistInfo(this.lookupPageIndex),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem14),
-            new DevExpress.XtraBars.LinkPersistInfo(this.spinPerNumber),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem15),
-            new DevExpress.XtraBars.LinkPersistInfo(this.txtSumCount),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem17)});
-            this.bar3.OptionsBar.UseWholeRow = true;
-            this.bar3.Text = "分页";
-            // 
-            // btnAdd
-            // 
-            this.btnAdd.Caption = "新增";
-            this.btnAdd.Id = 0;
-            this.btnAdd.ImageIndex = 6;
-            this.btnAdd.Name = "btnAdd";
-            this.btnAdd.Tag = "btnAdd";
-            this.btnAdd.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnAdd_ItemClick);
-            // 
-            // btnUpdate
-            // 
-            this.btnUpdate.Caption = "修改";
-            this.btnUpdate.Id = 1;
-            this.btnUpdate.ImageIndex = 11;
-            this.btnUpdate.Name = "btnUpdate";
-            this.btnUpdate.Tag = "btnUpdate";
-            this.btnUpdate.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnUpdate_ItemClick);
-            // 
-            // bardelete
-            // 
-            this.bardelete.Caption = "删除";
-            this.bardelete.Id = 2;
-            this.bardelete.ImageIndex = 5;
-            this.bardelete.Name = "bardelete";
-            this.bardelete.Tag = "btnDelete";
-            this.bardelete.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem17_ItemClick_3);
-            // 
-            // barButtonItem19
-            // 
-            this.barButtonItem19.Caption = "恢复";
-            this.barButtonItem19.Id = 3;
-            this.barButtonItem19.ImageIndex = 20;
-            this.barButtonItem19.Name = "barButtonItem19";
-            this.barButtonItem19.Tag = "btnDelete";
-            this.barButtonItem19.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem19_ItemClick);
-            // 
-            // btnRepCheck
-            // 
-            this.btnRepCheck.Caption = "业务客户审核";
-            this.btnRepCheck.Id = 4;
-            this.btnRepCheck.ImageIndex = 16;
-            this.btnRepCheck.Name = "btnRepCheck";
-            this.btnRepCheck.Tag = "btnRepCheck";
-            this.btnRepCheck.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnRepCheck_ItemClick);
-            // 
-            // btnoutcheck
-            // 
-            this.btnoutcheck.Caption = "业务客户反审";
-            this.btnoutcheck.Id = 5;
-            this.btnoutcheck.ImageIndex = 10;
-            this.btnoutcheck.Name = "btnoutcheck";
-            this.btnoutcheck.Tag = "btnoutcheck";
-            this.btnoutcheck.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem17_ItemClick);
-            // 
-            // btnjsRepCheck
-            // 
-            this.btnjsRepCheck.Caption = "结算客户审核";
-            this.btnjsRepCheck.Id = 6;
-            this.btnjsRepCheck.ImageIndex = 16;
-            this.btnjsRepCheck.Name = "btnjsRepCheck";
-            this.btnjsRepCheck.Tag = "btnjsRepCheck";
-            this.btnjsRepCheck.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem17_ItemClick_2);
-            // 
-            // btnjsoutRepCheck
-            // 
-            this.btnjsoutRepCheck.Caption = "结算客户反审";
-            this.btnjsoutRepCheck.Id = 7;
-            this.btnjsoutRepCheck.ImageIndex = 10;
-            this.btnjsoutRepCheck.Name = "btnjsoutRepCheck";
-            this.btnjsoutRepCheck.Tag = "btnjsoutRepCheck";
-            this.btnjsoutRepCheck.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem18_ItemClick_1);
-            // 
-            // btnjiesuankehu
-            // 
-            this.btnjiesuankehu.Caption = "修改为结算客户";
-            this.btnjiesuankehu.Id = 8;
-            this.btnjiesuankehu.ImageIndex = 18;
-            this.btnjiesuankehu.Name = "btnjiesuankehu";
-            this.btnjiesuankehu.Tag = "btnjiesuankehu";
-            // 
-            // btnTiCheng
-            // 
-            this.btnTiCheng.Caption = "提成";
-            this.btnTiCheng.Id = 9;
-            this.btnTiCheng.ImageIndex = 17;
-            this.btnTiCheng.Name = "btnTiCheng";
-            this.btnTiCheng.Tag = "btnTiCheng";
-            this.btnTiCheng.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem17_ItemClick_1);
-            // 
-            // barButtonItem16
-            // 
-            this.barButtonItem16.Caption = "提成比例";
-            this.barButtonItem16.Id = 10;
-            this.barButtonItem16.ImageIndex = 17;
-            this.barButtonItem16.Name = "barButtonItem16";
-            this.barButtonItem16.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem16_ItemClick);
-            // 
-            // btnUpdateState
-            // 
-            this.btnUpdateState.Caption = "系统状态";
-            this.btnUpdateState.Id = 11;
-            this.btnUpdateState.ImageIndex = 19;
-            this.btnUpdateState.Name = "btnUpdateState";
-            this.btnUpdateState.Tag = "btnUpdateState";
-            this.btnUpdateState.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnUpdateState_ItemClick);
-            // 
-            // barButtonItem15
-            // 
-            this.barButtonItem15.Caption = "客户查询";
-            this.barButtonItem15.Id = 12;
-            this.barButtonItem15.ImageIndex = 9;
-            this.barButtonItem15.Name = "barButtonItem15";
-            this.barButtonItem15.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem16_ItemClick_1);
-            // 
-            // btndownload
-            // 
-            this.btndownload.Caption = "导出Excel";
-            this.btndownload.Id = 13;
-            this.btndownload.ImageIndex = 1;
-            this.btndownload.Name = "btndownload";
-            this.btndownload.Tag = "btndownload";
-            this.btndownload.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem18_ItemClick);
-            // 
-            // btnGridSet
-            // 
-            this.btnGridSet.Caption = "保存网格设置";
-            this.btnGridSet.Id = 14;
-            this.btnGridSet.ImageIndex = 17;
-            this.btnGridSet.Name = "btnGridSet";
-            this.btnGridSet.Tag = "btnGridSet";
-            this.btnGridSet.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnGridSet_ItemClick);
-            // 
-            // btnExit
-            // 
-            this.btnExit.Caption = "退出";
-            this.btnExit.Id = 15;
-            this.btnExit.ImageIndex = 4;
-            this.btnExit.Name = "btnExit";
-            this.btnExit.Tag = "btnExit";
-            this.btnExit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnExit_ItemClick);
-            // 
-            // barCust_Name
-            // 
-            this.barCust_Name.Caption = "客户名称";
-            this.barCust_Name.Edit = this.repositoryItemTextEdit2;
-            this.barCust_Name.Id = 16;
-            this.barCust_Name.Name = "barCust_Name";
-            this.barCust_Name.Width = 100;
-            // 
-            // repositoryItemTextEdit2
-            // 
-            this.repositoryItemTextEdit2.AutoHeight = false;
-            this.repositoryItemTextEdit2.Name = "repositoryItemTextEdit2";
-            // 
-            // barCust_Code
-            // 
-            this.barCust_Code.Caption = "英文名称";
-            this.barCust_Code.Edit = this.repositoryItemTextEdit1;
-            this.barCust_Code.Id = 17;
-            this.barCust_Code.Name = "barCust_Code";
-            this.barCust_Code.Width = 100;
-            // 
-            // repositoryItemTextEdit1
-            // 
-            this.repositoryItemTextEdit1.AutoHeight = false;
-            this.repositoryItemTextEdit1.Name = "repositoryItemTextEdit1";
-            // 
-            // barCustCity
-            // 
-            this.barCustCity.Caption = "客户编码";
-            this.barCustCity.Edit = this.repositoryItemTextEdit3;
-            this.barCustCity.Id = 18;
-            this.barCustCity.Name = "barCustCity";
-            this.barCustCity.Width = 80;
-            // 
-            // repositoryItemTextEdit3
-            // 
-            this.repositoryItemTextEdit3.AutoHeight = false;
-            this.repositoryItemTextEdit3.Name = "repositoryItemTextEdit3";
-            // 
-            // txtMain_Business_Man
-            // 
-            this.txtMain_Business_Man.Caption = "业务员";
-            this.txtMain_Business_Man.Edit = this.repositoryItemTextEdit9;
-            this.txtMain_Business_Man.Id = 19;
-            this.txtMain_Business_Man.Name = "txtMain_Business_Man";
-            this.txtMain_Business_Man.Width = 70;
-            // 
-            // repositoryItemTextEdit9
-            // 
-            this.repositoryItemTextEdit9.AutoHeight = false;
-            this.repositoryItemTextEdit9.Name = "repositoryItemTextEdit9";
-            // 
-            // btnCust_Type
-            // 
-            this.btnCust_Type.Caption = "客户类型";
-            this.btnCust_Type.Edit = this.repositoryItemComboBox1;
-            this.btnCust_Type.Id = 20;
-            this.btnCust_Type.Name = "btnCust_Type";
-            this.btnCust_Type.Width = 80;
-            // 
-            // repositoryItemComboBox1
-            // 
-            this.repositoryItemComboBox1.AutoHeight = false;
-            this.repositoryItemComboBox1.Items.AddRange(new object[] {
-            "结算客户",
-            "业务客户",
-            "营销客户"});
-            this.repositoryItemComboBox1.Name = "repositoryItemComboBox1";
-            // 
-            // txtCust_Credit
-            // 
-            this.txtCust_Credit.Caption = "信用等级";
-            this.txtCust_Credit.Edit = this.repositoryItemTextEdit12;
-            this.txtCust_Credit.Id = 21;
-            this.txtCust_Credit.Name = "txtCust_Credit";
-            this.txtCust_Credit.Width = 60;
-            // 
-            // repositoryItemTextEdit12
-            // 
-            this.repositoryItemTextEdit12.AutoHeight = false;
-            this.repositoryItemTextEdit12.Name = "repositoryItemTextEdit12";
-            // 
-            // btnSelect
-            // 
-            this.btnSelect.Caption = "查询";
-            this.btnSelect.Id = 22;
-            this.btnSelect.ImageIndex = 9;
-            this.btnSelect.Name = "btnSelect";
-            this.btnSelect.Tag = "btnSelect";
-            this.btnSelect.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnSelect_ItemClick);
-            // 
-            // cboRepCheck
-            // 
-            this.cboRepCheck.Caption = "是否审核";
-            this.cboRepCheck.Edit = this.repositoryItemComboBox3;
-            this.cboRepCheck.Id = 23;
-            this.cboRepCheck.Name = "cboRepCheck";
-            this.cboRepCheck.Width = 50;
-            // 
-            // repositoryItemComboBox3
-            // 
-            this.repositoryItemComboBox3.AutoHeight = false;
-            this.repositoryItemComboBox3.Items.AddRange(new object[] {
-            "Y",
-            "N"});
-            this.repositoryItemComboBox3.Name = "repositoryItemComboBox3";
-            // 
-            // dteStartDate
-            // 
-            this.dteStartDate.Caption = "录入日期";
-            this.dteStartDate.Edit = this.repositoryItemDateEdit1;
-            this.dteStartDate.Id = 24;
-            this.dteStartDate.Name = "dteStartDate";
-            this.dteStartDate.Width = 90;
-            // 
-            // repositoryItemDateEdit1
-            // 
-            this.repositoryItemDateEdit1.AutoHeight = false;
-            this.repositoryItemDateEdit1.Name = "repositoryItemDateEdit1";
-            // 
-            // dteEndDate
-            // 
-            this.dteEndDate.Caption = "至";
-            this.dteEndDate.Edit = this.repositoryItemDateEdit2;
-            this.dteEndDate.Id = 25;
-            this.dteEndDate.Name = "dteEndDate";
-            this.dteEndDate.Width = 90;
-            // 
-            // repositoryItemDateEdit2
-            // 
-            this.repositoryItemDateEdit2.AutoHeight = false;
-            this.repositoryItemDateEdit2.Name = "repositoryItemDateEdit2";
-            // 
-            // cmbSystem_State
-            // 
-            this.cmbSystem_State.Caption = "系统状态";
-            this.cmbSystem_State.Edit = this.repositoryItemComboBox4;
-            this.cmbSystem_State.Id = 26;
-            this.cmbSystem_State.Name = "cmbSystem_State";
-            this.cmbSystem_State.Width = 70;
-            // 
-            // repositoryItemComboBox4
-            // 
-            this.repositoryItemComboBox4.AutoHeight = false;
-            this.repositoryItemComboBox4.Items.AddRange(new object[] {
-            "正常",
-            "停用",
-            "Pending"});
-            this.repositoryItemComboBox4.Name = "repositoryItemComboBox4";
-            // 
-            // cbisdelete
-            // 
-            this.cbisdelete.Caption = "是否删除";
-            this.cbisdelete.Edit = this.repositoryItemComboBox6;
-            this.cbisdelete.Id = 27;
-            this.cbisdelete.Name = "cbisdelete";
-            this.cbisdelete.Width = 50;
-            // 
-            // repositoryItemComboBox6
-            // 
-            this.repositoryItemComboBox6.AutoHeight = false;
-            this.repositoryItemComboBox6.Items.AddRange(new object[] {
-            "Y",
-            "N"});
-            this.repositoryItemComboBox6.Name = "repositoryItemComboBox6";
-            // 
-            // btnFirstPage
-            // 
-            this.btnFirstPage.Caption = "首页";
-            this.btnFirstPage.Id = 28;
-            this.btnFirstPage.ImageIndex = 21;
-            this.btnFirstPage.Name = "btnFirstPage";
-            this.btnFirstPage.Tag = "btnFirstPage";
-            this.btnFirstPage.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnFirstPage_ItemClick);
-            // 
-            // btnBackPage
-            // 
-            this.btnBackPage.Caption = "上一页";
-            this.btnBackPage.Id = 29;
-            this.btnBackPage.ImageIndex = 24;
-            this.btnBackPage.Name = "btnBackPage";
-            this.btnBackPage.Tag = "btnBackPage";
-            this.btnBackPage.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnBackPage_ItemClick);
-            // 
-            // barStaticItem1
-            // 
-            this.barStaticItem1.Caption = "第";
-            this.barStaticItem1.Id = 30;
-            this.barStaticItem1.Name = "barStaticItem1";
-            // 
-            // txtNowPage
-            // 
-            this.txtNowPage.Caption = "0";
-            this.txtNowPage.Id = 31;
-            this.txtNowPage.Name = "txtNowPage";
-            // 
-            // barStaticItem10
-            // 
-            this.barStaticItem10.Caption = "页/共";
-            this.barStaticItem10.Id = 32;
-            this.barStaticItem10.Name = "barStaticItem10";
-            // 
-            // txtSumPage
-            // 
-            this.txtSumPage.Caption = "0";
-            this.txtSumPage.Id = 33;
-            this.txtSumPage.Name = "txtSumPage";
-            // 
-            // barStaticItem12
-            // 
-            this.barStaticItem12.Caption = "页";
-            this.barStaticItem12.Id = 34;
-            this.barStaticItem12.Name = "barStaticItem12";
-            // 
-            // btnNextPage
-            // 
-            this.btnNextPage.Caption = "下一页";
-            this.btnNextPage.Id = 35;
-            this.btnNextPage.ImageIndex = 23;
-            this.btnNextPage.Name = "btnNextPage";
-            this.btnNextPage.Tag = "btnNextPage";
-            this.btnNextPage.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnNextPage_ItemClick);
-            // 
-            // btnEndPage
-            // 
-            this.btnEndPage.Caption = "尾页";
-            this.btnEndPage.Id = 36;
-            this.btnEndPage.ImageIndex = 22;
-            this.btnEndPage.Name = "btnEndPage";
-            this.btnEndPage.Tag = "btnEndPage";
-            this.btnEndPage.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnEndPage_ItemClick);
-            // 
-            // barStaticItem13
-            // 
-            this.barStaticItem13.Caption = "转到";
-            this.barStaticItem13.Id = 37;
-            this.barStaticItem13.Name = "barStaticItem13";
-            // 
-            // lookupPageIndex
-            // 
-            this.lookupPageIndex.Id = 38;
-            this.lookupPageIndex.Name = "lookupPageIndex";
-            this.lookupPageIndex.Edit = this.repositoryItemLookUpEdit2;
-            this.lookupPageIndex.Width = 70;
-            this.lookupPageIndex.EditValueChanged += new System.EventHandler(this.lookupPageIndex_EditValueChanged);
-            // 
-            // barStaticItem14
-            // 
-            this.barStaticItem14.Caption = "每页";
-            this.barStaticItem14.Id = 39;
-            this.barStaticItem14.Name = "barStaticItem14";
-            // 
-            // spinPerNumber
-            // 
-            this.spinPerNumber.Id = 40;
-            this.spinPerNumber.Name = "spinPerNumber";
-            this.spinPerNumber.Edit = this.repositoryItemSpinEdit2;
-            this.spinPerNumber.EditValue = 100;
-            this.spinPerNumber.Width = 50;
-            // 
-            // barStaticItem15
-            // 
-            this.barStaticItem15.Caption = "共";
-            this.barStaticItem15.Id = 41;
-            this.barStaticItem15.Name = "barStaticItem15";
-            // 
-            // txtSumCount
-            // 
-            this.txtSumCount.Caption = "0";
-            this.txtSumCount.Id = 42;
-            this.txtSumCount.Name = "txtSumCount";
-            // 
-            // barStaticItem17
-            // 
-            this.barStaticItem17.Caption = "条";
-            this.barStaticItem17.Id = 43;
-            this.barStaticItem17.Name = "barStaticItem17";
-            // 
-            // repositoryItemLookUpEdit2
-            // 
-            this.repositoryItemLookUpEdit2.AutoHeight = false;
-            this.repositoryItemLookUpEdit2.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("PageTitle", "页码", 10, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Center)});
-            this.repositoryItemLookUpEdit2.DataSource = this.bdscPageDownList;
-            this.repositoryItemLookUpEdit2.DisplayMember = "PageTitle";
-            this.repositoryItemLookUpEdit2.Name = "repositoryItemLookUpEdit2";
-            this.repositoryItemLookUpEdit2.NullText = "";
-            this.repositoryItemLookUpEdit2.ValueMember = "PageValue";
-            // 
-            // repositoryItemSpinEdit2
-            // 
-            this.repositoryItemSpinEdit2.AutoHeight = false;
-            this.repositoryItemSpinEdit2.MaxValue = new decimal(new int[] {10000, 0, 0, 0});
-            this.repositoryItemSpinEdit2.MinValue = new decimal(new int[] {1, 0, 0, 0});
-            this.repositoryItemSpinEdit2.Name = "repositoryItemSpinEdit2";
-            // 
-            // imageList1
-            // 
-            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
-            this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList1.Images.SetKeyName(0, "帮助.ico");
-            this.imageList1.Images.SetKeyName(1, "保存.ico");
-            this.imageList1.Images.SetKeyName(2, "查看2.ico");
-            this.imageList1.Images.SetKeyName(3, "打印机.ico");
-            this.imageList1.Images.SetKeyName(4, "返回.ico");
-            this.imageList1.Images.SetKeyName(5, "删除(新).ico");
-            this.imageList1.Images.SetKeyName(6, "新建.ico");
-            this.imageList1.Images.SetKeyName(7, "Web搜索.ico");
-            this.imageList1.Images.SetKeyName(8, "帮助.ico");
-            this.imageList1.Images.SetKeyName(9, "查找.ico");
-            this.imageList1.Images.SetKeyName(10, "撤销.ico");
-            this.imageList1.Images.SetKeyName(11, "打开.ico");
-            this.imageList1.Images.SetKeyName(12, "单箭头(上).ico");
-            this.imageList1.Images.SetKeyName(13, "单箭头(下).ico");
-            this.imageList1.Images.SetKeyName(14, "单箭头(右).ico");
-            this.imageList1.Images.SetKeyName(15, "单箭头.ico");
-            this.imageList1.Images.SetKeyName(16, "对.ico");
-            this.imageList1.Images.SetKeyName(17, "设置.ico");
-            this.imageList1.Images.SetKeyName(18, "Unlock.ico");
-            this.imageList1.Images.SetKeyName(19, "Lock.ico");
-            this.imageList1.Images.SetKeyName(20, "Refresh.ico");
-            this.imageList1.Images.SetKeyName(21, "MoveFirstHS.png");
-            this.imageList1.Images.SetKeyName(22, "MoveLastHS.png");
-            this.imageList1.Images.SetKeyName(23, "MoveNextHS.png");
-            this.imageList1.Images.SetKeyName(24, "MovePreviousHS.png");
-            // 
-            // dataSetCustExisting1
-            // 
-            this.dataSetCustExisting1.DataSetName = "DataSetCustExisting";
-            // 
-            // bdscCustExisting
-            // 
-            this.bdscCustExisting.DataMember = "T_custExisting";
-            this.bdscCustExisting.DataSource = this.dataSetCustExisting1;
-            this.bdscCustExisting.CurrentChanged += new System.EventHandler(this.bdscJalmeno_LaTentCust_CurrentChanged);
-            // 
-            // dataSetJalmenoLatentBusinessMan1
-            // 
-            this.dataSetJalmenoLatentBusinessMan1.DataSetName = "DataSetJalmenoLatentBusinessMan";
-            // 
-            // bdJalmenoLatentBusis
-            // 
-            this.bdJalmenoLatentBusis.DataMember = "V_LatentCustSaleManLevel";
-            this.bdJalmenoLatentBusis.DataSource = this.dataSetJalmenoLatentBusinessMan1;
-            // 
-            // dsPageDownList1
-            // 
-            this.dsPageDownList1.DataSetName = "DataSetPageDownList";
-            // 
-            // bdscPageDownList
-            // 
-            this.bdscPageDownList.DataMember = "T_PageDownList";
-            this.bdscPageDownList.DataSource = this.dsPageDownList1;
-            // 
-            // splitContainerControl1
-            // 
-            this.splitContainerControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainerControl1.Horizontal = false;
-            this.splitContainerControl1.Location = new System.Drawing.Point(0, 0);
-            this.splitContainerControl1.Name = "splitContainerControl1";
-            this.splitContainerControl1.Panel1.Controls.Add(this.gdrdLatentCust);
-            this.splitContainerControl1.Panel2.Controls.Add(this.xtraTabControl1);
-            this.splitContainerControl1.Size = new System.Drawing.Size(1000, 520);
-            this.splitContainerControl1.SplitterPosition = 330;
-            this.splitContainerControl1.TabIndex = 0;
-            this.splitContainerControl1.SizeChanged += new System.EventHandler(this.splitContainerControl1_SizeChanged);
-            // 
-            // gdrdLatentCust
-            // 
-            this.gdrdLatentCust.DataSource = this.bdscCustExisting;
-            this.gdrdLatentCust.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gdrdLatentCust.MainView = this.grdwLatentCust;
-            this.gdrdLatentCust.Name = "gdrdLatentCust";
-            this.gdrdLatentCust.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.grdwLatentCust});
-            // 
-            // grdwLatentCust
-            // 
-            this.grdwLatentCust.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colCust_Code,
-            this.colCust_Name,
-            this.colCust_Name_Eng,
-            this.colCust_Name_Short,
-            this.colCust_Type,
-            this.colMain_Business_Man,
-            this.colCustUser_Name,
-            this.colRepeatIsAuditing,
-            this.colSystem_State,
-            this.colIsDelete,
-            this.colDeductScale,
-            this.colCommissionDate,
-            this.colCurrencyType,
-            this.colBalanceDays,
-            this.colAccountsDay,
-            this.colCust_Credit,
-            this.colCust_Calling,
-            this.colMostly_Product,
-            this.colCust_Area,
-            this.colCustCity,
-            this.colCust_Address,
-            this.colCust_Address_Eng,
-            this.colLegal_Person,
-            this.colCust_Business_Enrol,
-            this.colLink_Man,
-            this.colCust_Phone,
-            this.colCust_Fax,
-            this.colisPartnerMan,
-            this.colRecorder,
-            this.colRecordDate,
-            this.colModifier,
-            this.colModifyDate});
-            this.grdwLatentCust.GridControl = this.gdrdLatentCust;
-            this.grdwLatentCust.Name = "grdwLatentCust";
-            this.grdwLatentCust.OptionsBehavior.Editable = false;
-            this.grdwLatentCust.OptionsView.ColumnAutoWidth = false;
-            this.grdwLatentCust.OptionsView.ShowGroupPanel = false;
-            // 
-            // colCust_Code
-            // 
-            this.colCust_Code.Caption = "客户编码";
-            this.colCust_Code.FieldName = "Cust_Code";
-            this.colCust_Code.Name = "colCust_Code";
-            this.colCust_Code.Visible = true;
-            this.colCust_Code.VisibleIndex = 0;
-            this.colCust_Code.Width = 80;
-            // 
-            // colCust_Name
-            // 
-            this.colCust_Name.Caption = "客户名称";
-            this.colCust_Name.FieldName = "Cust_Name";
-            this.colCust_Name.Name = "colCust_Name";
-            this.colCust_Name.Visible = true;
-            this.colCust_Name.VisibleIndex = 1;
-            this.colCust_Name.Width = 80;
-            // 
-            // colCust_Name_Eng
-            // 
-            this.colCust_Name_Eng.Caption = "英文名称";
-            this.colCust_Name_Eng.FieldName = "Cust_Name_Eng";
-            this.colCust_Name_Eng.Name = "colCust_Name_Eng";
-            this.colCust_Name_Eng.Visible = true;
-            this.colCust_Name_Eng.VisibleIndex = 2;
-            this.colCust_Name_Eng.Width = 80;
-            // 
-            // colCust_Name_Short
-            // 
-            this.colCust_Name_Short.Caption = "客户简称";
-            this.colCust_Name_Short.FieldName = "Cust_Name_Short";
-            this.colCust_Name_Short.Name = "colCust_Name_Short";
-            this.colCust_Name_Short.Visible = true;
-            this.colCust_Name_Short.VisibleIndex = 3;
-            this.colCust_Name_Short.Width = 80;
-            // 
-            // colCust_Type
-            // 
-            this.colCust_Type.Caption = "客户类别";
-            this.colCust_Type.FieldName = "Cust_Type";
-            this.colCust_Type.Name = "colCust_Type";
-            this.colCust_Type.Visible = true;
-            this.colCust_Type.VisibleIndex = 4;
-            this.colCust_Type.Width = 80;
-            // 
-            // colMain_Business_Man
-            // 
-            this.colMain_Business_Man.Caption = "业务负责人";
-            this.colMain_Business_Man.FieldName = "Main_Business_Man";
-            this.colMain_Business_Man.Name = "colMain_Business_Man";
-            this.colMain_Business_Man.Visible = true;
-            this.colMain_Business_Man.VisibleIndex = 5;
-            this.colMain_Business_Man.Width = 80;
-            // 
-            // colCustUser_Name
-            // 
-            this.colCustUser_Name.Caption = "跟踪人";
-            this.colCustUser_Name.FieldName = "CustUser_Name";
-            this.colCustUser_Name.Name = "colCustUser_Name";
-            this.colCustUser_Name.Visible = true;
-            this.colCustUser_Name.VisibleIndex = 6;
-            this.colCustUser_Name.Width = 80;
-            // 
-            // colRepeatIsAuditing
-            // 
-            this.colRepeatIsAuditing.Caption = "是否审核";
-            this.colRepeatIsAuditing.FieldName = "RepeatIsAuditing";
-            this.colRepeatIsAuditing.Name = "colRepeatIsAuditing";
-            this.colRepeatIsAuditing.Visible = true;
-            this.colRepeatIsAuditing.VisibleIndex = 7;
-            this.colRepeatIsAuditing.Width = 80;
-            // 
-            // colSystem_State
-            // 
-            this.colSystem_State.Caption = "系统状态";
-            this.colSystem_State.FieldName = "System_State";
-            this.colSystem_State.Name = "colSystem_State";
-            this.colSystem_State.Visible = true;
-            this.colSystem_State.VisibleIndex = 8;
-            this.colSystem_State.Width = 80;
-            // 
-            // colIsDelete
-            // 
-            this.colIsDelete.Caption = "是否删除";
-            this.colIsDelete.FieldName = "IsDelete";
-            this.colIsDelete.Name = "colIsDelete";
-            this.colIsDelete.Visible = true;
-            this.colIsDelete.VisibleIndex = 9;
-            this.colIsDelete.Width = 80;
-            // 
-            // colDeductScale
-            // 
-            this.colDeductScale.Caption = "提成比例";
-            this.colDeductScale.FieldName = "DeductScale";
-            this.colDeductScale.Name = "colDeductScale";
-            this.colDeductScale.Visible = true;
-            this.colDeductScale.VisibleIndex = 10;
-            this.colDeductScale.Width = 80;
-            // 
-            // colCommissionDate
-            // 
-            this.colCommissionDate.Caption = "提成日期";
-            this.colCommissionDate.FieldName = "CommissionDate";
-            this.colCommissionDate.Name = "colCommissionDate";
-            this.colCommissionDate.Visible = true;
-            this.colCommissionDate.VisibleIndex = 11;
-            this.colCommissionDate.Width = 80;
-            // 
-            // colCurrencyType
-            // 
-            this.colCurrencyType.Caption = "币种";
-            this.colCurrencyType.FieldName = "CurrencyType";
-            this.colCurrencyType.Name = "colCurrencyType";
-            this.colCurrencyType.Visible = true;
-            this.colCurrencyType.VisibleIndex = 12;
-            this.colCurrencyType.Width = 80;
-            // 
-            // colBalanceDays
-            // 
-            this.colBalanceDays.Caption = "结算天数";
-            this.colBalanceDays.FieldName = "BalanceDays";
-            this.colBalanceDays.Name = "colBalanceDays";
-            this.colBalanceDays.Visible = true;
-            this.colBalanceDays.VisibleIndex = 13;
-            this.colBalanceDays.Width = 80;
-            // 
-            // colAccountsDay
-            // 
-            this.colAccountsDay.Caption = "账期";
-            this.colAccountsDay.FieldName = "AccountsDay";
-            this.colAccountsDay.Name = "colAccountsDay";
-            this.colAccountsDay.Visible = true;
-            this.colAccountsDay.VisibleIndex = 14;
-            this.colAccountsDay.Width = 80;
-            // 
-            // colCust_Credit
-            // 
-            this.colCust_Credit.Caption = "信用等级";
-            this.colCust_Credit.FieldName = "Cust_Credit";
-            this.colCust_Credit.Name = "colCust_Credit";
-            this.colCust_Credit.Visible = true;
-            this.colCust_Credit.VisibleIndex = 15;
-            this.colCust_Credit.Width = 80;
-            // 
-            // colCust_Calling
-            // 
-            this.colCust_Calling.Caption = "行业";
-            this.colCust_Calling.FieldName = "Cust_Calling";
-            this.colCust_Calling.Name = "colCust_Calling";
-            this.colCust_Calling.Visible = true;
-            this.colCust_Calling.VisibleIndex = 16;
-            this.colCust_Calling.Width = 80;
-            // 
-            // colMostly_Product
-            // 
-            this.colMostly_Product.Caption = "主要产品";
-            this.colMostly_Product.FieldName = "Mostly_Product";
-            this.colMostly_Product.Name = "colMostly_Product";
-            this.colMostly_Product.Visible = true;
-            this.colMostly_Product.VisibleIndex = 17;
-            this.colMostly_Product.Width = 80;
-            // 
-            // colCust_Area
-            // 
-            this.colCust_Area.Caption = "区域";
-            this.colCust_Area.FieldName = "Cust_Area";
-            this.colCust_Area.Name = "colCust_Area";
-            this.colCust_Area.Visible = true;
-            this.colCust_Area.VisibleIndex = 18;
-            this.colCust_Area.Width = 80;
-            // 
-            // colCustCity
-            // 
-            this.colCustCity.Caption = "城市";
-            this.colCustCity.FieldName = "CustCity";
-            this.colCustCity.Name = "colCustCity";
-            this.colCustCity.Visible = true;
-            this.colCustCity.VisibleIndex = 19;
-            this.colCustCity.Width = 80;
-            // 
-            // colCust_Address
-            // 
-            this.colCust_Address.Caption = "地址";
-            this.colCust_Address.FieldName = "Cust_Address";
-            this.colCust_Address.Name = "colCust_Address";
-            this.colCust_Address.Visible = true;
-            this.colCust_Address.VisibleIndex = 20;
-            this.colCust_Address.Width = 80;
-            // 
-            // colCust_Address_Eng
-            // 
-            this.colCust_Address_Eng.Caption = "英文地址";
-            this.colCust_Address_Eng.FieldName = "Cust_Address_Eng";
-            this.colCust_Address_Eng.Name = "colCust_Address_Eng";
-            this.colCust_Address_Eng.Visible = true;
-            this.colCust_Address_Eng.VisibleIndex = 21;
-            this.colCust_Address_Eng.Width = 80;
-            // 
-            // colLegal_Person
-            // 
-            this.colLegal_Person.Caption = "法人代表";
-            this.colLegal_Person.FieldName = "Legal_Person";
-            this.colLegal_Person.Name = "colLegal_Person";
-            this.colLegal_Person.Visible = true;
-            this.colLegal_Person.VisibleIndex = 22;
-            this.colLegal_Person.Width = 80;
-            // 
-            // colCust_Business_Enrol
-            // 
-            this.colCust_Business_Enrol.Caption = "工商注册号";
-            this.colCust_Business_Enrol.FieldName = "Cust_Business_Enrol";
-            this.colCust_Business_Enrol.Name = "colCust_Business_Enrol";
-            this.colCust_Business_Enrol.Visible = true;
-            this.colCust_Business_Enrol.VisibleIndex = 23;
-            this.colCust_Business_Enrol.Width = 80;
-            // 
-            // colLink_Man
-            // 
-            this.colLink_Man.Caption = "联系人";
-            this.colLink_Man.FieldName = "Link_Man";
-            this.colLink_Man.Name = "colLink_Man";
-            this.colLink_Man.Visible = true;
-            this.colLink_Man.VisibleIndex = 24;
-            this.colLink_Man.Width = 80;
-            // 
-            // colCust_Phone
-            // 
-            this.colCust_Phone.Caption = "电话";
-            this.colCust_Phone.FieldName = "Cust_Phone";
-            this.colCust_Phone.Name = "colCust_Phone";
-            this.colCust_Phone.Visible = true;
-            this.colCust_Phone.VisibleIndex = 25;
-            this.colCust_Phone.Width = 80;
-            // 
-            // colCust_Fax
-            // 
-            this.colCust_Fax.Caption = "传真";
-            this.colCust_Fax.FieldName = "Cust_Fax";
-            this.colCust_Fax.Name = "colCust_Fax";
-            this.colCust_Fax.Visible = true;
-            this.colCust_Fax.VisibleIndex = 26;
-            this.colCust_Fax.Width = 80;
-            // 
-            // colisPartnerMan
-            // 
-            this.colisPartnerMan.Caption = "合伙人";
-            this.colisPartnerMan.FieldName = "isPartnerMan";
-            this.colisPartnerMan.Name = "colisPartnerMan";
-            this.colisPartnerMan.Visible = true;
-            this.colisPartnerMan.VisibleIndex = 27;
-            this.colisPartnerMan.Width = 80;
-            // 
-            // colRecorder
-            // 
-            this.colRecorder.Caption = "录入人";
-            this.colRecorder.FieldName = "Recorder";
-            this.colRecorder.Name = "colRecorder";
-            this.colRecorder.Visible = true;
-            this.colRecorder.VisibleIndex = 28;
-            this.colRecorder.Width = 80;
-            // 
-            // colRecordDate
-            // 
-            this.colRecordDate.Caption = "录入时间";
-            this.colRecordDate.FieldName = "RecordDate";
-            this.colRecordDate.Name = "colRecordDate";
-            this.colRecordDate.Visible = true;
-            this.colRecordDate.VisibleIndex = 29;
-            this.colRecordDate.Width = 80;
-            // 
-            // colModifier
-            // 
-            this.colModifier.Caption = "修改人";
-            this.colModifier.FieldName = "Modifier";
-            this.colModifier.Name = "colModifier";
-            this.colModifier.Visible = true;
-            this.colModifier.VisibleIndex = 30;
-            this.colModifier.Width = 80;
-            // 
-            // colModifyDate
-            // 
-            this.colModifyDate.Caption = "修改时间";
-            this.colModifyDate.FieldName = "ModifyDate";
-            this.colModifyDate.Name = "colModifyDate";
-            this.colModifyDate.Visible = true;
-            this.colModifyDate.VisibleIndex = 31;
-            this.colModifyDate.Width = 80;
-            this.grdwLatentCust.DoubleClick += new System.EventHandler(this.grdwLatentCust_DoubleClick);
-            this.grdwLatentCust.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.grdwLatentCust_FocusedRowChanged);
-            this.gdrdLatentCust.DoubleClick += new System.EventHandler(this.gdrdLatentCust_DoubleClick);
-            // 
-            // xtraTabControl1
-            // 
-            this.xtraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.xtraTabControl1.Name = "xtraTabControl1";
-            this.xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
-            this.xtraTabPage4});
-            // 
-            // xtraTabPage4
-            // 
-            this.xtraTabPage4.Controls.Add(this.grdrBusinessInfo);
-            this.xtraTabPage4.Controls.Add(this.panelControl1);
-            this.xtraTabPage4.Name = "xtraTabPage4";
-            this.xtraTabPage4.Text = "业务员历史";
-            // 
-            // grdrBusinessInfo
-            // 
-            this.grdrBusinessInfo.DataSource = this.bdJalmenoLatentBusis;
-            this.grdrBusinessInfo.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.grdrBusinessInfo.MainView = this.gridView11;
-            this.grdrBusinessInfo.Name = "grdrBusinessInfo";
-            this.grdrBusinessInfo.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gridView11});
-            // 
-            // gridView11
-            // 
-            this.gridView11.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colCust_Code3,
-            this.colBusiness_Name,
-            this.colStartdate,
-            this.colenddate,
-            this.colstatus,
-            this.colIsCommission,
-            this.colDeductScale1,
-            this.colCommissionDate1});
-            this.gridView11.GridControl = this.grdrBusinessInfo;
-            this.gridView11.Name = "gridView11";
-            this.gridView11.OptionsBehavior.Editable = false;
-            this.gridView11.OptionsView.ColumnAutoWidth = false;
-            this.gridView11.OptionsView.ShowGroupPanel = false;
-            // 
-            // colCust_Code3
-            // 
-            this.colCust_Code3.Caption = "客户编码";
-            this.colCust_Code3.FieldName = "Cust_Code";
-            this.colCust_Code3.Name = "colCust_Code3";
-            this.colCust_Code3.Visible = true;
-            this.colCust_Code3.VisibleIndex = 0;
-            this.colCust_Code3.Width = 80;
-            // 
-            // colBusiness_Name
-            // 
-            this.colBusiness_Name.Caption = "业务员";
-            this.colBusiness_Name.FieldName = "Business_Name";
-            this.colBusiness_Name.Name = "colBusiness_Name";
-            this.colBusiness_Name.Visible = true;
-            this.colBusiness_Name.VisibleIndex = 1;
-            this.colBusiness_Name.Width = 80;
-            // 
-            // colStartdate
-            // 
-            this.colStartdate.Caption = "开始日期";
-            this.colStartdate.FieldName = "Startdate";
-            this.colStartdate.Name = "colStartdate";
-            this.colStartdate.Visible = true;
-            this.colStartdate.VisibleIndex = 2;
-            this.colStartdate.Width = 80;
-            // 
-            // colenddate
-            // 
-            this.colenddate.Caption = "结束日期";
-            this.colenddate.FieldName = "enddate";
-            this.colenddate.Name = "colenddate";
-            this.colenddate.Visible = true;
-            this.colenddate.VisibleIndex = 3;
-            this.colenddate.Width = 80;
-            // 
-            // colstatus
-            // 
-            this.colstatus.Caption = "状态";
-            this.colstatus.FieldName = "Status";
-            this.colstatus.Name = "colstatus";
-            this.colstatus.Visible = true;
-            this.colstatus.VisibleIndex = 4;
-            this.colstatus.Width = 80;
-            // 
-            // colIsCommission
-            // 
-            this.colIsCommission.Caption = "是否提成";
-            this.colIsCommission.FieldName = "IsCommission";
-            this.colIsCommission.Name = "colIsCommission";
-            this.colIsCommission.Visible = true;
-            this.colIsCommission.VisibleIndex = 5;
-            this.colIsCommission.Width = 80;
-            // 
-            // colDeductScale1
-            // 
-            this.colDeductScale1.Caption = "提成比例";
-            this.colDeductScale1.FieldName = "DeductScale";
-            this.colDeductScale1.Name = "colDeductScale1";
-            this.colDeductScale1.Visible = true;
-            this.colDeductScale1.VisibleIndex = 6;
-            this.colDeductScale1.Width = 80;
-            // 
-            // colCommissionDate1
-            // 
-            this.colCommissionDate1.Caption = "提成日期";
-            this.colCommissionDate1.FieldName = "CommissionDate";
-            this.colCommissionDate1.Name = "colCommissionDate1";
-            this.colCommissionDate1.Visible = true;
-            this.colCommissionDate1.VisibleIndex = 7;
-            this.colCommissionDate1.Width = 80;
-            this.gridView11.DoubleClick += new System.EventHandler(this.btnSaleManUpdate_Click);
-            this.gridView11.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridView11_FocusedRowChanged);
-            // 
-            // panelControl1
-            // 
-            this.panelControl1.Controls.Add(this.btnAddBusinessMan);
-            this.panelControl1.Controls.Add(this.btnAddBusinessMandelete);
-            this.panelControl1.Controls.Add(this.labelControl1);
-            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new System.Drawing.Size(1000, 32);
-            // 
-            // btnAddBusinessMan
-            // 
-            this.btnAddBusinessMan.Location = new System.Drawing.Point(4, 4);
-            this.btnAddBusinessMan.Name = "btnAddBusinessMan";
-            this.btnAddBusinessMan.Size = new System.Drawing.Size(90, 24);
-            this.btnAddBusinessMan.Text = "添加业务员";
-            this.btnAddBusinessMan.Click += new System.EventHandler(this.btnAddBusinessMan_Click);
-            // 
-            // btnAddBusinessMandelete
-            // 
-            this.btnAddBusinessMandelete.Location = new System.Drawing.Point(100, 4);
-            this.btnAddBusinessMandelete.Name = "btnAddBusinessMandelete";
-            this.btnAddBusinessMandelete.Size = new System.Drawing.Size(90, 24);
-            this.btnAddBusinessMandelete.Text = "删除业务员";
-            this.btnAddBusinessMandelete.Click += new System.EventHandler(this.simpleButton1_Click);
-            // 
-            // labelControl1
-            // 
-            this.labelControl1.Location = new System.Drawing.Point(200, 9);
-            this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Text = "双击业务员记录可修改业务员";
-            // 
-            // FrmJalmenoPotentialConsumer
-            // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1000, 600);
-            this.Controls.Add(this.splitContainerControl1);
-            this.Controls.Add(this.barDockControlLeft);
-            this.Controls.Add(this.barDockControlRight);
-            this.Controls.Add(this.barDockControlBottom);
-            this.Controls.Add(this.barDockControlTop);
-            this.Name = "FrmJalmenoPotentialConsumer";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "客户档案";
-            this.Load += new System.EventHandler(this.FrmJalmenoPotentialConsumer_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit3)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit9)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit12)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox3)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox4)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox6)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemLookUpEdit2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemSpinEdit2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataSetCustExisting1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bdscCustExisting)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataSetJalmenoLatentBusinessMan1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bdJalmenoLatentBusis)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dsPageDownList1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bdscPageDownList)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gdrdLatentCust)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.grdwLatentCust)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.grdrBusinessInfo)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridView11)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
-            this.panelControl1.ResumeLayout(false);
-            this.xtraTabPage4.ResumeLayout(false);
-            this.xtraTabControl1.ResumeLayout(false);
-            this.splitContainerControl1.ResumeLayout(false);
-            this.ResumeLayout(false);
+            InitializeComponent();
         }
 
-        #endregion
+        /// <summary>
+        /// 窗体初始化事件
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void FrmJalmenoPotentialConsumer_Load(object sender, EventArgs e)
+        {
+            try
+            {
+
+                Buttonpower();
+                //默认显示营销客户档案标签
+                this.xtraTabControl1.SelectedTabPageIndex = 0;
+                foreach (DevExpress.XtraTab.XtraTabPage xt in this.xtraTabControl1.TabPages)
+                {
+                    xt.PageVisible = false;
+                }
+                this.xtraTabControl1.TabPages[0].PageVisible = true;
+                //表格标签初始化
+
+
+
+
+                ClientPublic.DGviewSave.InitDGViewXtra(grdwLatentCust);
+                m_PageSize = 100;
+                cbisdelete.EditValue = "N";
+                btnState();
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
+
+        private void Buttonpower()
+        {
+            DataSet ds = salesWebService.Getbysql("Select * from T_sysUserFormPower where User_Name='" + EscapeSql(ClientPublic.CommonData.UserName) + "' and  Form_Name='客户档案管理Y'");
+
+            foreach (DevExpress.XtraBars.BarItem bar in bar4.Manager.Items)
+            {
+                if (null != bar.Tag && bar.Tag.ToString().StartsWith("btn"))
+                {
+                    bool Able = ds.Tables[0].Select("button_engName='" + bar.Tag.ToString() + "'").Length > 0 ? true : false;
+                    bar.Visibility = Able ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+                }
+            }
+            this.btnAddBusinessMan.Visible = ds.Tables[0].Select("button_engName='btnAddBusinessMan'").Length > 0;
+            this.btnAddBusinessMandelete.Visible = ds.Tables[0].Select("button_engName='btnAddBusinessMandelete'").Length > 0;
+        }
 
         /// <summary>
-        /// This form uses four separate bar managers. Each one docks its bars only into its own
-        /// dock controls, so moving a bar to another manager also means moving it to that manager's
-        /// dock controls.
+        /// 客户档案管理的条件查询
         /// </summary>
-        private DevExpress.XtraBars.BarManager barManager1;
-        private DevExpress.XtraBars.Bar bar1;
-        private DevExpress.XtraBars.BarDockControl barDockControlTop;
-        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
-        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
-        private DevExpress.XtraBars.BarDockControl barDockControlRight;
-        private DevExpress.XtraBars.BarButtonItem btnAdd;
-        private DevExpress.XtraBars.BarButtonItem btnUpdate;
-        private DevExpress.XtraBars.BarButtonItem btnCheck;
-        private DevExpress.XtraBars.BarButtonItem btnUncheck;
-        private DevExpress.XtraBars.BarButtonItem btnExit;
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnSelect_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                if (spinPerNumber.EditValue == null)
+                {
+                    spinPerNumber.EditValue = 100;
+                }
+                m_PageSize = Convert.ToInt32(spinPerNumber.EditValue);
+                txtNowPage.Caption = "0";
+                SelectLaTentCust(1);
+                btnState();
+                grdwLatentCust_FocusedRowChanged(null, null);
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
+        private void btnUncheck_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+        private void btnCheck_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
         /// <summary>
-        /// A bar edit item only holds the value, while the repository item supplies the editor.
-        /// Filters read the item's EditValue, which stays null until the user enters something, so
-        /// an untouched filter has to be treated as empty.
+        /// 客户信息首页
         /// </summary>
-        private DevExpress.XtraBars.BarEditItem barCust_Code;
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnFirstPage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                SelectLaTentCust(1);
+
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
         /// <summary>
-        /// A repository item can be shared by several editors, and any change to its settings then
-        /// applies to all of them, so each filter field here keeps its own.
+        /// 客户信息前一页按钮
         /// </summary>
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit1;
-        private DevExpress.XtraBars.BarEditItem barCust_Name;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit2;
-        private DevExpress.XtraBars.BarButtonItem btnSelect;
-        private DevExpress.XtraGrid.GridControl gdrdLatentCust;
-        private DevExpress.XtraGrid.Views.Grid.GridView grdwLatentCust;
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnBackPage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                int iPage = Convert.ToInt32(this.txtNowPage.Caption);
+                SelectLaTentCust(iPage - 1);
+
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
         /// <summary>
-        /// The binding sources sit between the typed data sets and the grids. With sorting or
-        /// filtering active, a grid row handle no longer matches the row's index in the table, so
-        /// rows have to be reached through the view or the binding source.
+        /// 客户信息后一页
         /// </summary>
-        private System.Windows.Forms.BindingSource bdscCustExisting;
-        private DevExpress.XtraGrid.Columns.GridColumn colCust_Name;
-        private DevExpress.XtraGrid.Columns.GridColumn colCust_Name_Eng;
-        private DevExpress.XtraGrid.Columns.GridColumn colCust_Name_Short;
-        private DevExpress.XtraGrid.Columns.GridColumn colRecorder;
-        private DevExpress.XtraGrid.Columns.GridColumn colRecordDate;
-        private DevExpress.XtraGrid.Columns.GridColumn colModifier;
-        private DevExpress.XtraGrid.Columns.GridColumn colModifyDate;
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnNextPage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                int iPage = Convert.ToInt32(this.txtNowPage.Caption);
+                SelectLaTentCust(iPage + 1);
+
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
         /// <summary>
-        /// Written with its full namespace because both MODEL and AttemperMODAL.Common are imported
-        /// and each has a DataSetPageDownList; the short name alone would be ambiguous and would
-        /// not compile.
+        /// 客户信息尾页
         /// </summary>
-        private MODEL.DataSetPageDownList dataSetPageDownList1;
-        private DevExpress.XtraBars.BarDockControl barDockControl5;
-        private DevExpress.XtraBars.BarDockControl barDockControl6;
-        private DevExpress.XtraBars.BarDockControl barDockControl7;
-        private DevExpress.XtraBars.BarDockControl barDockControl8;
-        private DevExpress.XtraBars.BarManager barManager3;
-        private DevExpress.XtraBars.Bar bar3;
-        private DevExpress.XtraBars.BarButtonItem btnFirstPage;
-        private DevExpress.XtraBars.BarButtonItem btnBackPage;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem1;
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnEndPage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                int iPage = Convert.ToInt32(this.txtSumPage.Caption);
+                txtNowPage.Caption = "0";
+                SelectLaTentCust(iPage);
+
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
         /// <summary>
-        /// txtNowPage, txtSumPage and txtSumCount are static items. They only show a caption and
-        /// hold no edit value, so the paging numbers have to be kept in fields and written into
-        /// these captions after each load.
+        /// 改变客户查询
         /// </summary>
-        private DevExpress.XtraBars.BarStaticItem txtNowPage;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem10;
-        private DevExpress.XtraBars.BarStaticItem txtSumPage;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem12;
-        private DevExpress.XtraBars.BarButtonItem btnNextPage;
-        private DevExpress.XtraBars.BarButtonItem btnEndPage;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem13;
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void lookupPageIndex_EditValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (lookupPageIndex.EditValue != null)
+                {
+                    SelectLaTentCust(Convert.ToInt32(lookupPageIndex.EditValue));
+                }
+
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
         /// <summary>
-        /// Page selector and page size are edit items like the filters, so their current values are
-        /// read through EditValue and may be null before the first load.
+        /// 新增按钮
         /// </summary>
-        private DevExpress.XtraBars.BarEditItem lookupPageIndex;
-        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit2;
-        private DevExpress.XtraBars.BarEditItem spinPerNumber;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEdit2;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem14;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem15;
-        private DevExpress.XtraBars.BarStaticItem txtSumCount;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem17;
-        private System.Windows.Forms.ImageList imageList2;
-        private DevExpress.XtraBars.Bar bar4;
-        private DevExpress.XtraEditors.PanelControl panelControl1;
-        private DevExpress.XtraBars.BarButtonItem btnGridSet;
-        private MODEL.DataSetCustExisting dataSetCustExisting1;
-        private DevExpress.XtraEditors.SplitContainerControl splitContainerControl1;
-        private PrisaNia.MODEL.DataSetBaseSaleManLevel dataSetBaseSaleManLevel1;
-        private System.Windows.Forms.BindingSource bdscSelectSaleName;
-        private System.Windows.Forms.BindingSource bdscCustVisitCust;
-        private PrisaNia.MODEL.DataSetCustVisitCust dataSetCustVisitCust1;
-        private MODEL.DataSetCustSaleManLevel dataSetCustSaleManLevel1;
-        private DevExpress.XtraGrid.Columns.GridColumn colCustCity;
-        private DevExpress.XtraBars.BarEditItem barCustCity;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit3;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit4;
-        private System.Windows.Forms.BindingSource bdscLatentCustBusinessInfo;
-        private System.Windows.Forms.BindingSource bdscPactQuote;
-        private MODEL.DataSetPactQuoteInfo dataSetPactQuoteInfo1;
-        private System.Windows.Forms.BindingSource bdscPactQuoteTrafficAll;
-        private System.Windows.Forms.BindingSource bdscPactQuoteTrafficDetailsScrap;
-        private System.Windows.Forms.BindingSource bdscPactQuoteDispatchingDetailsAll;
-        private System.Windows.Forms.BindingSource bdscPactQuoteDispatchingDetailsScrap;
-        private System.Windows.Forms.BindingSource bdscPactQuoteWarehouseFull;
-        private System.Windows.Forms.BindingSource bdscPactQuoteWarehouseScrap;
-        private System.Windows.Forms.BindingSource bdscPactWarehouseService;
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnAdd_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                FrmJalmenoPotentialConsumerLevel frm = new FrmJalmenoPotentialConsumerLevel(OperationType.Add, null, dataSetCustExisting1);
+                frm.ShowDialog();
+                if (frm.CustCode != "")
+                {
+                    this.bdscCustExisting.Position = bdscCustExisting.Find("Cust_Code", frm.CustCode);
+                }
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
+        private void btnAddtic_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+
+        }
         /// <summary>
-        /// Despite its name this is an edit item with a combo box editor, not a button. It raises
-        /// no click of its own, and the chosen type is read through EditValue.
+        /// 修改按钮
         /// </summary>
-        private DevExpress.XtraBars.BarEditItem btnCust_Type;
-        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox1;
-        private System.Windows.Forms.BindingSource bdscJalmenoLatentCustLinklMan;
-        private DevExpress.XtraBars.BarDockControl barDockControl11;
-        private DevExpress.XtraBars.BarDockControl barDockControl12;
-        private DevExpress.XtraBars.BarDockControl barDockControl10;
-        private DevExpress.XtraBars.BarDockControl barDockControl9;
-        private DevExpress.XtraBars.BarDockControl barDockControl3;
-        private DevExpress.XtraBars.BarDockControl barDockControl4;
-        private DevExpress.XtraBars.BarDockControl barDockControl2;
-        private DevExpress.XtraBars.BarDockControl barDockControl1;
-        private DevExpress.XtraBars.BarManager barManager2;
-        private DevExpress.XtraBars.BarEditItem barEditItem1;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit5;
-        private DevExpress.XtraBars.BarEditItem barEditItem2;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit6;
-        private DevExpress.XtraBars.BarEditItem barEditItem3;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit7;
-        private DevExpress.XtraBars.BarEditItem barEditItem4;
-        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox2;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem1;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem2;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem3;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem4;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem5;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem6;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem7;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem8;
-        private System.Windows.Forms.ImageList imageList1;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem9;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem10;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit8;
-        private DevExpress.XtraBars.BarManager barManager4;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem11;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem12;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem2;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem3;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem4;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem5;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem6;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem13;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem14;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem7;
-        private DevExpress.XtraBars.BarEditItem barEditItem5;
-        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit1;
-        private DevExpress.XtraBars.BarEditItem barEditItem6;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEdit1;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem8;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem9;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem11;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem16;
-        private DevExpress.XtraEditors.GroupControl groupControl1;
-        private DevExpress.XtraEditors.SimpleButton btnAddBusinessMan;
-        private MODEL.DataSetJalmenoLatentBusinessMan dataSetJalmenoLatentBusinessMan1;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem18;
-        private DevExpress.XtraBars.BarEditItem txtMain_Business_Man;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit9;
-        private DevExpress.XtraBars.Bar bar2;
-        private DevExpress.XtraGrid.Columns.GridColumn colCust_Code;
-        private DevExpress.XtraGrid.Columns.GridColumn colDeductScale;
-        private DevExpress.XtraGrid.Columns.GridColumn colCommissionDate;
-        private DevExpress.XtraGrid.Columns.GridColumn colCust_Type;
-        private DevExpress.XtraBars.BarButtonItem btnRepCheck;
-        private DevExpress.XtraGrid.Columns.GridColumn colRepeatIsAuditing;
-        private DevExpress.XtraBars.Bar bar5;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem19;
-        private DevExpress.XtraBars.BarEditItem cboRepCheck;
-        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox3;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit10;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem20;
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnUpdate_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                if (this.bdscCustExisting.Current != null)
+                {
+                    if (this.bdscCustExisting.Current != null)
+                    {
+                        string strCustCode = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
+                        FrmJalmenoPotentialConsumerLevel frm = new FrmJalmenoPotentialConsumerLevel(OperationType.Edit, strCustCode, null);
+
+                        frm.ShowDialog();
+                        M_Cust_code = frm.CustCode;
+                        refush(drwI, OperationType.Edit);
+                        txtNowPage.Caption = "0";
+                        if (frm.CustCode != "")
+                        {
+                            txtNowPage.Caption = "0";
+                            SelectLaTentCust(1);
+                            this.bdscCustExisting.Position = bdscCustExisting.Find("Cust_Code", frm.CustCode);
+                        }
+                    }
+                    btnState();
+                }
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
         /// <summary>
-        /// Start and end of the date range filter. The two date editors are independent, so nothing
-        /// here keeps the start date before the end date or requires both to be set.
+        /// 删除按钮
         /// </summary>
-        private DevExpress.XtraBars.BarEditItem dteStartDate;
-        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit1;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem21;
-        private DevExpress.XtraBars.BarEditItem dteEndDate;
-        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit2;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem22;
-        private DevExpress.XtraBars.BarEditItem cmbSystem_State;
-        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox4;
-        private DevExpress.XtraGrid.Columns.GridColumn colSystem_State;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem15;
-        private DevExpress.XtraGrid.Columns.GridColumn colCurrencyType;
-        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage4;
-        private DevExpress.XtraGrid.GridControl grdrBusinessInfo;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView11;
-        private DevExpress.XtraGrid.Columns.GridColumn colCust_Code3;
-        private System.Windows.Forms.BindingSource bdJalmenoLatentBusis;
-        private DevExpress.XtraGrid.Columns.GridColumn colBusiness_Name;
-        private DevExpress.XtraGrid.Columns.GridColumn colStartdate;
-        private DevExpress.XtraGrid.Columns.GridColumn colenddate;
-        private DevExpress.XtraGrid.Columns.GridColumn colstatus;
-        private DevExpress.XtraGrid.Columns.GridColumn colIsCommission;
-        private DevExpress.XtraGrid.Columns.GridColumn colDeductScale1;
-        private DevExpress.XtraGrid.Columns.GridColumn colCommissionDate1;
-        private DevExpress.XtraGrid.Columns.GridColumn colCust_Address;
-        private DevExpress.XtraGrid.Columns.GridColumn colCust_Address_Eng;
-        private DevExpress.XtraGrid.Columns.GridColumn colLegal_Person;
-        private DevExpress.XtraGrid.Columns.GridColumn colCust_Business_Enrol;
-        private DevExpress.XtraGrid.Columns.GridColumn colLink_Man;
-        private DevExpress.XtraGrid.Columns.GridColumn colCust_Fax;
-        private DevExpress.XtraGrid.Columns.GridColumn colCust_Phone;
-        private DevExpress.XtraGrid.Columns.GridColumn colCust_Area;
-        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox5;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit11;
-        private DevExpress.XtraBars.BarButtonItem btnjiesuankehu;
-        private DevExpress.XtraGrid.Columns.GridColumn colMain_Business_Man;
-        private DevExpress.XtraBars.BarButtonItem btnoutcheck;
-        private DevExpress.XtraBars.BarButtonItem btndownload;
-        private DevExpress.XtraEditors.SimpleButton btnAddBusinessMandelete;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem16;
-        private DevExpress.XtraBars.BarButtonItem btnTiCheng;
-        private DevExpress.XtraBars.BarButtonItem btnjsRepCheck;
-        private DevExpress.XtraBars.BarButtonItem btnjsoutRepCheck;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem17;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem18;
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnDelete_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                if (this.bdscCustExisting.Current != null)
+                {
+                    this.bdscCustExisting.RemoveCurrent();
+                    btnState();
+                }
+
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
+        private void bdscJalmeno_LaTentCust_CurrentChanged(object sender, EventArgs e)
+        {
+        }
         /// <summary>
-        /// An edit item with a combo box editor, read like the other filters through its EditValue;
-        /// it sits beside the delete action and the colIsDelete column.
+        /// 退出
         /// </summary>
-        private DevExpress.XtraBars.BarEditItem cbisdelete;
-        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox6;
-        private DevExpress.XtraBars.BarButtonItem bardelete;
-        private DevExpress.XtraGrid.Columns.GridColumn colIsDelete;
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnExit_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                Close();
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
+        private void btnGridSet_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                ClientPublic.DGviewSave.SavaToXml(grdwLatentCust);
+            }
+            catch
+            {
+
+            }
+
+        }
+        private void btnUpdateCustType_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
         /// <summary>
-        /// Same type name as dataSetPageDownList1 but from AttemperMODAL.Common; the two are
-        /// different types and cannot be swapped for each other.
+        /// 双击表格时，打开当前客户的信息
         /// </summary>
-        private AttemperMODAL.Common.DataSetPageDownList dsPageDownList1;
-        private System.Windows.Forms.BindingSource bdscPageDownList;
-        private DevExpress.XtraBars.BarButtonItem btnUpdateState;
-        private DevExpress.XtraGrid.Columns.GridColumn colCustUser_Name;
-        private DevExpress.XtraGrid.Columns.GridColumn colBalanceDays;
-        private DevExpress.XtraGrid.Columns.GridColumn colCust_Credit;
-        private DevExpress.XtraBars.BarEditItem txtCust_Credit;
-        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox7;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit12;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem19;
-        private DevExpress.XtraGrid.Columns.GridColumn colCust_Calling;
-        private DevExpress.XtraGrid.Columns.GridColumn colMostly_Product;
-        private DevExpress.XtraEditors.LabelControl labelControl1;
-        private DevExpress.XtraGrid.Columns.GridColumn colAccountsDay;
-        private DevExpress.XtraGrid.Columns.GridColumn colisPartnerMan;
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void gdrdLatentCust_DoubleClick(object sender, EventArgs e)
+        {
+            try
+            {
+                if (this.btnSelect.Visibility == DevExpress.XtraBars.BarItemVisibility.Never)
+                {
+                    return;
+                }
+                if (this.bdscCustExisting.Current != null)
+                {
+                    string strCustCode = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
+                    FrmJalmenoPotentialConsumerLevel frm = new FrmJalmenoPotentialConsumerLevel(OperationType.Transition, strCustCode, null);
+                    frm.ShowDialog();
+                }
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
+        /// <summary>
+        /// 加客户业务人员
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnAddBusinessMan_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (this.bdscCustExisting.Current != null)
+                {
+                    string strCustCode = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
+                    string strBalanceType = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_BalanceType"].ToString();
+                    FrmCustBusinessManInfo frm = new FrmCustBusinessManInfo(OperationType.Add, strCustCode, "", "", strBalanceType);
+                    frm.ShowDialog();
+                    SelectLaTentCust(1);
+                }
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
+        /// <summary>
+        /// 当数据发生变化时发生
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void bdscSelectSaleName_CurrentChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// 客户审核
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnRepCheck_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            string strCustCode = "";
+            try
+            {
+
+                if (this.bdscCustExisting.Current != null)
+                {
+
+                    strCustCode = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
+                    (bdscCustExisting.Current as System.Data.DataRowView)["RepeatIsAuditing"] = "Y";
+                    int iRet = webservice.excsql("update T_custExisting set RepeatIsAuditing='Y' where 1=1 and Cust_Code='" + EscapeSql(strCustCode) + "'", PrisaNia.SalesWebService.CommandType.Text);
+                    if (iRet != 0)
+                    {
+                        MessageBox.Show("审核成功！");
+                    }
+                    SelectLaTentCust(1);
+                    this.bdscCustExisting.Position = bdscCustExisting.Find("Cust_Code", strCustCode);
+                }
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
+        /// <summary>
+        /// 转义SQL字符串中的单引号
+        /// </summary>
+        private static string EscapeSql(string value)
+        {
+            return value == null ? "" : value.Replace("'", "''");
+        }
+        /// <summary>
+        /// 按查询条件查询客户信息
+        /// </summary>
+        private void SelectLaTentCust(int iPage)
+        {
+            try
+            {
+                btnState();
+                string Cust_Code_Now = bdscCustExisting.Current == null ? "" : (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString(); ;
+                string strWhere = "";
+
+
+
+                ///只能看自己的客户
+                if (btnCust_Type.EditValue != null && btnCust_Type.EditValue.ToString().Trim() == "结算客户")
+                {
+                    strWhere += " and Main_Business_Man in (" + ClientPublic.CommonData.User_CustPowerManager + ")";
+                }
+                if (btnCust_Type.EditValue != null && btnCust_Type.EditValue.ToString() != "")
+                {
+                    strWhere += "and  Cust_BalanceType= '" + EscapeSql(btnCust_Type.EditValue.ToString()) + "'";
+                }
+
+                if (barCust_Code.EditValue != null && barCust_Code.EditValue.ToString().Trim() != "")
+                {
+
+                    strWhere += " AND Cust_Name_Eng like'%" + EscapeSql(barCust_Code.EditValue.ToString().Trim()) + "%'";
+                }
+
+                if (barCust_Name.EditValue != null && barCust_Name.EditValue.ToString().Trim() != "")
+                {
+
+                    strWhere += " AND Cust_Name like'%" + EscapeSql(barCust_Name.EditValue.ToString().Trim()) + "%'";
+                }
+                if (barCustCity.EditValue != null && barCustCity.EditValue.ToString().Trim() != "")
+                {
+
+                    string strTime = barCustCity.EditValue.ToString();
+                    strTime = PublicMethod.ToDBC(strTime);
+                    strTime = PublicMethod.InputText(strTime, 20);
+                    barCustCity.EditValue = strTime;
+
+                    strWhere += " AND Cust_Code  like '%" + EscapeSql(strTime) + "%'";
+                }
+                ////业务负责人
+                if (txtMain_Business_Man.EditValue != null && txtMain_Business_Man.EditValue.ToString() != "")
+                {
+                    strWhere += " AND Main_Business_Man like '%" + EscapeSql(txtMain_Business_Man.EditValue.ToString()) + "%'";
+                }
+
+                // 是否重复审核
+                if (cboRepCheck.EditValue != null && cboRepCheck.EditValue.ToString() != "")
+                {
+
+                    strWhere += " AND RepeatIsAuditing = '" + EscapeSql(cboRepCheck.EditValue.ToString()) + "'";
+                }
+                ////时间
+                if (dteStartDate.EditValue != null && dteStartDate.EditValue.ToString() != "")
+                {
+                    strWhere += " AND RecordDate >= '" + Convert.ToDateTime(dteStartDate.EditValue).ToString(CommonData.StrDateFormat) + "'";
+                }
+                if (dteEndDate.EditValue != null && dteEndDate.EditValue.ToString() != "")
+                {
+                    strWhere += " AND RecordDate <= '" + Convert.ToDateTime(dteEndDate.EditValue).AddDays(1).ToString(CommonData.StrDateFormat) + "'";
+                }
+                if (cbisdelete.EditValue != null && cbisdelete.EditValue.ToString() != "")
+                {
+                    if (cbisdelete.EditValue.ToString() == "Y")
+                    {
+                        strWhere += " and IsDelete='Y' ";
+                    }
+                    else if (cbisdelete.EditValue.ToString() == "N")
+                    {
+                        strWhere += " and ISNULL(IsDelete,'N')<>'Y' ";
+                    }
+                }
+
+                if (txtCust_Credit.EditValue != null && txtCust_Credit.EditValue.ToString() != "")
+                {
+                    strWhere += " and Cust_Credit like'%" + EscapeSql(txtCust_Credit.EditValue.ToString()) + "%'";
+                }
+
+                string sqlwhere = strWhere;
+                if (null != cmbSystem_State.EditValue && (cmbSystem_State.EditValue).ToString() != "")
+                {
+
+                    if ((cmbSystem_State.EditValue).ToString().Equals("正常"))
+                        sqlwhere += " AND (System_State = 'Y')";
+                    else if ((cmbSystem_State.EditValue).ToString().Equals("停用"))
+                        sqlwhere += " AND (System_State = 'N' OR System_State is null)";
+                    else if ((cmbSystem_State.EditValue).ToString().Equals("Pending"))
+                        sqlwhere += " AND (System_State = 'P')";
+                }
+                if (btnCust_Type.EditValue == null || btnCust_Type.EditValue.ToString().Trim() == "")
+                {
+                    sqlwhere += " AND ( ( Main_Business_Man in (" + CommonData.User_CustPowerManager + ")))";
+                    sqlwhere += " and Cust_BalanceType='结算客户'";
+                }
+                dataSetCustExisting1.Clear();
+                PrisaNia.SalesWebService.PageClass p = new PrisaNia.SalesWebService.PageClass();
+                p.PageNo = iPage;
+                p.TableName = "T_custExisting";
+                p.pageSize = int.Parse(spinPerNumber.EditValue.ToString());
+                p.sqlwhere = sqlwhere;
+                p.OrderColumns = "Cust_Code asc ";
+                txtNowPage.Caption = iPage.ToString();
+                System.Data.DataSet dsReturn = webservice.Pagedivide(p);
+
+                dsPageDownList1.Clear();
+                if (dsReturn == null || dsReturn.Tables[0].Rows.Count <= 0)
+                {
+                    return;
+                }
+                dsReturn.Tables[0].TableName = "T_custExisting";
+                pagenum = int.Parse(dsReturn.Tables[0].Rows[0]["pagenum"].ToString());
+                int dsAll = int.Parse(dsReturn.Tables[0].Rows[0]["totalnum"].ToString());
+                for (int i = 0; i < pagenum; i++)
+                {
+                    dsPageDownList1.T_PageDownList.AddT_PageDownListRow("第" + Convert.ToString(i + 1) + "页", i + 1);
+                }
+                txtSumPage.Caption = pagenum.ToString();
+                txtSumCount.Caption = dsAll.ToString();
+                dataSetJalmenoLatentBusinessMan1.EnforceConstraints = false;
+                dataSetCustExisting1.Clear();
+                dataSetCustExisting1.Merge(dsReturn);
+
+
+                ///取出相关的我的客户的跟踪人。
+                if (dataSetCustExisting1.T_custExisting.Rows.Count > 0)
+                {
+                    foreach (DataRow dr in dataSetCustExisting1.T_custExisting.Rows)
+                    {
+                        string CustCode = dr["Cust_Code"].ToString();
+                        string SqlStr = " SELECT User_Name FROM  T_BalanceCustRelation WHERE Cust_Code='" + EscapeSql(CustCode) + "'";
+                        System.Data.DataSet ds = webservice.Getbysql(SqlStr);
+                        foreach (DataRow dr1 in ds.Tables[0].Rows)
+                        {
+                            dr["CustUser_Name"] += "/" + dr1["User_Name"].ToString();
+                        }
+                    }
+                }
+
+                if (iPage > 1)
+                {
+                    btnFirstPage.Enabled = true;
+                    btnBackPage.Enabled = true;
+                }
+                else
+                {
+                    btnFirstPage.Enabled = false;
+                    btnBackPage.Enabled = false;
+                }
+
+                if (iPage < pagenum)
+                {
+                    btnEndPage.Enabled = true;
+                    btnNextPage.Enabled = true;
+                }
+                else
+                {
+                    btnEndPage.Enabled = false;
+                    btnNextPage.Enabled = false;
+                }
+                this.bdscCustExisting.Position = bdscCustExisting.Find("Cust_Code", Cust_Code_Now);
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
+        private void SetSelectPaginationBar(int iPage)
+        {
+            int iCount;
+            int all = 0;
+            if (dataSetCustExisting1.T_custExisting.Rows.Count > 0)
+            {
+                all = Convert.ToInt32(dataSetCustExisting1.T_custExisting.Rows[0].RowError);
+                dataSetCustExisting1.T_custExisting.Rows[0].ClearErrors();
+            }
+            int remainder;
+            iCount = Math.DivRem(all, m_PageSize, out remainder);
+            if (remainder != 0)
+            {
+                iCount++;
+            }
+            iPage = iPage > iCount ? iCount : iPage;
+            txtNowPage.Caption = iPage.ToString();
+            txtSumCount.Caption = all.ToString();
+            txtSumPage.Caption = iCount.ToString();
+            if (iPage > 1)
+            {
+                btnFirstPage.Enabled = true;
+                btnBackPage.Enabled = true;
+            }
+            else
+            {
+                btnFirstPage.Enabled = false;
+                btnBackPage.Enabled = false;
+            }
+
+            if (iPage < iCount)
+            {
+                btnEndPage.Enabled = true;
+                btnNextPage.Enabled = true;
+            }
+            else
+            {
+                btnEndPage.Enabled = false;
+                btnNextPage.Enabled = false;
+            }
+        }
+        /// <summary>
+        /// 按修改按钮之后的各种按钮状态
+        /// </summary>
+        /// <param name="blEnabled"></param>
+        private void tfEnabled(bool blEnabled)
+        {
+            this.btnAdd.Enabled = !blEnabled;
+            this.btnUpdate.Enabled = !blEnabled;
+
+            this.btnCheck.Enabled = !blEnabled;
+            this.btnFirstPage.Enabled = !blEnabled;
+            this.btnBackPage.Enabled = !blEnabled;
+            this.btnNextPage.Enabled = !blEnabled;
+            this.btnEndPage.Enabled = !blEnabled;
+            this.lookupPageIndex.Enabled = !blEnabled;
+            this.spinPerNumber.Enabled = !blEnabled;
+            if (this.bdscCustExisting.Current == null)
+            {
+                this.btnUpdate.Enabled = false;
+                this.btnCheck.Enabled = false;
+                this.btnUncheck.Enabled = false;
+            }
+        }
+        /// <summary>
+        /// 根据当前用户及所以的客户权限控制各个按钮的状态是否可用
+        /// </summary>
+        private void btnState()
+        {
+            try
+            {
+                if (btnCust_Type.EditValue != null && btnCust_Type.EditValue.ToString() != "")
+                {
+                    if (btnCust_Type.EditValue.ToString() == "营销客户")
+                    {
+                        btnUpdate.Enabled = true;
+                        if (bdscCustExisting.Current != null)
+                        {
+                            if ((bdscCustExisting.Current as System.Data.DataRowView)["RepeatIsAuditing"].ToString() == "Y")
+                            {
+                                btnRepCheck.Enabled = false;
+                            }
+                            else
+                            {
+                                btnRepCheck.Enabled = true;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        if (bdscCustExisting.Current != null)
+                        {
+                            this.btnUpdate.Enabled = true;
+                            if ((bdscCustExisting.Current as System.Data.DataRowView)["RepeatIsAuditing"].ToString() == "Y")
+                            {
+                                btnRepCheck.Enabled = false;
+                            }
+                            else
+                            {
+                                btnRepCheck.Enabled = true;
+                            }
+                        }
+                        else
+                        {
+                            this.btnUpdate.Enabled = false;
+                            btnRepCheck.Enabled = false;
+                        }
+                    }
+                }
+                else
+                {
+                    if (bdscCustExisting.Current != null)
+                    {
+                        if ((bdscCustExisting.Current as System.Data.DataRowView)["RepeatIsAuditing"].ToString() == "Y")
+                        {
+                            btnRepCheck.Enabled = false;
+                        }
+                        else
+                        {
+                            btnRepCheck.Enabled = true;
+                        }
+
+                        this.btnUpdate.Enabled = true;
+                    }
+                    else
+                    {
+                        this.btnUpdate.Enabled = false;
+                        btnRepCheck.Enabled = false;
+                    }
+                }
+
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
+
+        /// <summary>
+        /// 显示出当前客户的业务人员，及拜访信息(用过滤数据源的方法取值)
+        /// </summary>
+        private void SelectSaleNameAndVisitCustInfo()
+        {
+            try
+            {
+                if (bdscCustExisting.Current != null)
+                {
+                    string strCustCode = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
+                    //用过滤数据源的方法实现显示客户对应的数据
+                    bdscCustVisitCust.Filter = "Cust_Code='" + strCustCode + "'";
+                    bdscSelectSaleName.Filter = "Cust_Code='" + strCustCode + "'";
+                    bdscPactQuote.Filter = "CustCode='" + strCustCode + "'";
+                    bdscJalmenoLatentCustLinklMan.Filter = " Cust_Code='" + strCustCode + "'";
+                }
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
+        private void SelectSaleName()
+        {
+        }
+        private void SelectVisitCustInfo()
+        {
+        }
+        private void SelectLatenetCustInfo()
+        {
+        }
+
+        private void splitContainerControl1_SizeChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                this.splitContainerControl1.SizeChanged -= new System.EventHandler(this.splitContainerControl1_SizeChanged);
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+        }
+        private void SelectDataBaseInfo()
+        {
+        }
+        /// <summary>
+        /// 修改业务员
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnSaleManUpdate_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                this.Cursor = Cursors.WaitCursor;
+                if (this.bdscCustExisting.Current != null && this.bdJalmenoLatentBusis.Current != null)
+                {
+                    string strCustCode = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
+                    string Client_level = "";
+                    string BusinessUserName = (bdJalmenoLatentBusis.Current as System.Data.DataRowView)["BusinessUserName"].ToString();
+
+                    FrmCustBusinessManInfo frm = new FrmCustBusinessManInfo(OperationType.Edit, strCustCode, BusinessUserName, Client_level, "");
+                    frm.ShowDialog();
+                    txtNowPage.Caption = "0";
+                    SelectLaTentCust(1);
+                }
+            }
+            catch (Exception El)
+            {
+                FrmErrHandle.ErrorLogShow(El);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Default;
+            }
+        }
+        private void btnAddNewLinkMan_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void grdwLatentCust_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            if (bdscCustExisting.Current == null) return;
+            SelectPaginationParameter p = new SelectPaginationParameter();
+            string Cust_Code_id = ((bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString());
+            p.StrSqlSelectCondition = " and T_custExisting.Cust_Code ='" + Cust_Code_id.Replace("'", "''") + "'";
+            System.Data.DataSet ds = webservice.SelectLatentCustSaleManLevels(p);
+
+            dataSetJalmenoLatentBusinessMan1.V_LatentCustSaleManLevel.Clear();
+            dataSetJalmenoLatentBusinessMan1.Merge(ds);
+
+
+            string balaType = (bdscCustExisting.Current as System.Data.DataRowView)["cust_balancetype"].ToString();
+            if (balaType == "业务客户")
+            {
+                btnjsRepCheck.Enabled = false;
+                btnjsoutRepCheck.Enabled = false;
+                btnRepCheck.Enabled = true;
+                btnoutcheck.Enabled = true;
+                btnTiCheng.Enabled = false;
+
+                string sRepeatIsAuditing = (bdscCustExisting.Current as System.Data.DataRowView)["RepeatIsAuditing"].ToString();
+                btnjiesuankehu.Enabled = true;
+                if (sRepeatIsAuditing == "Y")
+                {//审核状态
+                    btnRepCheck.Enabled = false;//审核
+                    btnoutcheck.Enabled = true;//反审
+
+                    btnUpdate.Enabled = false;//修改客户档案
+                    btnjiesuankehu.Enabled = false;//修改为结算客户
+                }
+                else
+                {
+                    btnRepCheck.Enabled = true;
+                    btnoutcheck.Enabled = false;
+
+                    btnUpdate.Enabled = true;
+                    btnjiesuankehu.Enabled = true;
+                }
+            }
+            else if (balaType == "结算客户")
+            {
+                btnjsRepCheck.Enabled = true;
+                btnjsoutRepCheck.Enabled = true;
+                btnRepCheck.Enabled = false;
+                btnoutcheck.Enabled = false;
+                btnTiCheng.Enabled = true;
+
+                string sRepeatIsAuditing = (bdscCustExisting.Current as System.Data.DataRowView)["RepeatIsAuditing"].ToString();
+                btnjiesuankehu.Enabled = true;
+                if (sRepeatIsAuditing == "Y")
+                {//审核状态
+                    btnjsRepCheck.Enabled = false;//审核
+                    btnjsoutRepCheck.Enabled = true;//反审
+
+                    btnUpdate.Enabled = false;//修改客户档案
+                    btnjiesuankehu.Enabled = false;//修改为结算客户
+                }
+                else
+                {
+                    btnjsRepCheck.Enabled = true;
+                    btnjsoutRepCheck.Enabled = false;
+
+                    btnUpdate.Enabled = true;
+                    btnjiesuankehu.Enabled = true;
+                }
+            }
+
+            string issuperuser = "";
+            string sqlUser = "select * from T_sysUserManage where  user_name='" + (CommonData.UserName ?? "").Replace("'", "''") + "'";
+            string Main_Business_Man = (bdscCustExisting.Current as System.Data.DataRowView)["Main_Business_Man"].ToString();
+            System.Data.DataSet assSet = webservice.Getbysql(sqlUser);
+            if (assSet.Tables[0].Rows.Count > 0)
+            {
+                issuperuser = assSet.Tables[0].Rows[0]["issuperuser"].ToString();
+            }
+            if (issuperuser != "Y")
+            {
+                if (Main_Business_Man == CommonData.UserName_Chinese || Main_Business_Man == "evnenex")
+                {
+                    btnAddBusinessMan.Enabled = true;
+                    btnAddBusinessMandelete.Enabled = false;
+                }
+                else
+                {
+                    btnAddBusinessMan.Enabled = false;
+                    btnAddBusinessMandelete.Enabled = false;
+                }
+            }
+            else if (issuperuser == "Y")
+            {
+                btnAddBusinessMan.Enabled = true;
+                btnAddBusinessMandelete.Enabled = true;
+            }
+        }
+
+        public void refush(MODEL.DataSetCustExisting.T_custExistingRow dr, MODEL.PublicControl.OperationType operType)
+        {
+            if (dr == null) return;
+            if (operType == MODEL.PublicControl.OperationType.INSERT)
+            {
+                if (!dataSetCustExisting1.T_custExisting.Rows.Contains(dr["Cust_Code"].ToString()))
+                {
+                    dataSetCustExisting1.T_custExisting.ImportRow(dr);
+                }
+            }
+            else if (operType == MODEL.PublicControl.OperationType.UPDATE)
+            {
+                //查找当前行，修改数值
+                dataSetCustExisting1.T_custExisting.Select("Cust_Code='" + M_Cust_code + "'")[0].ItemArray = dr.ItemArray;
+            }
+            dataSetCustExisting1.T_custExisting.AcceptChanges();
+        }
+
+        private void grdwLatentCust_DoubleClick(object sender, EventArgs e)
+        {
+
+        }
+
+        private void barButtonItem16_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                if (bdscCustExisting.Current == null) return;
+                object oCurrency_BelongName = (bdscCustExisting.Current as System.Data.DataRowView)["Main_Business_Man"];
+                string scust_code = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
+
+                if (oCurrency_BelongName == null || oCurrency_BelongName.ToString() == string.Empty)
+                {
+                    MessageBox.Show("所选客户业务员为空！");
+                    return;
+                }
+                System.Data.DataRow ddr = (bdscCustExisting.Current as System.Data.DataRowView).Row;
+                FrmDeductScale frm = new FrmDeductScale(scust_code, ddr);
+                frm.ShowDialog();
+                SelectLaTentCust(1);
+            }
+            catch (Exception ex)
+            {
+                ClientPublic.FrmErrHandle.ErrorLogShow(ex);
+            }
+        }
+
+        private void barButtonItem17_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (bdscCustExisting.Current == null) return;
+            string sCust_Code = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
+            if (bdscCustExisting.Current != null)
+            {
+                (bdscCustExisting.Current as System.Data.DataRowView)["RepeatIsAuditing"] = "N";
+                int i = webservice.excsql("update T_custExisting set RepeatIsAuditing='N' where 1=1 and Cust_Code='" + sCust_Code.Replace("'", "''") + "'", PrisaNia.SalesWebService.CommandType.Text);
+                if (i != 0)
+                {
+                    MessageBox.Show("反审成功！");
+                }
+                SelectLaTentCust(1);
+                bdscCustExisting.Position = bdscCustExisting.Find("Cust_Code", sCust_Code);
+            }
+        }
+
+        private void barButtonItem18_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                string file = "";
+                file = ExcelManager.DialogToExcel(grdwLatentCust, "客户档案");
+                if (!file.Equals(""))
+                {
+                    MessageBox.Show("导出成功！ 路径为：" + file);
+                }
+            }
+            catch (Exception ex)
+            {
+                ClientPublic.FrmErrHandle.ErrorLogShow(ex);
+            }
+        }
+
+
+        private void gridView11_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            if (bdJalmenoLatentBusis.Current != null)
+            {
+                string statusStr = (bdJalmenoLatentBusis.Current as System.Data.DataRowView)["status"].ToString();
+                if (statusStr == "Y")
+                {//已使用状态
+                    btnAddBusinessMandelete.Enabled = false;
+                }
+                else
+                {
+                    btnAddBusinessMandelete.Enabled = true;
+                }
+            }
+        }
+
+        private void simpleButton1_Click(object sender, EventArgs e)
+        {
+            if (bdscCustExisting.Current == null || bdJalmenoLatentBusis.Current == null)
+            {
+                return;
+            }
+            string sCust_Code = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
+            string T_JalmenoLatentBusinessManIndex = (bdJalmenoLatentBusis.Current as System.Data.DataRowView)["RowID"].ToString();
+            int i = webservice.excsql("delete T_CustBusinessInfo where RowID='" + T_JalmenoLatentBusinessManIndex.Replace("'", "''") + "' ", PrisaNia.SalesWebService.CommandType.Text);
+            if (i != 0)
+            {
+                MessageBox.Show("删除成功！");
+                SelectLaTentCust(1);
+                bdscCustExisting.Position = bdscCustExisting.Find("Cust_Code", sCust_Code);
+            }
+        }
+
+        private void barButtonItem16_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            PrisaNia.FrmSelectCustInfo frm = new PrisaNia.FrmSelectCustInfo();
+            frm.ShowDialog();
+        }
+
+        private void barButtonItem17_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            string optCodo = "";
+            System.Data.DataRow options = null;
+            if (bdscCustExisting.Current == null)
+            {
+                return;
+            }
+            if (bdscCustExisting.Current != null)
+            {
+                optCodo = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
+                options = (bdscCustExisting.Current as System.Data.DataRowView).Row;
+            }
+            PrisaNia.frmticheng fr = new PrisaNia.frmticheng(optCodo, options);
+            fr.ShowDialog();
+            SelectLaTentCust(1);
+        }
+
+        private void barButtonItem17_ItemClick_2(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            string sCust_Code = "";
+            try
+            {
+                if (bdscCustExisting.Current != null)
+                {
+                    sCust_Code = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
+
+                    (bdscCustExisting.Current as System.Data.DataRowView)["RepeatIsAuditing"] = "Y";
+                    int i = webservice.excsql("update T_custExisting set RepeatIsAuditing='Y' where 1=1 and Cust_Code='" + sCust_Code.Replace("'", "''") + "'", PrisaNia.SalesWebService.CommandType.Text);
+                    if (i != 0)
+                    {
+                        MessageBox.Show("审核成功！");
+                    }
+                    SelectLaTentCust(1);
+                    bdscCustExisting.Position = bdscCustExisting.Find("Cust_Code", sCust_Code);
+                }
+            }
+            catch (Exception ex)
+            {
+                ClientPublic.FrmErrHandle.ErrorLogShow(ex);
+            }
+        }
+
+        private void barButtonItem18_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (bdscCustExisting.Current == null) return;
+            string sCust_Code = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
+            if (bdscCustExisting.Current != null)
+            {
+                (bdscCustExisting.Current as System.Data.DataRowView)["RepeatIsAuditing"] = "N";
+                int i = webservice.excsql("update T_custExisting set RepeatIsAuditing='N' where 1=1 and Cust_Code='" + sCust_Code.Replace("'", "''") + "'", PrisaNia.SalesWebService.CommandType.Text);
+                if (i != 0)
+                {
+                    MessageBox.Show("反审成功！");
+                }
+                SelectLaTentCust(1);
+                bdscCustExisting.Position = bdscCustExisting.Find("Cust_Code", sCust_Code);
+            }
+        }
+
+        private void barButtonItem17_ItemClick_3(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+
+                if (bdscCustExisting.Current != null)
+                {
+                    string sCust_Code = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
+
+                    DialogResult dr = MessageBox.Show("是否删除编码为'" + sCust_Code + "'的客户？", "", MessageBoxButtons.YesNo);
+
+                    if (dr == DialogResult.Yes)
+                    {
+                        string sql = "UPDATE dbo.T_custExisting SET IsDelete='Y' WHERE Cust_Code='" + sCust_Code.Replace("'", "''") + "'";
+                        salesWebService.excsqlNoCommandType(sql);
+                        MessageBox.Show("删除成功！");
+                       
+                        bdscCustExisting.RemoveCurrent();
+                        btnState();
+                        grdwLatentCust_FocusedRowChanged(null, null);
+                    }
+
+                }
+            }
+            catch (Exception ex)
+            {
+                ClientPublic.FrmErrHandle.ErrorLogShow(ex);
+            }
+        }
+
+        private void barButtonItem19_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                if (bdscCustExisting.Current != null)
+                {
+                    (bdscCustExisting.Current as System.Data.DataRowView)["IsDelete"] = "N";
+
+                    string sCust_Code = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
+
+                    string sql = "UPDATE dbo.T_custExisting SET IsDelete='N' WHERE Cust_Code='" + sCust_Code.Replace("'", "''") + "'";
+                    salesWebService.excsqlNoCommandType(sql);
+                    MessageBox.Show("已恢复正常状态！");
+
+                }
+            }
+            catch (Exception ex)
+            {
+                ClientPublic.FrmErrHandle.ErrorLogShow(ex);
+            }
+        }
+
+        private void btnUpdateState_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                if (bdscCustExisting.Current != null)
+                {
+                    string sCust_Code = (bdscCustExisting.Current as System.Data.DataRowView).Row["Cust_Code"].ToString();
+
+                    string custBalanceType = (bdscCustExisting.Current as System.Data.DataRowView).Row["Cust_BalanceType"].ToString();
+                    
+                    PrisaNia.FrmUpdateSystemState fs = new PrisaNia.FrmUpdateSystemState(sCust_Code,custBalanceType);
+                    fs.ShowDialog();
+                    SelectLaTentCust(1);
+                }
+
+            }
+            catch (Exception ex)
+            {
+                ClientPublic.FrmErrHandle.ErrorLogShow(ex);
+            }
+        }
     }
 }
