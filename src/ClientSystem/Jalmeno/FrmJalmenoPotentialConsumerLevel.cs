@@ -42,7 +42,7 @@ namespace ClientSystem.Jalmeno
                     this.bdscCustExisting.AddNew();
                     this.bdUserCustomerPower.AddNew();//添加客户使用权限记录
                     this.bdscCustExisting.EndEdit();
-                    ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.txtCust_Code.Properties)).ReadOnly = true;
+                    this.txtCust_Code.Properties.ReadOnly = true;
 
                     SelectSaleEmployee();
                     DataRow[] dr = dataSetSaleEmployee1.T_EmployeeName.Select("User_Name = '" + UI.ClientPublic.CommonData.UserName + "'");
@@ -99,7 +99,7 @@ namespace ClientSystem.Jalmeno
                     this.Text = this.Text + "（新增）";
                     this.mRowState = System.Data.DataRowState.Added;
                     this.bdscCustExisting.EndEdit();
-                    ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.txtCust_Code.Properties)).ReadOnly = true;
+                    this.txtCust_Code.Properties.ReadOnly = true;
 
                     SelectSaleEmployee();
                     DataRow[] dr = dataSetSaleEmployee1.T_EmployeeName.Select("User_Name = '" + UI.ClientPublic.CommonData.UserName + "'");

@@ -52,9 +52,9 @@ namespace UI.ClientPublic
         private void DeclareExcelApp()
         {
             m_objExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();  //初始化Excel物件
-            m_objBooks = (Microsoft.Office.Interop.Excel.Workbooks)m_objExcel.Workbooks;
-            m_objBook = (Microsoft.Office.Interop.Excel._Workbook)(m_objBooks.Add(m_objOpt));  //新增集合中的一個活頁簿
-            m_objSheets = (Microsoft.Office.Interop.Excel.Sheets)m_objBook.Worksheets;         //傳回集合中的工作表
+            m_objBooks = m_objExcel.Workbooks;
+            m_objBook = m_objBooks.Add(m_objOpt);  //新增集合中的一個活頁簿
+            m_objSheets = m_objBook.Worksheets;         //傳回集合中的工作表
 
             //取得需要的工作表個數
             intSheetTotalSize = GetTotalSize();
