@@ -57,10 +57,10 @@ namespace DorvaZo
                     break;
 
                 case OperationType.Edit:
-                    this.Text += "（修改）"; string aaa = objSale_Name.ToString();
+                    this.Text += "（修改）"; string strRowID = objSale_Name.ToString();
                     lookUpSale_Name.Enabled = false;
                     lookUpCust_Name.Enabled = false;
-                    SelectVisitCustInfo(aaa);
+                    SelectVisitCustInfo(strRowID);
                     if (bdscCustVisitCust.Current != null)
                     {
                    (bdscCustVisitCust.Current as DataRowView)["Operation_Company_Code"] = CommonData.OptCompanyCode;
@@ -214,8 +214,8 @@ namespace DorvaZo
         {
             try
             {
-                String aa = "";
-                aa = comboBoxEdit1.Text;
+                String strChatWay = "";
+                strChatWay = comboBoxEdit1.Text;
                 errorProvider1.Clear();
                 checkInfo();
                 Boolean CheckedOk = PublicMethod.CheckTextValidated(this, lookUpSale_Name.Name, errorProvider1);
@@ -236,13 +236,13 @@ namespace DorvaZo
                     dateVisitDate.Focus();
                     return;
                 }
-                if (aa == "")
+                if (strChatWay == "")
                 {
                     MessageBox.Show("沟通方式不能为空！");
                     comboBoxEdit1.Focus();
                     return;
                 }
-                (bdscCustVisitCust.Current as DataRowView)["Chat_Way"] = aa;
+                (bdscCustVisitCust.Current as DataRowView)["Chat_Way"] = strChatWay;
                 ActiveBindSource.EndEdit();
 
                 if (Save())
@@ -381,7 +381,7 @@ namespace DorvaZo
                dataSetCustExisting1.Clear();
                 dataSetCustExisting1.Merge(salesWebService.SelectBusinessDeal_Visit(SPPara));
                 if (dataSetCustExisting1.T_custExisting.Rows.Count > 0)
-                    ShowQuoteInfo(null);
+                    SelectSaleManInfo(null);
                 bdscCustExisting.Position = bdscCustExisting.Find("Cust_Code", strBeforeCustomerCode);
                
                 SetSelectPaginationBar(iPage);
@@ -444,7 +444,7 @@ namespace DorvaZo
         /// 加载业务员资料
         /// </summary>
         /// <param name="strSelectCondition">业务员姓名筛选条件</param>
-        private void ShowQuoteInfo(string strSelectCondition)
+        private void SelectSaleManInfo(string strSelectCondition)
         {
             try
             {

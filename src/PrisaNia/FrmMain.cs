@@ -170,7 +170,7 @@ namespace PrisaNia
 
         }
 
-        #region nihongo
+        #region 打开窗体
         /// <summary>
         /// 防止相同窗体重复打开
         /// </summary>

@@ -458,12 +458,12 @@ namespace UI
                 if (barCustCity.EditValue != null && barCustCity.EditValue.ToString().Trim() != "")
                 {
 
-                    string strTime = barCustCity.EditValue.ToString();
-                    strTime = PublicMethod.ToDBC(strTime);
-                    strTime = PublicMethod.InputText(strTime, 20);
-                    barCustCity.EditValue = strTime;
+                    string strCustCode = barCustCity.EditValue.ToString();
+                    strCustCode = PublicMethod.ToDBC(strCustCode);
+                    strCustCode = PublicMethod.InputText(strCustCode, 20);
+                    barCustCity.EditValue = strCustCode;
 
-                    strWhere += " AND Cust_Code  like '%" + EscapeSql(strTime) + "%'";
+                    strWhere += " AND Cust_Code  like '%" + EscapeSql(strCustCode) + "%'";
                 }
                 ////业务负责人
                 if (txtMain_Business_Man.EditValue != null && txtMain_Business_Man.EditValue.ToString() != "")
@@ -934,10 +934,10 @@ namespace UI
             try
             {
                 if (bdscCustExisting.Current == null) return;
-                object oCurrency_BelongName = (bdscCustExisting.Current as System.Data.DataRowView)["Main_Business_Man"];
+                object oMain_Business_Man = (bdscCustExisting.Current as System.Data.DataRowView)["Main_Business_Man"];
                 string scust_code = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
 
-                if (oCurrency_BelongName == null || oCurrency_BelongName.ToString() == string.Empty)
+                if (oMain_Business_Man == null || oMain_Business_Man.ToString() == string.Empty)
                 {
                     MessageBox.Show("所选客户业务员为空！");
                     return;
@@ -1029,18 +1029,18 @@ namespace UI
 
         private void barButtonItem17_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            string optCodo = "";
-            System.Data.DataRow options = null;
+            string strCustCode = "";
+            System.Data.DataRow drCust = null;
             if (bdscCustExisting.Current == null)
             {
                 return;
             }
             if (bdscCustExisting.Current != null)
             {
-                optCodo = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
-                options = (bdscCustExisting.Current as System.Data.DataRowView).Row;
+                strCustCode = (bdscCustExisting.Current as System.Data.DataRowView)["Cust_Code"].ToString();
+                drCust = (bdscCustExisting.Current as System.Data.DataRowView).Row;
             }
-            PrisaNia.frmticheng fr = new PrisaNia.frmticheng(optCodo, options);
+            PrisaNia.frmticheng fr = new PrisaNia.frmticheng(strCustCode, drCust);
             fr.ShowDialog();
             SelectLaTentCust(1);
         }

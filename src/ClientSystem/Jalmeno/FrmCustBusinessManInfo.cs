@@ -18,7 +18,7 @@ namespace ClientSystem.Jalmeno
     public class FrmCustBusinessManInfo : Form
     {
         private IContainer components = null;
-        private string custBalanceType = "", custCode = "";
+        private string custBalanceType = "", businessUserName = "";
         SalesWebService webservice = new SalesWebService();
         #region
         public FrmCustBusinessManInfo()
@@ -166,8 +166,8 @@ namespace ClientSystem.Jalmeno
                 if (bdscSaleEmployee.Current != null)
                 {
                     ((DataRowView)bdscCustBusinessInfo.Current)["BusinessUserName"] = ((DataRowView)bdscSaleEmployee.Current)["User_Name"];
-                    custCode = string.Empty;
-                    custCode = ((DataRowView)bdscSaleEmployee.Current)["User_Name"].ToString();
+                    businessUserName = string.Empty;
+                    businessUserName = ((DataRowView)bdscSaleEmployee.Current)["User_Name"].ToString();
                     ((DataRowView)bdscCustBusinessInfo.Current)["Business_Name"] = ((DataRowView)bdscSaleEmployee.Current)["Employee_Name"];
                     if (bdscStartPlace.Current != null)
                     {
@@ -297,10 +297,10 @@ namespace ClientSystem.Jalmeno
         private void popMain_Business_Man_EditValueChanged(object sender, EventArgs e)
         {
             //查询是否为合伙人
-            if (!string.IsNullOrEmpty(custCode)) 
+            if (!string.IsNullOrEmpty(businessUserName)) 
             {
                 DataSet isPartnerMan = null;
-                isPartnerMan = webservice.Getbysql(string.Format("SELECT  isPartnerMan  FROM [T_sysUserManage] WHERE Employee_Code ='{0}'", EscapeSql(custCode)));
+                isPartnerMan = webservice.Getbysql(string.Format("SELECT  isPartnerMan  FROM [T_sysUserManage] WHERE Employee_Code ='{0}'", EscapeSql(businessUserName)));
                 if (isPartnerMan != null && isPartnerMan.Tables[0] != null && isPartnerMan.Tables[0].Rows.Count > 0)
                 {
                     string isp = isPartnerMan.Tables[0].Rows[0]["isPartnerMan"].ToString();
